@@ -271,13 +271,13 @@ namespace GeneXus.Programs {
 			context.SetTheme("K2B3");
 		}
 		/// <summary>
-		/// Output is disabled for non-Ajax requests, and drawing stops early if a redirect is
+		/// Output is disabled for Ajax requests, and drawing stops early if a redirect is
 		/// pending. Buttons, enabled states and the caption are set before the table is written,
 		/// because the table uses them.
 		/// </summary>
 		protected void Draw( )
 		{
-			if ( ! context.isAjaxRequest( ) )
+			if ( context.isAjaxRequest( ) )
 			{
 				disableOutput();
 			}

@@ -1,16 +1,34 @@
 // Stand-in for the generator's runtime library: the context of one request or one procedure run.
+// Output goes straight to the HTTP response; the message list is shared by every context of the
+// same request (page and master page), so the master page shows the page's messages.
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Web;
 using GeneXus.Data;
+using GeneXus.Http;
+using GeneXus.Utils;
 
 namespace GeneXus.Application
 {
    public partial class GxContext : IGxContext
    {
       List<IGxDataStore> dataStores = new List<IGxDataStore>();
+      HttpAjaxContext ajaxContext = new HttpAjaxContext();
+      msglist ownMessages = new msglist();
+      LocalUtil localUtilObj = new LocalUtil();
+      GxHttpResponse response;
 
       public GxContext( )
       {
+         HttpContext = System.Web.HttpContext.Current;
+      }
+
+      public GxContext( int handle, List<IGxDataStore> dataStores, HttpContext httpContext )
+      {
+         this.handle = handle;
+         this.dataStores = dataStores;
+         HttpContext = httpContext;
       }
 
       public List<IGxDataStore> DataStores
@@ -34,7 +52,149 @@ namespace GeneXus.Application
             ds.Close();
       }
 
+      public void CommitDataStores( )
+      {
+         foreach ( IGxDataStore ds in dataStores )
+            ds.Commit();
+      }
+
+      public void RollbackDataStores( )
+      {
+         foreach ( IGxDataStore ds in dataStores )
+            ds.Rollback();
+      }
+
       public short Gx_err { get; set; }
       public string Gx_emsg { get; set; } = "";
+      public int handle { get; private set; }
+      public HttpContext HttpContext { get; set; }
+      public HttpAjaxContext httpAjaxContext { get { return ajaxContext; } }
+      public LocalUtil localUtil { get { return localUtilObj; } }
+      public string wjLoc { get; set; } = "";
+      public short nUserReturn { get; set; }
+      public short wbHandled { get; set; }
+      public short wbGlbDoneStart { get; set; }
+      public bool OutputEnabled { get; set; } = true;
+      public string Theme { get; private set; } = "";
+
+      public GxHttpResponse GX_webresponse
+      {
+         get
+         {
+            if ( response == null )
+               response = new GxHttpResponse(this);
+            return response;
+         }
+      }
+
+      public msglist GX_msglist
+      {
+         get
+         {
+            if ( HttpContext == null )
+               return ownMessages;
+            msglist shared = HttpContext.Items["GX_msglist"] as msglist;
+            if ( shared == null )
+            {
+               shared = ownMessages;
+               HttpContext.Items["GX_msglist"] = shared;
+            }
+            return shared;
+         }
+      }
+
+      public void SetTheme( string theme )
+      {
+         Theme = theme;
+      }
+
+      public string GetMessage( string id, string lang )
+      {
+         return GxMessages.Get(id);
+      }
+
+      public string GetRequestMethod( )
+      {
+         return HttpContext == null ? "" : HttpContext.Request.HttpMethod;
+      }
+
+      public bool isAjaxRequest( )
+      {
+         // Only the original client scripts send these requests; the plain pages never do.
+         return HttpContext != null && HttpContext.Request.Headers["GxAjaxRequest"] == "1";
+      }
+
+      public bool isSmartDevice( )
+      {
+         return false;
+      }
+
+      public short ResponseContentType( string contentType )
+      {
+         if ( HttpContext != null )
+            HttpContext.Response.ContentType = contentType;
+         return 0;
+      }
+
+      public void Redirect( string url )
+      {
+         wjLoc = url;
+         if ( HttpContext != null && !HttpContext.Response.IsRequestBeingRedirected )
+            HttpContext.Response.Redirect(url, false);
+      }
+
+      public void DispatchAjaxCommands( )
+      {
+         if ( isAjaxRequest() )
+            GX_webresponse.AddString(getJSONResponse());
+      }
+
+      public string getJSONResponse( )
+      {
+         return ajaxContext.ToJSonString(GX_msglist);
+      }
+
+      public void WriteHtmlText( string text )
+      {
+         if ( OutputEnabled && HttpContext != null && !HttpContext.Response.IsRequestBeingRedirected )
+            HttpContext.Response.Write(text);
+      }
+
+      public void WriteHtmlTextNl( string text )
+      {
+         WriteHtmlText(text + "\n");
+      }
+
+      public void AddJavascriptSource( string file, string query )
+      {
+         // The generator's client scripts are not shipped: the pages work as plain HTML forms.
+      }
+
+      public void CloseHtmlHeader( )
+      {
+         WriteHtmlTextNl("</head>");
+      }
+
+      public void skipLines( int lines )
+      {
+         for ( int i = 0; i < lines; i++ )
+            WriteHtmlText("\n");
+      }
+
+      public string BuildHTMLColor( int color )
+      {
+         Color c = Color.FromArgb(color);
+         return ColorTranslator.ToHtml(Color.FromArgb(c.R, c.G, c.B));
+      }
+
+      public string convertURL( string url )
+      {
+         return url;
+      }
+
+      public string GetButtonType( )
+      {
+         return "submit";
+      }
    }
 }

@@ -5,5 +5,7 @@ namespace GeneXus.Data
    {
       string Id { get; }
       void Close( );
+      void Commit( );
+      void Rollback( );
    }
 }

@@ -1,0 +1,25 @@
+// Stand-in for the generator's runtime library: creates program objects by class name.
+using System;
+using System.Reflection;
+
+namespace GeneXus.Metadata
+{
+   public class ClassLoader
+   {
+      public static Type FindType( string assemblyName, string className )
+      {
+         foreach ( Assembly a in AppDomain.CurrentDomain.GetAssemblies() )
+         {
+            Type t = a.GetType(className, false, true);
+            if ( t != null )
+               return t;
+         }
+         throw new TypeLoadException("Class " + className + " not found");
+      }
+
+      public static object GetInstance( string assemblyName, string className, object[] args )
+      {
+         return Activator.CreateInstance(FindType(assemblyName, className), args);
+      }
+   }
+}

@@ -1,0 +1,174 @@
+// Stand-in for the generator's runtime library: the base of every web object. ASP.NET hands the
+// request to ProcessRequest; the generated webExecute does the rest. Form fields are read by
+// their internal names (cgiGet); URL parameters are the comma-separated list after '?'
+// (GetNextPar), as the generated links write them.
+using System;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.Http
+{
+   public abstract class GXHttpHandler : IHttpHandler
+   {
+      protected IGxContext context;
+      protected bool IsMain;
+      protected bool isStatic;
+      string[] urlParms;
+      int nextParm;
+      bool ajaxCallMode;
+      bool ajaxEventMode;
+
+      public bool IsReusable
+      {
+         get { return false; }
+      }
+
+      public IGxContext getContext( )
+      {
+         return context;
+      }
+
+      public void ProcessRequest( HttpContext httpContext )
+      {
+         context.HttpContext = httpContext;
+         httpContext.Response.ContentType = "text/html; charset=utf-8";
+         webExecute();
+      }
+
+      public abstract void webExecute( );
+
+      public virtual void initialize( )
+      {
+      }
+
+      protected virtual void createObjects( )
+      {
+      }
+
+      protected string GetNextPar( )
+      {
+         if ( urlParms == null )
+         {
+            string query = context.HttpContext == null ? "" : context.HttpContext.Request.Url.Query;
+            query = query.StartsWith("?") ? query.Substring(1) : query;
+            urlParms = query.Length == 0 ? new string[0] : query.Split(',');
+         }
+         if ( nextParm >= urlParms.Length )
+            return "";
+         string parm = urlParms[nextParm++];
+         // A name=value pair (a form that submits by GET) yields its value.
+         int eq = parm.IndexOf('=');
+         if ( eq >= 0 )
+            parm = parm.Substring(eq + 1);
+         return HttpUtility.UrlDecode(parm);
+      }
+
+      /// The value posted for a control. A submit button posts its event under `_EventName` next to
+      /// the hidden field of that name, so the last non-empty value wins.
+      protected string cgiGet( string name )
+      {
+         if ( context.HttpContext == null )
+            return "";
+         string[] values = context.HttpContext.Request.Form.GetValues(name);
+         if ( values == null )
+            values = context.HttpContext.Request.QueryString.GetValues(name);
+         string result = "";
+         if ( values != null )
+         {
+            foreach ( string v in values )
+            {
+               if ( !string.IsNullOrEmpty(v) )
+                  result = v;
+            }
+         }
+         return result;
+      }
+
+      protected string DecryptAjaxCall( string encrypted, string level )
+      {
+         // The plain pages send their parameters unencrypted.
+         return encrypted;
+      }
+
+      protected bool IsValidAjaxCall( bool insideAjaxCall )
+      {
+         return true;
+      }
+
+      protected void setAjaxCallMode( )
+      {
+         ajaxCallMode = true;
+      }
+
+      protected void setAjaxEventMode( )
+      {
+         ajaxEventMode = true;
+      }
+
+      public bool isAjaxCallMode( )
+      {
+         return ajaxCallMode;
+      }
+
+      protected bool isAjaxEventMode( )
+      {
+         return ajaxEventMode;
+      }
+
+      protected void enableOutput( )
+      {
+         context.OutputEnabled = true;
+      }
+
+      protected void disableOutput( )
+      {
+         context.OutputEnabled = false;
+      }
+
+      protected void flushBuffer( )
+      {
+         if ( context.HttpContext != null && context.HttpContext.Response.IsClientConnected )
+            context.HttpContext.Response.Flush();
+      }
+
+      public string formatLink( string link )
+      {
+         return link;
+      }
+
+      protected void SendAjaxEncryptionKey( )
+      {
+         // The plain pages use no encryption key.
+      }
+
+      protected void SendComponentObjects( )
+      {
+         // Component state is only read by the generator's client scripts, which are not shipped.
+      }
+
+      protected void SendServerCommands( )
+      {
+         // Server commands are only read by the generator's client scripts, which are not shipped.
+      }
+
+      protected void SendState( )
+      {
+         // The page state travels in the hidden fields already written by the page itself.
+      }
+
+      protected msglist GX_msglist
+      {
+         get { return context.GX_msglist; }
+      }
+
+      protected void AddThemeStyleSheetFile( string prefix, string file, string query )
+      {
+         context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
+      }
+
+      protected void exitApplication( )
+      {
+      }
+   }
+}

@@ -1,0 +1,37 @@
+// Stand-in for the generator's runtime library: a control with a list of value/description
+// items (meta tags, combo boxes). Item positions are 1-based.
+using System.Collections.Generic;
+
+namespace GeneXus.WebControls
+{
+   public class GXWebListControl : GXWebControl
+   {
+      protected List<KeyValuePair<string, string>> items = new List<KeyValuePair<string, string>>();
+      public string CurrentValue = "";
+
+      public int ItemCount
+      {
+         get { return items.Count; }
+      }
+
+      public void addItem( string value, string description, int index )
+      {
+         items.Add(new KeyValuePair<string, string>(value, description));
+      }
+
+      public string getItemValue( int index )
+      {
+         return index >= 1 && index <= items.Count ? items[index - 1].Key : "";
+      }
+
+      public string getItemText( int index )
+      {
+         return index >= 1 && index <= items.Count ? items[index - 1].Value : "";
+      }
+
+      public void removeAllItems( )
+      {
+         items.Clear();
+      }
+   }
+}
