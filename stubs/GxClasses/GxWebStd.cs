@@ -37,6 +37,19 @@ namespace GeneXus
             context.HttpContext.Response.Cache.SetCacheability(HttpCacheability.NoCache);
       }
 
+      /// The request's messages, errors (type 1) apart from notices.
+      public static void gx_msg_list( IGxContext context, string name, short displayMode, string style, string cssClass, string prefix, string forceDisplay )
+      {
+         msglist messages = context.GX_msglist;
+         context.WriteHtmlTextNl("<div class=\"" + Enc(cssClass) + "\" id=\"" + Enc(prefix) + "gxErrorViewer\">");
+         for ( int i = 1; i <= messages.ItemCount; i++ )
+         {
+            msglist.Message m = messages.Item(i);
+            context.WriteHtmlTextNl("<div class=\"" + (m.Type == 1 ? "gx-error-message" : "gx-warning-message") + "\">" + HttpUtility.HtmlEncode(m.Text) + "</div>");
+         }
+         context.WriteHtmlTextNl("</div>");
+      }
+
       /// True when a redirect is pending; the redirect is then sent.
       public static bool gx_redirect( IGxContext context )
       {
