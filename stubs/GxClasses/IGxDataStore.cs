@@ -4,6 +4,8 @@ namespace GeneXus.Data
    public interface IGxDataStore
    {
       string Id { get; }
+      void Commit( );
+      void Rollback( );
       void Close( );
    }
 }
