@@ -1,7 +1,7 @@
 // Stand-in for the generator's runtime library: the base of every web object. ASP.NET hands the
 // request to ProcessRequest; the generated webExecute does the rest. Form fields are read by
 // their internal names (cgiGet); URL parameters are the comma-separated list after '?'
-// (GetNextPar), as the generated links write them.
+// (GetNextPar), as the generated links write them. Every web object has the session (GxWebSession).
 using System;
 using System.Web;
 using GeneXus.Application;
@@ -9,7 +9,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Http
 {
-   public abstract class GXHttpHandler : IHttpHandler
+   public abstract class GXHttpHandler : IHttpHandler, System.Web.SessionState.IRequiresSessionState
    {
       protected IGxContext context;
       protected bool IsMain;
