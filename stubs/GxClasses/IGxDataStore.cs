@@ -7,7 +7,5 @@ namespace GeneXus.Data
       void Commit( );
       void Rollback( );
       void Close( );
-      void Commit( );
-      void Rollback( );
    }
 }
