@@ -294,8 +294,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Main table: message list, navigation buttons, the attribute table, then the action
-      /// buttons. Each button posts its event in _EventName.
+      /// Main table: navigation buttons, the attribute table, then the action buttons (the master
+      /// page shows the messages). Each button posts its event in _EventName.
       /// </summary>
       protected void wb_table1_2_033( bool wbgen )
       {
@@ -304,14 +304,6 @@ namespace GeneXus.Programs {
             sStyleString = "";
             GxWebStd.gx_table_start( context, tblTable1_Internalname, tblTable1_Internalname, "", "Table", 0, "", "", 1, 2, sStyleString, "", 0);
             context.WriteHtmlText( "<tbody>") ;
-            context.WriteHtmlText( "<tr>") ;
-            context.WriteHtmlText( "<td>") ;
-            /* Error List InTable */
-            ClassString = "ErrorViewer";
-            StyleString = "";
-            GxWebStd.gx_msg_list( context, "", context.GX_msglist.DisplayMode, StyleString, ClassString, "", "false");
-            context.WriteHtmlText( "</td>") ;
-            context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "<tr>") ;
             context.WriteHtmlText( "<td>") ;
             ClassString = "BtnFirst";

@@ -64,6 +64,17 @@ namespace GeneXus.Application
             ds.Rollback();
       }
 
+      /// Commit or rollback named after the program that asks; it applies to every data store.
+      public void CommitDataStores( string pgmName )
+      {
+         CommitDataStores();
+      }
+
+      public void RollbackDataStores( string pgmName )
+      {
+         RollbackDataStores();
+      }
+
       public short Gx_err { get; set; }
       public string Gx_emsg { get; set; } = "";
       public int handle { get; private set; }
@@ -111,6 +122,15 @@ namespace GeneXus.Application
       public string GetMessage( string id, string lang )
       {
          return GxMessages.Get(id);
+      }
+
+      /// A message whose text holds %1, %2, ... for the given arguments.
+      public string GetMessage( string id, object[] args )
+      {
+         string text = GxMessages.Get(id);
+         for ( int i = args.Length; i >= 1; i-- )
+            text = text.Replace("%" + i, Convert.ToString(args[i - 1]));
+         return text;
       }
 
       public string GetRequestMethod( )

@@ -50,6 +50,54 @@ namespace GeneXus
          context.WriteHtmlTextNl("</div>");
       }
 
+      public static void gx_table_start( IGxContext context, string id, string name, string tags, string cssClass, int border, string align, string title, int cellPadding, int cellSpacing, string style, string rules, int width )
+      {
+         context.WriteHtmlTextNl("<table id=\"" + Enc(id) + "\" class=\"" + Enc(cssClass) + "\" style=\"" + Enc(style) + "\">");
+      }
+
+      public static void gx_label_ctrl( IGxContext context, string id, string caption, string link, string target, string jsonclick, string tooltip, string style, string cssClass, int format, string tags, int visible, int enabled, short htmlFormat, string help )
+      {
+         if ( visible != 0 )
+            context.WriteHtmlText("<span id=\"" + Enc(id) + "\" class=\"" + Enc(cssClass) + "\">" + HttpUtility.HtmlEncode(caption) + "</span>");
+      }
+
+      /// A submit button that first puts its event (e.g. "EENTER.") into the _EventName field.
+      public static void gx_button_ctrl( IGxContext context, string id, string link, string caption, string jsonclick, int type, string tooltip, string target, string style, string cssClass, int visible, int enabled, string size, string eventName, string tags, string hotkey, string buttonType, string help )
+      {
+         if ( visible == 0 )
+            return;
+         context.WriteHtmlText("<input type=\"submit\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(caption) + "\" title=\"" + Enc(tooltip) + "\" class=\"" + Enc(cssClass) + "\"" +
+            " onclick=\"" + Enc("this.form.elements['_EventName'].value='" + eventName + "';") + "\"" + (enabled == 0 ? " disabled=\"disabled\"" : "") + "/>");
+      }
+
+      /// A text field named by its internal name; a disabled one is read-only and still posts.
+      public static void gx_single_line_edit( IGxContext context, string id, string value, string formattedValue, string tags, string link, string target, string tooltip, string placeholder, string jsonclick, int format, string cssClass, string style, string role, int visible, int enabled, int readOnlyFlag, int size, string sizeUnit, int rows, string rowsUnit, int maxLength, int isPassword, int type, int autoComplete, int autoCorrect, int dataType, bool ajax, string align, string help )
+      {
+         if ( visible == 0 )
+            return;
+         context.WriteHtmlText("<input type=\"text\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(enabled == 0 ? formattedValue : value) + "\" size=\"" + size + "\" maxlength=\"" + maxLength + "\" class=\"" + Enc(cssClass) + "\" style=\"text-align:" + Enc(align) + "\"" + (enabled == 0 ? " readonly=\"readonly\"" : "") + "/>");
+      }
+
+      public static void gx_html_textarea( IGxContext context, string id, string value, string link, string tags, int format, int visible, int enabled, int readOnlyFlag, int cols, string colsUnit, int rows, string rowsUnit, string style, string cssClass, string maxLength, int dataType, string role, bool ajax, string help )
+      {
+         if ( visible == 0 )
+            return;
+         context.WriteHtmlText("<textarea name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" cols=\"" + cols + "\" rows=\"" + rows + "\" class=\"" + Enc(cssClass) + "\"" + (enabled == 0 ? " readonly=\"readonly\"" : "") + ">" + HttpUtility.HtmlEncode(value ?? "") + "</textarea>");
+      }
+
+      /// A select of the combo's items; a disabled one posts its value through a hidden field.
+      public static void gx_combobox_ctrl1( IGxContext context, GXCombobox combo, string id, string value, int size, string jsonclick, int format, string tooltip, string type, string role, int visible, int enabled, int readOnlyFlag, int autoComplete, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string tags, string placeholder, bool ajax, string help )
+      {
+         if ( visible == 0 )
+            return;
+         context.WriteHtmlText("<select name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" class=\"" + Enc(cssClass) + "\"" + (enabled == 0 ? " disabled=\"disabled\"" : "") + ">");
+         for ( int i = 1; i <= combo.ItemCount; i++ )
+            context.WriteHtmlText("<option value=\"" + Enc(combo.getItemValue(i)) + "\"" + (StringUtil.StrCmp(combo.getItemValue(i), value) == 0 ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(combo.getItemText(i)) + "</option>");
+         context.WriteHtmlText("</select>");
+         if ( enabled == 0 )
+            gx_hidden_field(context, id, value);
+      }
+
       /// True when a redirect is pending; the redirect is then sent.
       public static bool gx_redirect( IGxContext context )
       {

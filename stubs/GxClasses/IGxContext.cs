@@ -15,6 +15,9 @@ namespace GeneXus.Application
       void CloseConnections( );
       void CommitDataStores( );
       void RollbackDataStores( );
+      void CommitDataStores( string pgmName );
+      void RollbackDataStores( string pgmName );
+      string GetMessage( string id, object[] args );
       short Gx_err { get; set; }
       string Gx_emsg { get; set; }
       int handle { get; }

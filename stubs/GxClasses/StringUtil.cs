@@ -22,6 +22,25 @@ namespace GeneXus.Utils
          return s == null ? "" : s.Trim(' ');
       }
 
+      public static string Upper( string s )
+      {
+         return s == null ? "" : s.ToUpperInvariant();
+      }
+
+      /// The first `length` characters (all of them when shorter).
+      public static string Left( string s, int length )
+      {
+         s = s ?? "";
+         return length <= 0 ? "" : ( length >= s.Length ? s : s.Substring(0, length) );
+      }
+
+      /// The last `length` characters (all of them when shorter).
+      public static string Right( string s, int length )
+      {
+         s = s ?? "";
+         return length <= 0 ? "" : ( length >= s.Length ? s : s.Substring(s.Length - length) );
+      }
+
       public static int Len( string s )
       {
          return s == null ? 0 : s.Length;
