@@ -58,7 +58,8 @@ namespace Host
         }
 
         public override string GetHttpVerbName() { return req.Verb; }
-        public override string GetHttpVersion() { return req.Version; }
+        // The whole answer is collected before it is sent, so the runtime must not chunk it.
+        public override string GetHttpVersion() { return "HTTP/1.0"; }
         public override string GetRawUrl() { return req.Query.Length > 0 ? req.Path + "?" + req.Query : req.Path; }
         public override string GetQueryString() { return req.Query; }
         public override byte[] GetQueryStringRawBytes() { return System.Text.Encoding.ASCII.GetBytes(req.Query); }

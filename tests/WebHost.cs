@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using System.Threading;
+using Mono.Data.Sqlite;
+
+namespace Facturacion.Tests
+{
+   /// The application as the README starts it: Host.exe serving a copy of web/ (with a database
+   /// of its own) on a free port of 127.0.0.1.
+   public sealed class WebHost : IDisposable
+   {
+      public static readonly string WebFolder = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web"));
+      public readonly string Root = Path.Combine(Path.GetTempPath(), "facturacion-" + Guid.NewGuid().ToString("N"));
+      public int Port { get; private set; }
+      Process process;
+
+      public WebHost( )
+      {
+         Copy(WebFolder, Root);
+         Start();
+      }
+
+      static void Copy( string from, string to )
+      {
+         Directory.CreateDirectory(to);
+         foreach ( string file in Directory.GetFiles(from) )
+            File.Copy(file, Path.Combine(to, Path.GetFileName(file)));
+         foreach ( string dir in Directory.GetDirectories(from) )
+            if ( Path.GetFileName(dir) != "App_Data" )
+               Copy(dir, Path.Combine(to, Path.GetFileName(dir)));
+      }
+
+      public void Start( )
+      {
+         TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+         probe.Start();
+         Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+         probe.Stop();
+         ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(Root, "bin", "Host.exe") + "\" --root \"" + Root + "\" --port " + Port)
+         {
+            UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+         };
+         info.EnvironmentVariables["MONO_IOMAP"] = "all";
+         process = Process.Start(info);
+         process.OutputDataReceived += (s, e) => { };
+         process.ErrorDataReceived += (s, e) => { if ( e.Data != null ) Console.Error.WriteLine(e.Data); };
+         process.BeginOutputReadLine();
+         process.BeginErrorReadLine();
+         for ( int i = 0; i < 300; i++ )
+         {
+            try
+            {
+               using ( TcpClient c = new TcpClient("127.0.0.1", Port) )
+                  return;
+            }
+            catch ( SocketException )
+            {
+               Thread.Sleep(100);
+            }
+         }
+         throw new InvalidOperationException("The host did not start");
+      }
+
+      public void Stop( )
+      {
+         if ( process != null && !process.HasExited )
+         {
+            process.Kill();
+            process.WaitForExit();
+         }
+      }
+
+      public Browser NewBrowser( )
+      {
+         return new Browser("http://127.0.0.1:" + Port + "/");
+      }
+
+      /// Runs SQL on the application's database (test data that no page of the build enters).
+      public void Sql( string sql )
+      {
+         using ( SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(Root, "App_Data", "facturacion.db")) )
+         {
+            c.Open();
+            using ( SqliteCommand cmd = new SqliteCommand(sql, c) )
+               cmd.ExecuteNonQuery();
+         }
+      }
+
+      public void Dispose( )
+      {
+         Stop();
+         try { Directory.Delete(Root, true); } catch ( IOException ) { }
+      }
+   }
+
+   /// A user's browser: keeps the session cookie and the last page, and submits its form with
+   /// every field as a browser would, plus the changes and the button's event.
+   public sealed class Browser
+   {
+      readonly HttpClient client;
+      public string Html { get; private set; } = "";
+      string url = "";
+
+      public Browser( string baseUrl )
+      {
+         client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(baseUrl) };
+      }
+
+      public Browser Open( string page )
+      {
+         url = page;
+         Html = Check(client.GetAsync(page).Result);
+         return this;
+      }
+
+      public Browser Submit( string eventName, params string[] fieldValues )
+      {
+         Dictionary<string, string> fields = FormFields();
+         for ( int i = 0; i + 1 < fieldValues.Length; i += 2 )
+            fields[fieldValues[i]] = fieldValues[i + 1];
+         fields["_EventName"] = eventName;
+         Html = Check(client.PostAsync(url, new FormUrlEncodedContent(fields)).Result);
+         return this;
+      }
+
+      static string Check( HttpResponseMessage response )
+      {
+         string body = response.Content.ReadAsStringAsync().Result;
+         if ( !response.IsSuccessStatusCode )
+            throw new HttpRequestException((int)response.StatusCode + ": " + body);
+         return body;
+      }
+
+      public Dictionary<string, string> FormFields( )
+      {
+         Dictionary<string, string> fields = new Dictionary<string, string>();
+         foreach ( Match m in Regex.Matches(Html, "<input([^>]*)>") )
+         {
+            string name = Attr(m.Groups[1].Value, "name");
+            if ( name != null && Attr(m.Groups[1].Value, "type") != "submit" )
+               fields[name] = Attr(m.Groups[1].Value, "value") ?? "";
+         }
+         foreach ( Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>") )
+            fields[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
+         foreach ( Match m in Regex.Matches(Html, "<select[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline) )
+         {
+            Match selected = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\" selected");
+            Match first = Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"");
+            if ( !fields.ContainsKey(m.Groups[1].Value) )
+               fields[m.Groups[1].Value] = WebUtility.HtmlDecode(selected.Success ? selected.Groups[1].Value : first.Groups[1].Value);
+         }
+         return fields;
+      }
+
+      static string Attr( string tag, string name )
+      {
+         Match m = Regex.Match(tag, "\\b" + name + "=\"([^\"]*)\"");
+         return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : null;
+      }
+
+      public string Field( string name )
+      {
+         string value;
+         return FormFields().TryGetValue(name, out value) ? value : null;
+      }
+
+      public List<string> Messages( )
+      {
+         List<string> messages = new List<string>();
+         foreach ( Match m in Regex.Matches(Html, "class=\"gx-[a-z]*-message\">([^<]*)<") )
+            messages.Add(WebUtility.HtmlDecode(m.Groups[1].Value));
+         return messages;
+      }
+   }
+}
