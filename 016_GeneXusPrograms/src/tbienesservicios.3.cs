@@ -1180,40 +1180,6 @@ namespace GeneXus.Programs {
       {
       }
 
-      /// <summary>
-      /// Ajax "dyncall": runs one of this page's public Valid_ lookups, taking its parameters in
-      /// order from the request. Combo parameters arrive as their current value.
-      /// </summary>
-      protected void dyncall( String MethodName )
-      {
-         System.Reflection.MethodInfo method = GetType( ).GetMethod( MethodName);
-         if ( ( method == null ) || ! MethodName.StartsWith( "Valid_") )
-         {
-            GxWebError = 1;
-            return  ;
-         }
-         System.Reflection.ParameterInfo[] pars = method.GetParameters( );
-         Object[] args = new Object[pars.Length];
-         for ( int i = 0 ; i < pars.Length ; i++ )
-         {
-            String sPar = GetNextPar( );
-            if ( pars[i].ParameterType == typeof(GXCombobox) )
-            {
-               GXCombobox cmbPar = new GXCombobox();
-               cmbPar.CurrentValue = sPar;
-               args[i] = cmbPar;
-            }
-            else if ( pars[i].ParameterType == typeof(decimal) )
-            {
-               args[i] = NumberUtil.Val( sPar, ".");
-            }
-            else
-            {
-               args[i] = sPar;
-            }
-         }
-         method.Invoke( this, args);
-      }
 
    }
 }

@@ -85,6 +85,33 @@ namespace GeneXus.Http
          return result;
       }
 
+      /// A field validation call ("dyncall"): runs the page's public method of that name, its
+      /// parameters taken in order from the URL; combo boxes arrive as their current value.
+      protected void dyncall( string methodName )
+      {
+         System.Reflection.MethodInfo method = GetType().GetMethod(methodName);
+         if ( method == null || !methodName.StartsWith("Valid_") )
+            throw new HttpException(404, "No validation " + methodName);
+         System.Reflection.ParameterInfo[] pars = method.GetParameters();
+         object[] args = new object[pars.Length];
+         for ( int i = 0; i < pars.Length; i++ )
+         {
+            string parm = GetNextPar();
+            Type type = pars[i].ParameterType;
+            if ( typeof(GeneXus.WebControls.GXWebListControl).IsAssignableFrom(type) )
+            {
+               GeneXus.WebControls.GXWebListControl control = (GeneXus.WebControls.GXWebListControl)Activator.CreateInstance(type);
+               control.CurrentValue = parm;
+               args[i] = control;
+            }
+            else if ( type == typeof(string) )
+               args[i] = parm;
+            else
+               args[i] = Convert.ChangeType(NumberUtil.Val(parm, "."), type);
+         }
+         method.Invoke(this, args);
+      }
+
       protected string DecryptAjaxCall( string encrypted, string level )
       {
          // The plain pages send their parameters unencrypted.
