@@ -112,6 +112,11 @@ namespace GeneXus.Http
          method.Invoke(this, args);
       }
 
+      protected string UrlEncode( string s )
+      {
+         return HttpUtility.UrlEncode(s);
+      }
+
       protected string DecryptAjaxCall( string encrypted, string level )
       {
          // The plain pages send their parameters unencrypted.

@@ -13,8 +13,8 @@ namespace GeneXus.Http
       public int Backcolor = 0xFFFFFF;
       public int Textcolor;
       public string Headerrawhtml = "";
-      public GXWebControl Meta = new GXWebListControl();
-      public GXWebControl Metaequiv = new GXWebListControl();
+      public GXWebListControl Meta = new GXWebListControl();
+      public GXWebListControl Metaequiv = new GXWebListControl();
       public GxStringCollection Jscriptsrc = new GxStringCollection();
    }
 }

@@ -29,6 +29,15 @@ namespace GeneXus.WebControls
          return index >= 1 && index <= items.Count ? items[index - 1].Value : "";
       }
 
+      /// The items and the current value, as the client scripts read them.
+      public string ToJavascriptSource( )
+      {
+         System.Text.StringBuilder sb = new System.Text.StringBuilder("{\"v\":[");
+         for ( int i = 0; i < items.Count; i++ )
+            sb.Append(i > 0 ? "," : "").Append("[").Append(GeneXus.Utils.GXUtil.JSonString(items[i].Key)).Append(",").Append(GeneXus.Utils.GXUtil.JSonString(items[i].Value)).Append("]");
+         return sb.Append("],\"s\":").Append(GeneXus.Utils.GXUtil.JSonString(CurrentValue)).Append("}").ToString();
+      }
+
       public void removeAllItems( )
       {
          items.Clear();

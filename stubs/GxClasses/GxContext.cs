@@ -112,6 +112,13 @@ namespace GeneXus.Application
             }
             return shared;
          }
+         set
+         {
+            if ( HttpContext == null )
+               ownMessages = value;
+            else
+               HttpContext.Items["GX_msglist"] = value;
+         }
       }
 
       public void SetTheme( string theme )
@@ -210,6 +217,16 @@ namespace GeneXus.Application
       public string convertURL( string url )
       {
          return url;
+      }
+
+      /// The values a called page hands back to its caller; these pages hand back none.
+      public void setWebReturnParms( object[] parms )
+      {
+      }
+
+      public string GetCssProperty( string property, string value )
+      {
+         return value;
       }
 
       public string GetButtonType( )

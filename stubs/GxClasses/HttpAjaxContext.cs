@@ -3,6 +3,7 @@
 using System.Collections.Generic;
 using System.Text;
 using GeneXus.Utils;
+using GeneXus.Application;
 
 namespace GeneXus.Http
 {
@@ -19,6 +20,21 @@ namespace GeneXus.Http
       public void ajax_rsp_assign_prop( string prefix, bool sendAjax, string control, string property, string value )
       {
          properties[prefix + control + "." + property] = value;
+      }
+
+      public void ajax_rsp_assign_sdt_attri( string prefix, bool sendAjax, string name, object sdt )
+      {
+         GxUserType value = sdt as GxUserType;
+         attributes[prefix + name] = value == null ? "" : value.ToXml(false, name, "");
+      }
+
+      /// Marks the start and end of a component's fragment in an answer.
+      public void ajax_rspStartCmp( string prefix )
+      {
+      }
+
+      public void ajax_rspEndCmp( )
+      {
       }
 
       public string ToJSonString( msglist messages )

@@ -24,7 +24,7 @@ namespace GeneXus.Application
       HttpContext HttpContext { get; set; }
       HttpAjaxContext httpAjaxContext { get; }
       GxHttpResponse GX_webresponse { get; }
-      msglist GX_msglist { get; }
+      msglist GX_msglist { get; set; }
       LocalUtil localUtil { get; }
       string wjLoc { get; set; }
       short nUserReturn { get; set; }
@@ -48,5 +48,7 @@ namespace GeneXus.Application
       string BuildHTMLColor( int color );
       string convertURL( string url );
       string GetButtonType( );
+      void setWebReturnParms( object[] parms );
+      string GetCssProperty( string property, string value );
    }
 }

@@ -7,7 +7,7 @@ namespace GeneXus.Utils
 {
    public class NumberUtil
    {
-      static readonly Random random = new Random();
+      static readonly System.Random random = new System.Random();
 
       /// Text to number with `decimalPoint` as the decimal separator; text that is no number gives 0.
       public static decimal Val( string text, string decimalPoint )

@@ -2,8 +2,9 @@
 // (type 1 = error, 0 = notice), each optionally tied to a control.
 using System.Collections.Generic;
 using System.Text;
+using GeneXus.Utils;
 
-namespace GeneXus.Utils
+namespace GeneXus.Application
 {
    public class msglist
    {
