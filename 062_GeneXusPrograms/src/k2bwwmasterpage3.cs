@@ -6,7 +6,8 @@ using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
    /// The master page that the pages of the K2B3 theme load: it runs the page's start and
-   /// events, then frames the page's form with its title and the request's messages.
+   /// events, then frames the page's form with its title and the request's messages. Each page
+   /// it shows goes on the K2B navigation stack, which k2bstackgoback pops.
    /// </summary>
    public class k2bwwmasterpage3 : GXMasterPage
    {
@@ -26,6 +27,10 @@ namespace GeneXus.Programs {
 
       public override void webExecute( )
       {
+         if ( StringUtil.StrCmp(context.GetRequestMethod( ), "GET") == 0 )
+         {
+            PushStack( ) ;
+         }
          START( ) ;
          if ( ! getDataAreaObject().isAjaxCallMode( ) )
          {
@@ -65,8 +70,30 @@ namespace GeneXus.Programs {
          context.WriteHtmlTextNl( "</html>") ;
       }
 
+      /// <summary>
+      /// Puts the page's address on top of the navigation stack, unless it is there already.
+      /// </summary>
+      protected virtual void PushStack( )
+      {
+         AV8Stack = new GxObjectCollection( context, "K2BStack.K2BStackItem", "Facturacion", "SdtK2BStack_K2BStackItem", "GeneXus.Programs");
+         AV8Stack.FromXml(new GxWebSession( context).Get("Stack"), "");
+         AV9Url = context.HttpContext.Request.RawUrl;
+         if ( ( AV8Stack.Count == 0 ) || ( StringUtil.StrCmp(((SdtK2BStack_K2BStackItem)AV8Stack.Item(AV8Stack.Count)).gxTpr_Url, AV9Url) != 0 ) )
+         {
+            AV10StackItem = new SdtK2BStack_K2BStackItem( context);
+            AV10StackItem.gxTpr_Url = AV9Url;
+            AV8Stack.Add(AV10StackItem, 0);
+            new k2bsetstack(context ).execute( AV8Stack) ;
+         }
+      }
+
       public override void master_styles( )
       {
       }
+
+      [ObjectCollection(ItemType=typeof( SdtK2BStack_K2BStackItem ))]
+      private IGxCollection AV8Stack ;
+      private string AV9Url ;
+      private SdtK2BStack_K2BStackItem AV10StackItem ;
    }
 }
