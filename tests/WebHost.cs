@@ -76,9 +76,9 @@ namespace Facturacion.Tests
          }
       }
 
-      public Browser NewBrowser( )
+      public Browser NewBrowser( bool followRedirects = true )
       {
-         return new Browser("http://127.0.0.1:" + Port + "/");
+         return new Browser("http://127.0.0.1:" + Port + "/", followRedirects);
       }
 
       /// Runs SQL on the application's database (test data that no page of the build enters).
@@ -105,11 +105,18 @@ namespace Facturacion.Tests
    {
       readonly HttpClient client;
       public string Html { get; private set; } = "";
+      /// Where the last answer sends the browser, when it is not followed.
+      public string Location { get; private set; }
       string url = "";
 
-      public Browser( string baseUrl )
+      public Browser( string baseUrl, bool followRedirects = true )
       {
-         client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(baseUrl) };
+         client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer(), AllowAutoRedirect = followRedirects }) { BaseAddress = new Uri(baseUrl) };
+      }
+
+      public byte[] Download( string path )
+      {
+         return client.GetByteArrayAsync(path.TrimStart('/')).Result;
       }
 
       public Browser Open( string page )
@@ -129,10 +136,11 @@ namespace Facturacion.Tests
          return this;
       }
 
-      static string Check( HttpResponseMessage response )
+      string Check( HttpResponseMessage response )
       {
          string body = response.Content.ReadAsStringAsync().Result;
-         if ( !response.IsSuccessStatusCode )
+         Location = response.Headers.Location == null ? null : response.Headers.Location.OriginalString;
+         if ( !response.IsSuccessStatusCode && Location == null )
             throw new HttpRequestException((int)response.StatusCode + ": " + body);
          return body;
       }

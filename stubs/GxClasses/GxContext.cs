@@ -224,6 +224,24 @@ namespace GeneXus.Application
       {
       }
 
+      /// The URL of a theme image, by its id. No theme images ship with the application, so there
+      /// is none: controls then show their tooltip text.
+      public string GetImagePath( string imageId, string kbId, string theme )
+      {
+         return "";
+      }
+
+      public string GetTheme( )
+      {
+         return Theme;
+      }
+
+      /// Text written into the page, HTML-encoded.
+      public void SendWebValue( string text )
+      {
+         WriteHtmlText(HttpUtility.HtmlEncode(text ?? ""));
+      }
+
       public string GetCssProperty( string property, string value )
       {
          return value;

@@ -37,12 +37,16 @@ namespace GeneXus
             context.HttpContext.Response.Cache.SetCacheability(HttpCacheability.NoCache);
       }
 
-      /// The request's messages, errors (type 1) apart from notices.
+      /// The request's messages, errors (type 1) apart from notices. The first viewer of the page
+      /// shows them (a master page's, when the page has one also); later ones stay empty.
       public static void gx_msg_list( IGxContext context, string name, short displayMode, string style, string cssClass, string prefix, string forceDisplay )
       {
          msglist messages = context.GX_msglist;
          context.WriteHtmlTextNl("<div class=\"" + Enc(cssClass) + "\" id=\"" + Enc(prefix) + "gxErrorViewer\">");
-         for ( int i = 1; i <= messages.ItemCount; i++ )
+         bool shown = context.HttpContext != null && context.HttpContext.Items.Contains("GX_msglist_shown");
+         if ( context.HttpContext != null )
+            context.HttpContext.Items["GX_msglist_shown"] = true;
+         for ( int i = 1; !shown && i <= messages.ItemCount; i++ )
          {
             msglist.Message m = messages.Item(i);
             context.WriteHtmlTextNl("<div class=\"" + (m.Type == 1 ? "gx-error-message" : "gx-warning-message") + "\">" + HttpUtility.HtmlEncode(m.Text) + "</div>");
@@ -70,11 +74,30 @@ namespace GeneXus
             " onclick=\"" + Enc("this.form.elements['_EventName'].value='" + eventName + "';") + "\"" + (enabled == 0 ? " disabled=\"disabled\"" : "") + "/>");
       }
 
-      /// A text field named by its internal name; a disabled one is read-only and still posts.
-      public static void gx_single_line_edit( IGxContext context, string id, string value, string formattedValue, string tags, string link, string target, string tooltip, string placeholder, string jsonclick, int format, string cssClass, string style, string role, int visible, int enabled, int readOnlyFlag, int size, string sizeUnit, int rows, string rowsUnit, int maxLength, int isPassword, int type, int autoComplete, int autoCorrect, int dataType, bool ajax, string align, string help )
+      /// An image; one with an event is a submit button that posts the event (e.g. "E'DONEXT'.") in
+      /// `_EventName`, one with a link is a link. Without an image URL it shows its tooltip.
+      public static void gx_bitmap( IGxContext context, string id, string url, string link, string target, string tags, string theme, int visible, int enabled, string alt, string tooltip, int border, int autoResize, int width, string widthUnit, int height, string heightUnit, int verticalSpace, int horizontalSpace, int jsEventType, string jsonclick, string eventName, string style, string cssClass, string tags2, string tags3, string jsClick, string tags4, string help )
       {
          if ( visible == 0 )
             return;
+         string content = string.IsNullOrEmpty(url) ? HttpUtility.HtmlEncode(tooltip) : "<img src=\"" + Enc(url) + "\" alt=\"" + Enc(alt) + "\" title=\"" + Enc(tooltip) + "\"/>";
+         if ( !string.IsNullOrEmpty(eventName) )
+            context.WriteHtmlText("<button type=\"submit\" name=\"_EventName\" value=\"" + Enc(eventName) + "\" id=\"" + Enc(id) + "\" title=\"" + Enc(tooltip) + "\" class=\"" + Enc(cssClass) + "\"" + (enabled == 0 ? " disabled=\"disabled\"" : "") + ">" + content + "</button>");
+         else if ( !string.IsNullOrEmpty(link) )
+            context.WriteHtmlText("<a id=\"" + Enc(id) + "\" href=\"" + Enc(link) + "\" target=\"" + Enc(target) + "\" class=\"" + Enc(cssClass) + "\">" + content + "</a>");
+         else
+            context.WriteHtmlText("<span id=\"" + Enc(id) + "\" class=\"" + Enc(cssClass) + "\">" + content + "</span>");
+      }
+
+      /// A text field named by its internal name; a disabled one is read-only and still posts.
+      public static void gx_single_line_edit( IGxContext context, string id, string value, string formattedValue, string tags, string link, string target, string tooltip, string placeholder, string jsonclick, int format, string cssClass, string style, string role, int visible, int enabled, int readOnlyFlag, int size, string sizeUnit, int rows, string rowsUnit, int maxLength, int isPassword, int type, int autoComplete, int autoCorrect, int dataType, bool ajax, string align, string help )
+      {
+         // A hidden field is not shown and still posts its value.
+         if ( visible == 0 )
+         {
+            gx_hidden_field(context, id, value);
+            return;
+         }
          context.WriteHtmlText("<input type=\"text\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(enabled == 0 ? formattedValue : value) + "\" size=\"" + size + "\" maxlength=\"" + maxLength + "\" class=\"" + Enc(cssClass) + "\" style=\"text-align:" + Enc(align) + "\"" + (enabled == 0 ? " readonly=\"readonly\"" : "") + "/>");
       }
 

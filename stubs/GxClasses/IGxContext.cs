@@ -50,5 +50,8 @@ namespace GeneXus.Application
       string GetButtonType( );
       void setWebReturnParms( object[] parms );
       string GetCssProperty( string property, string value );
+      string GetImagePath( string imageId, string kbId, string theme );
+      string GetTheme( );
+      void SendWebValue( string text );
    }
 }

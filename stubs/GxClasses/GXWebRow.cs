@@ -1,0 +1,67 @@
+// Stand-in for the generator's runtime library: one row of a grid, its cells written as HTML
+// table cells. A read-only cell shows its (formatted) value, as a link when it has one; an image
+// cell shows its image (or, with none, its tooltip) as a link; a hidden cell is not displayed.
+using System.Text;
+using System.Web;
+using GeneXus.Application;
+using GeneXus.Utils;
+
+namespace GeneXus.WebControls
+{
+   public class GXWebRow
+   {
+      readonly StringBuilder html = new StringBuilder();
+
+      public static GXWebRow GetNew( IGxContext context )
+      {
+         return new GXWebRow();
+      }
+
+      public string Html
+      {
+         get { return html.ToString(); }
+      }
+
+      static string Enc( object s )
+      {
+         return HttpUtility.HtmlAttributeEncode(System.Convert.ToString(s) ?? "");
+      }
+
+      static string Link( string link, string content )
+      {
+         return string.IsNullOrEmpty(link) ? content : "<a href=\"" + Enc(link) + "\">" + content + "</a>";
+      }
+
+      /// The cell of a control of the given type ("edit", "bitmap", "combobox") with the properties
+      /// the page passes in the generator's order.
+      public void AddColumnProperties( string type, int cellType, bool ajax, object[] props )
+      {
+         string id = System.Convert.ToString(props[type == "combobox" ? 1 : 0]);
+         int visible = System.Convert.ToInt32(props[type == "bitmap" ? 6 : type == "combobox" ? 9 : 13]);
+         html.Append("<td" + (visible == 0 ? " style=\"display:none;\"" : "") + ">");
+         if ( type == "bitmap" )
+         {
+            string url = System.Convert.ToString(props[1]), tooltip = System.Convert.ToString(props[9]);
+            string content = string.IsNullOrEmpty(url) ? HttpUtility.HtmlEncode(tooltip) : "<img src=\"" + Enc(url) + "\" alt=\"" + Enc(tooltip) + "\"/>";
+            html.Append("<span id=\"" + Enc(id) + "\" title=\"" + Enc(tooltip) + "\">" + Link(System.Convert.ToString(props[2]), content) + "</span>");
+         }
+         else if ( type == "combobox" )
+         {
+            GXCombobox combo = (GXCombobox)props[0];
+            string value = System.Convert.ToString(props[2]), text = value;
+            for ( int i = 1; i <= combo.ItemCount; i++ )
+               if ( StringUtil.StrCmp(combo.getItemValue(i), value) == 0 )
+                  text = combo.getItemText(i);
+            html.Append("<span id=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(text) + "</span>");
+         }
+         else if ( System.Convert.ToInt32(props[14]) != 0 )
+            html.Append("<input type=\"text\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(props[1]) + "\"/>");
+         else
+         {
+            string shown = System.Convert.ToString(props[2]);
+            html.Append("<span id=\"" + Enc(id) + "\" style=\"text-align:" + Enc(props[props.Length - 1]) + "\">" + Link(System.Convert.ToString(props[4]), HttpUtility.HtmlEncode(shown.Length > 0 ? shown : System.Convert.ToString(props[1]))) + "</span>");
+         }
+         html.Append("</td>");
+      }
+   }
+}
