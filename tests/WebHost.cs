@@ -119,6 +119,12 @@ namespace Facturacion.Tests
          return this;
       }
 
+      /// The address of the page shown (after any redirect); the form posts back to it.
+      public string Url
+      {
+         get { return url; }
+      }
+
       public Browser Submit( string eventName, params string[] fieldValues )
       {
          Dictionary<string, string> fields = FormFields();
@@ -129,8 +135,9 @@ namespace Facturacion.Tests
          return this;
       }
 
-      static string Check( HttpResponseMessage response )
+      string Check( HttpResponseMessage response )
       {
+         url = response.RequestMessage.RequestUri.PathAndQuery.TrimStart('/');
          string body = response.Content.ReadAsStringAsync().Result;
          if ( !response.IsSuccessStatusCode )
             throw new HttpRequestException((int)response.StatusCode + ": " + body);

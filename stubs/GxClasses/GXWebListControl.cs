@@ -14,9 +14,15 @@ namespace GeneXus.WebControls
          get { return items.Count; }
       }
 
+      /// An item of a value already listed takes that item's place (a page that fills its combos
+      /// on every pass, as a web component does when prepared and then processed, lists each once).
       public void addItem( string value, string description, int index )
       {
-         items.Add(new KeyValuePair<string, string>(value, description));
+         int at = items.FindIndex(i => i.Key == value);
+         if ( at >= 0 )
+            items[at] = new KeyValuePair<string, string>(value, description);
+         else
+            items.Add(new KeyValuePair<string, string>(value, description));
       }
 
       public string getItemValue( int index )

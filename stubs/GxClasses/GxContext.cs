@@ -166,8 +166,15 @@ namespace GeneXus.Application
       public void Redirect( string url )
       {
          wjLoc = url;
-         if ( HttpContext != null && !HttpContext.Response.IsRequestBeingRedirected )
+         if ( HttpContext != null && !Redirected )
             HttpContext.Response.Redirect(url, false);
+      }
+
+      /// Once the response redirects, the page writes nothing more (Mono clears the response's
+      /// redirecting flag when Redirect returns; its Location stays).
+      bool Redirected
+      {
+         get { return HttpContext.Response.IsRequestBeingRedirected || HttpContext.Response.RedirectLocation != null; }
       }
 
       public void DispatchAjaxCommands( )
@@ -183,7 +190,7 @@ namespace GeneXus.Application
 
       public void WriteHtmlText( string text )
       {
-         if ( OutputEnabled && HttpContext != null && !HttpContext.Response.IsRequestBeingRedirected )
+         if ( OutputEnabled && HttpContext != null && !Redirected )
             HttpContext.Response.Write(text);
       }
 
