@@ -126,6 +126,12 @@ namespace Facturacion.Tests
          return this;
       }
 
+      /// The address of the page shown (after any redirect); the form posts back to it.
+      public string Url
+      {
+         get { return url; }
+      }
+
       public Browser Submit( string eventName, params string[] fieldValues )
       {
          Dictionary<string, string> fields = FormFields();
@@ -138,6 +144,7 @@ namespace Facturacion.Tests
 
       string Check( HttpResponseMessage response )
       {
+         url = response.RequestMessage.RequestUri.PathAndQuery.TrimStart('/');
          string body = response.Content.ReadAsStringAsync().Result;
          Location = response.Headers.Location == null ? null : response.Headers.Location.OriginalString;
          if ( !response.IsSuccessStatusCode && Location == null )
