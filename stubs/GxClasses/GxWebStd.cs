@@ -43,9 +43,17 @@ namespace GeneXus
       {
          msglist messages = context.GX_msglist;
          context.WriteHtmlTextNl("<div class=\"" + Enc(cssClass) + "\" id=\"" + Enc(prefix) + "gxErrorViewer\">");
-         bool shown = context.HttpContext != null && context.HttpContext.Items.Contains("GX_msglist_shown");
+         // A list is shown once a request: the master page and the page share the page's list,
+         // while a component shows its own.
+         bool shown = false;
          if ( context.HttpContext != null )
-            context.HttpContext.Items["GX_msglist_shown"] = true;
+         {
+            System.Collections.Generic.List<msglist> shownLists = context.HttpContext.Items["GX_msglist_shown"] as System.Collections.Generic.List<msglist>;
+            if ( shownLists == null )
+               context.HttpContext.Items["GX_msglist_shown"] = shownLists = new System.Collections.Generic.List<msglist>();
+            shown = shownLists.Contains(messages);
+            shownLists.Add(messages);
+         }
          for ( int i = 1; !shown && i <= messages.ItemCount; i++ )
          {
             msglist.Message m = messages.Item(i);
