@@ -2156,9 +2156,9 @@ namespace GeneXus.Programs
 	     {
 	        init_default_properties( ) ;
 	     }
-	     // The caller's values in obj are used on a postback to an existing component or once the
-	     // global start has run. Otherwise the posted _PARM and _CTRL fields are read.
-	     if ( ! ( ( ! GetJustCreated( ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) ) || ( context.wbGlbDoneStart != 0 ) ) )
+	     // A postback to an existing component, before the global start has run, reads the posted
+	     // _PARM and _CTRL fields. Otherwise the caller's values in obj are used.
+	     if ( ! GetJustCreated( ) && ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 ) && ( context.wbGlbDoneStart == 0 ) )
 	     {
 	        WCParametersGet( ) ;
 	     }

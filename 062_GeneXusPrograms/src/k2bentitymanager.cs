@@ -1,4 +1,4 @@
-// The K2B entity managers, entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>,<TabCode> (Mode INS,
+// The K2B entity managers, entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>[,<more key parts>],<TabCode> (Mode INS,
 // UPD, DLT or DSP). No file of the first commit holds them; this is their plainest working form,
 // a web panel that hosts the entity's transaction as the web component W0002 in the mode it is
 // opened with. Each entity manager names its entity and its transaction.
@@ -38,6 +38,22 @@ namespace GeneXus.Programs {
       /// </summary>
       protected abstract object KeyParm( long id );
 
+      /// <summary>
+      /// How many parameters the record's key takes in the URL; one unless the key has more parts.
+      /// </summary>
+      protected virtual int KeyCount
+      {
+         get { return 1; }
+      }
+
+      /// <summary>
+      /// The key's parts as the transaction's parameters take them, from the URL's key parameters.
+      /// </summary>
+      protected virtual object[] KeyParms( string[] keys )
+      {
+         return new object[] {KeyParm( AV10Id)};
+      }
+
       public override void webExecute( )
       {
          if ( initialized == 0 )
@@ -64,14 +80,19 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The URL parameters, in the order the links write them: mode, data source, record key and
-      /// tab code.
+      /// The URL parameters, in the order the links write them: mode, data source, record key (its
+      /// parts, KeyCount of them) and tab code.
       /// </summary>
       protected void INITPAR( )
       {
          AV8Mode = GetNextPar( );
          AV9CveFteMT = GetNextPar( );
-         AV10Id = (long)(NumberUtil.Val( GetNextPar( ), "."));
+         AV13Keys = new string[KeyCount];
+         for ( int i = 0 ; i < AV13Keys.Length ; i++ )
+         {
+            AV13Keys[i] = GetNextPar( );
+         }
+         AV10Id = (long)(NumberUtil.Val( AV13Keys[0], "."));
          AV11TabCode = GetNextPar( );
       }
 
@@ -111,7 +132,11 @@ namespace GeneXus.Programs {
          {
             WebComp_W0002.setjustcreated();
          }
-         WebComp_W0002.componentprepare(new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT,KeyParm( AV10Id)});
+         Object[] parms = new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT};
+         Object[] keyParms = KeyParms( AV13Keys);
+         Array.Resize(ref parms, parms.Length+keyParms.Length);
+         keyParms.CopyTo(parms, 4);
+         WebComp_W0002.componentprepare(parms);
          WebComp_W0002.componentbind(new Object[] {(string)"",(string)"",(string)""});
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
          {
@@ -180,7 +205,7 @@ namespace GeneXus.Programs {
 
       public override string GetSelfLink( )
       {
-         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + "," + UrlEncode("" +AV10Id) + "," + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
+         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + "," + String.Join("", Array.ConvertAll(AV13Keys, k => UrlEncode(StringUtil.RTrim(k)) + ",")) + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
       }
 
       public override string GetPgmname( )
@@ -224,6 +249,7 @@ namespace GeneXus.Programs {
       private string AV8Mode ;
       private string AV9CveFteMT ;
       private string AV11TabCode ;
+      private string[] AV13Keys ;
       private string sEvt ;
       private GXWebForm Form ;
       private GXMasterPage MasterPageObj ;
