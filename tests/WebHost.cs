@@ -158,7 +158,8 @@ namespace Facturacion.Tests
          foreach ( Match m in Regex.Matches(Html, "<input([^>]*)>") )
          {
             string name = Attr(m.Groups[1].Value, "name");
-            if ( name != null && Attr(m.Groups[1].Value, "type") != "submit" )
+            // A browser posts a check box only when it is checked.
+            if ( name != null && Attr(m.Groups[1].Value, "type") != "submit" && ( Attr(m.Groups[1].Value, "type") != "checkbox" || Attr(m.Groups[1].Value, "checked") != null ) )
                fields[name] = Attr(m.Groups[1].Value, "value") ?? "";
          }
          foreach ( Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>") )

@@ -49,7 +49,9 @@ namespace GeneXus.Office
       {
          try
          {
-            workbook.SaveAs(fileName);
+            // Written through a stream: a file named .xls gets the same .xlsx workbook.
+            using ( FileStream file = File.Create(fileName) )
+               workbook.SaveAs(file);
             return Ok();
          }
          catch ( Exception e )

@@ -6,6 +6,11 @@ namespace GeneXus.Utils
 {
    public class GXUtil
    {
+      public static string UrlEncode( string s )
+      {
+         return System.Web.HttpUtility.UrlEncode(s ?? "");
+      }
+
       /// A string as a quoted JavaScript/JSON constant.
       public static string JSonString( string s )
       {

@@ -1,6 +1,7 @@
 // Stand-in for the generator's runtime library: one row of a grid, its cells written as HTML
 // table cells. A read-only cell shows its (formatted) value, as a link when it has one; an image
-// cell shows its image (or, with none, its tooltip) as a link; a hidden cell is not displayed.
+// cell shows its image (or, with none, its tooltip) as a link; a hidden cell is not displayed. A
+// read-only cell posts its value (as the grid's state does), a check box cell its box.
 using System.Text;
 using System.Web;
 using GeneXus.Application;
@@ -32,12 +33,12 @@ namespace GeneXus.WebControls
          return string.IsNullOrEmpty(link) ? content : "<a href=\"" + Enc(link) + "\">" + content + "</a>";
       }
 
-      /// The cell of a control of the given type ("edit", "bitmap", "combobox") with the properties
+      /// The cell of a control of the given type ("edit", "bitmap", "combobox", "checkbox") with the properties
       /// the page passes in the generator's order.
       public void AddColumnProperties( string type, int cellType, bool ajax, object[] props )
       {
          string id = System.Convert.ToString(props[type == "combobox" ? 1 : 0]);
-         int visible = System.Convert.ToInt32(props[type == "bitmap" ? 6 : type == "combobox" ? 9 : 13]);
+         int visible = System.Convert.ToInt32(props[type == "bitmap" ? 6 : type == "combobox" ? 9 : type == "checkbox" ? 4 : 13]);
          html.Append("<td" + (visible == 0 ? " style=\"display:none;\"" : "") + ">");
          if ( type == "bitmap" )
          {
@@ -53,13 +54,17 @@ namespace GeneXus.WebControls
                if ( StringUtil.StrCmp(combo.getItemValue(i), value) == 0 )
                   text = combo.getItemText(i);
             html.Append("<span id=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(text) + "</span>");
+            html.Append("<input type=\"hidden\" name=\"" + Enc(id) + "\" value=\"" + Enc(value) + "\"/>");
          }
+         else if ( type == "checkbox" )
+            html.Append("<input type=\"checkbox\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"true\"" + (StringUtil.StrToBool(System.Convert.ToString(props[1])) ? " checked=\"checked\"" : "") + "/>");
          else if ( System.Convert.ToInt32(props[14]) != 0 )
             html.Append("<input type=\"text\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(props[1]) + "\"/>");
          else
          {
             string shown = System.Convert.ToString(props[2]);
             html.Append("<span id=\"" + Enc(id) + "\" style=\"text-align:" + Enc(props[props.Length - 1]) + "\">" + Link(System.Convert.ToString(props[4]), HttpUtility.HtmlEncode(shown.Length > 0 ? shown : System.Convert.ToString(props[1]))) + "</span>");
+            html.Append("<input type=\"hidden\" name=\"" + Enc(id) + "\" value=\"" + Enc(props[1]) + "\"/>");
          }
          html.Append("</td>");
       }

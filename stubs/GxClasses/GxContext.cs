@@ -163,6 +163,14 @@ namespace GeneXus.Application
          return 0;
       }
 
+      /// A page without client scripts opens a new window by going to it, unless the request already
+      /// goes elsewhere.
+      public void NewWindow( GeneXus.WebControls.GXWindow window )
+      {
+         if ( string.IsNullOrEmpty(wjLoc) )
+            wjLoc = window.Url;
+      }
+
       public void Redirect( string url )
       {
          wjLoc = url;

@@ -38,6 +38,7 @@ namespace GeneXus.Application
       bool isSmartDevice( );
       short ResponseContentType( string contentType );
       void Redirect( string url );
+      void NewWindow( GeneXus.WebControls.GXWindow window );
       void DispatchAjaxCommands( );
       string getJSONResponse( );
       void WriteHtmlText( string text );
