@@ -38,6 +38,15 @@ namespace GeneXus.Programs {
       /// </summary>
       protected abstract object KeyParm( long id );
 
+      /// <summary>
+      /// An entity of a second level (the lines of an invoice) has a key in two parts, the first
+      /// one's and its own: entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>,<LineId>,<TabCode>.
+      /// </summary>
+      protected virtual bool HasLineKey
+      {
+         get { return false; }
+      }
+
       public override void webExecute( )
       {
          if ( initialized == 0 )
@@ -72,6 +81,10 @@ namespace GeneXus.Programs {
          AV8Mode = GetNextPar( );
          AV9CveFteMT = GetNextPar( );
          AV10Id = (long)(NumberUtil.Val( GetNextPar( ), "."));
+         if ( HasLineKey )
+         {
+            AV13LineId = (int)(NumberUtil.Val( GetNextPar( ), "."));
+         }
          AV11TabCode = GetNextPar( );
       }
 
@@ -111,7 +124,7 @@ namespace GeneXus.Programs {
          {
             WebComp_W0002.setjustcreated();
          }
-         WebComp_W0002.componentprepare(new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT,KeyParm( AV10Id)});
+         WebComp_W0002.componentprepare(HasLineKey ? new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT,KeyParm( AV10Id),AV13LineId} : new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT,KeyParm( AV10Id)});
          WebComp_W0002.componentbind(new Object[] {(string)"",(string)"",(string)""});
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
          {
@@ -180,7 +193,7 @@ namespace GeneXus.Programs {
 
       public override string GetSelfLink( )
       {
-         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + "," + UrlEncode("" +AV10Id) + "," + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
+         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + "," + UrlEncode("" +AV10Id) + "," + (HasLineKey ? UrlEncode("" +AV13LineId) + "," : "") + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
       }
 
       public override string GetPgmname( )
@@ -221,6 +234,7 @@ namespace GeneXus.Programs {
       private short initialized ;
       private short GxWebError ;
       private long AV10Id ;
+      private int AV13LineId ;
       private string AV8Mode ;
       private string AV9CveFteMT ;
       private string AV11TabCode ;

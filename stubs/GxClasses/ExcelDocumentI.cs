@@ -49,7 +49,15 @@ namespace GeneXus.Office
       {
          try
          {
-            workbook.SaveAs(fileName);
+            // A name of the older format (.xls) gets the same workbook: ClosedXML takes only the
+            // xlsx family's extensions in a path, so it is written through a stream.
+            if ( string.Equals(Path.GetExtension(fileName), ".xls", StringComparison.OrdinalIgnoreCase) )
+            {
+               using ( FileStream stream = File.Create(fileName) )
+                  workbook.SaveAs(stream);
+            }
+            else
+               workbook.SaveAs(fileName);
             return Ok();
          }
          catch ( Exception e )
