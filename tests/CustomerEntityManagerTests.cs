@@ -91,7 +91,8 @@ namespace Facturacion.Tests
       public void CustomerWithInvoicesIsNotDeleted( )
       {
          AddAna();
-         host.Sql("INSERT INTO FEFacturas (CveFteMT, FacturasId, ClienteId) VALUES ('EMP1', 10, 1)");
+         host.Sql("INSERT INTO FEFacturas (CveFteMT, FacturasId, ClienteId, SerieId, SerieFolioId, FacturasEstado, FacturasFechaRegistro, FacturasFechaHoraRegistro, FacturasUsuarioRegistro, FacturasFechaImpresion, FacturasFechaHoraImpresion, FacturasSelloDigital, FacturasCadenaOriginal, FacturasUUID, FacturasSelloSAT, FacturasFechaTimbrado, FacturasHoraTimbrado, FacturasXMLCadena, FacturasCorreoElectronico, FacturasFechaCancela, FacturasHoraCancela, FacturasUsuarioCancela, FacturasSelloCancela) " +
+                  "VALUES ('EMP1', 10, 1, 'A', 1, 'N', '2024-01-01', '', '', '2024-01-01', '', '', '', '', '', '2024-01-01', '', '', '', '2024-01-01', '', '', '')");
          Browser page = Page("DLT", 1).Submit("W0002EENTER.");
          Assert.Contains("No se puede eliminar: hay registros de Facturas que lo usan", page.Messages());
          Assert.Equal("Ana", Page("DSP", 1).Field("W0002CLIENTENOMBRE"));

@@ -27,7 +27,7 @@ using GeneXus.Programs;
 using GeneXus.Application;
 namespace GeneXus.Programs
 {
-	public class wwfacturas : GeneXus.Http.GXDataArea ,System.Web.SessionState.IRequiresSessionState
+	public partial class wwfacturas : GeneXus.Http.GXDataArea ,System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
 		/// This saves the grid's page, ordering and filters under this program's name with an empty

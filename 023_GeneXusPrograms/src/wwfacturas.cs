@@ -66,7 +66,7 @@ namespace GeneXus.Programs
          pr_default.execute(1, new Object[] {AV5Context.gxTpr_Cveftemt, AV10FacturasEstado, lV7SerieId, AV8SerieFolioId, lV9ClienteNombreCompleto});
          GRID_nRecordCount = H001V3_AGRID_nRecordCount[0];
          pr_default.close(1);
-         return GRID_nRecordCount ;
+         return (int)(GRID_nRecordCount) ;
       }
 
       /// <summary>

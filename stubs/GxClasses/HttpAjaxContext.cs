@@ -28,6 +28,11 @@ namespace GeneXus.Http
          attributes[prefix + name] = value == null ? "" : value.ToXml(false, name, "");
       }
 
+      public void ajax_rsp_assign_grid( string name, GeneXus.WebControls.GXWebGrid grid )
+      {
+         attributes[name] = grid.ToJavascriptSource();
+      }
+
       /// Marks the start and end of a component's fragment in an answer.
       public void ajax_rspStartCmp( string prefix )
       {

@@ -1,0 +1,69 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using ClosedXML.Excel;
+using Xunit;
+
+namespace Facturacion.Tests
+{
+   /// Part 023: the invoice list wwfacturas.aspx and its export, through the running host; invoices
+   /// 1 and 2 (folios A1 and A2) of customer Ana Ruiz Diaz are on file.
+   public class InvoiceListPageTests : IDisposable
+   {
+      readonly WebHost host = new WebHost();
+
+      public InvoiceListPageTests( )
+      {
+         InvoiceEntityManagerTests.Seed(host);
+         InvoiceEntityManagerTests.AddInvoice(host);
+         InvoiceEntityManagerTests.AddInvoice(host);
+      }
+
+      public void Dispose( )
+      {
+         host.Dispose();
+      }
+
+      static string[] Ids( Browser page )
+      {
+         return Regex.Matches(page.Html, "id=\"FACTURASID_\\d{4}\"[^>]*>([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+      }
+
+      [Fact]
+      public void ListShowsTheInvoicesWithTheirCustomerAndLinks( )
+      {
+         Browser page = host.NewBrowser(false).Open("wwfacturas.aspx");
+         Assert.Equal(new[] { "1", "2" }, Ids(page));
+         Assert.Contains(">Ana Ruiz Diaz<", page.Html);
+         Assert.Contains("href=\"entitymanagerfacturas.aspx?DSP,EMP1,2,\"", page.Html);
+         page.Submit("E'DOINSERT'.");
+         Assert.Equal("/entitymanagerfacturas.aspx?INS,EMP1,0,", page.Location);
+      }
+
+      [Fact]
+      public void FiltersByFolioAndCustomersName( )
+      {
+         Browser page = host.NewBrowser().Open("wwfacturas.aspx");
+         Assert.Equal(new[] { "2" }, Ids(page.Submit("EENTER.", "vSERIEFOLIOID", "2")));
+         Assert.Equal(new[] { "1", "2" }, Ids(page.Submit("EENTER.", "vSERIEFOLIOID", "0", "vCLIENTENOMBRECOMPLETO", "Ana R")));
+         Assert.Empty(Ids(page.Submit("EENTER.", "vCLIENTENOMBRECOMPLETO", "Pedro")));
+      }
+
+      [Fact]
+      public void ExportWritesTheListedInvoicesToASpreadsheet( )
+      {
+         Browser page = host.NewBrowser(false).Open("wwfacturas.aspx").Submit("E'DOEXPORT'.");
+         Assert.Matches("^/ExportWWFacturas-\\d+\\.xls$", page.Location);
+         using ( XLWorkbook book = new XLWorkbook(new MemoryStream(page.Download(page.Location))) )
+         {
+            IXLWorksheet sheet = book.Worksheet(1);
+            Assert.Equal("Facturas", sheet.Cell(1, 1).GetString());
+            Assert.Equal("Cliente Nombre Completo", sheet.Cell(8, 6).GetString());
+            Assert.Equal(new object[] { 1.0, "A", 1.0, "N", "Ana Ruiz Diaz" }, new object[] { sheet.Cell(9, 1).GetDouble(), sheet.Cell(9, 2).GetString().Trim(), sheet.Cell(9, 3).GetDouble(), sheet.Cell(9, 4).GetString(), sheet.Cell(9, 6).GetString() });
+            Assert.Equal(2, sheet.Cell(10, 3).GetDouble());
+            Assert.True(sheet.Cell(11, 1).IsEmpty());
+         }
+      }
+   }
+}
