@@ -7,9 +7,10 @@ using Xunit;
 
 namespace Facturacion.Tests
 {
-   /// Part 003: exportfacturasfacturadetallewc writes an invoice's lines with their tax to a
-   /// spreadsheet, and rcalculaimpuestoporbienservicio works the tax out; in-process on a database
-   /// made anew from the schema (tests/App.config).
+   /// Parts 003 and 059: exportfacturasfacturadetallewc writes an invoice's lines with their tax to
+   /// a spreadsheet, rcalculaimpuestoporbienservicio works the tax out and creasdtjsonfactura makes
+   /// the CFDI voucher of an invoice; in-process on a database made anew from the schema
+   /// (tests/App.config).
    public class InvoiceLinesExportTests
    {
       static readonly string DbFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "App_Data", "tests.db");
@@ -71,6 +72,26 @@ namespace Facturacion.Tests
             Assert.Equal(2, sheet.Cell(11, 1).GetDouble());
             Assert.Equal(11.6, sheet.Cell(11, 8).GetDouble());
          }
+      }
+
+      [Fact]
+      public void VoucherCarriesTheInvoicesPartiesItemsAndTaxes( )
+      {
+         Sql("UPDATE FEFacturas SET DatosFuenteId = 1, FacturasFechaImpresion = '2024-03-05', FacturasFechaHoraImpresion = '10:20:30', FacturasTipoComprobante = 'I', FacturasMetodoPago = 'PUE', FacturasUsoCFDI = 'G03', FacturaReferenciaPago = '01'");
+         Sql("INSERT INTO FEDatosFuente (CveFteMT, DatosFuenteId, DatosFuenteNombre, DatosFuenteApellidoPaterno, DatosFuenteApellidoMaterno, DatosFuenteRazonSocial, DatosFuenteRFC, DatosFuenteCedulaFiscal, DatosFuenteCURP, DatosFuenteCalle, DatosFuenteNumExt, DatosFuenteNumInt, DatosFuenteCodigoPostal, DatosFuenteColonia, DatosFuenteCiudad, DatosFuenteEstado, DatosFuentePais, DatosFuenteTipoPersona, DatosFuenteRegimenFiscal, DatosFuenteIndicacionFactura, DatosFuenteLogoTipoArchivo, DatosFuenteImagenCedulaFiscalTipoArchivo, DatosFuenteLogoNombreArchivo, DatosFuenteImagenCedulaFiscalNombreArchivo) VALUES ('EMP1', 1, '', '', '', 'Empresa Uno SA', 'EUN010101AAA', '', '', '', '', '', '06600', '', '', '', '', 'M', '601', '', '', '', '', '')");
+         Sql("INSERT INTO FECliente (CveFteMT, ClienteId, ClienteNombre, ClienteApellidoPaterno, ClienteApellidoMaterno, ClienteRazonSocial, ClienteRFC, ClienteCURP, ClienteCalle, ClienteNumeroExt, ClienteNumeroInt, ClienteCodigoPostal, ClienteColonia, ClienteCiudad, ClienteEstado, ClientePais, ClienteTipoPersona, ClienteCuenta01, ClienteCuenta02, ClienteCuenta03, ClienteCuenta04, ClienteCuenta05, ClienteCedulaFiscal) VALUES ('EMP1', 1, 'Ana', 'Ruiz', 'Diaz', '', 'RUDA800101AB1', '', '', '', '', '', '', '', '', '', 'F', '', '', '', '', '', '')");
+         Sql("INSERT INTO FEFacturaDetalle (CveFteMT, FacturasId, FacturaDetalleId, BienesServiciosId, FacturaDetalleBienServicioPrecio, FacturaDetalleCantidad, FacturaDetalleDescuentoBienServicio, FacturaDetalleDescripcionExt, FacturaDetalleUnidadMedida) VALUES ('EMP1', 1, 1, 'CUA001', 25.50, 3, 1.50, 'Cuaderno profesional', 'H87')");
+         Sql("INSERT INTO FEFacturaDetalleImpuesto (CveFteMT, FacturasId, FacturaDetalleId, FacturaDetalleImpuestoId, ImpuestosId, FacturaDetalleImpuestoTasa, FacturaDetalleImpuestoTipo, FacturaDetalleImpuestoCantidad, FacturaDetalleImpuestoPrecioBien, FacturaDetalleImpuestoDescuento) VALUES ('EMP1', 1, 1, 1, 1, 16, 'T', 3, 25.50, 1.50)");
+         SdtFacturaSDT2 voucher;
+         new creasdtjsonfactura().execute("EMP1", 1, out voucher);
+         Assert.Equal(new[] { "A", "1", "2024-03-05T10:20:30", "I", "PUE", "06600" }, new[] { voucher.gxTpr_Serie, voucher.gxTpr_Folio, voucher.gxTpr_Fecha, voucher.gxTpr_Tipodecomprobante, voucher.gxTpr_Metodopago, voucher.gxTpr_Lugarexpedicion });
+         Assert.Equal(new[] { "EUN010101AAA", "Empresa Uno SA", "RUDA800101AB1", "Ana Ruiz Diaz", "G03" }, new[] { voucher.gxTpr_Emisor.gxTpr_Rfc, voucher.gxTpr_Emisor.gxTpr_Nombre, voucher.gxTpr_Receptor.gxTpr_Rfc, voucher.gxTpr_Receptor.gxTpr_Nombre, voucher.gxTpr_Receptor.gxTpr_Usocfdi });
+         Assert.Equal(new[] { "76.50", "1.50", "87.24" }, new[] { voucher.gxTpr_Subtotal, voucher.gxTpr_Descuento, voucher.gxTpr_Total });
+         SdtFacturaSDT2_Conceptos_ConceptoItem item = voucher.gxTpr_Conceptos.gxTpr_Concepto.Item(1);
+         Assert.Equal(new[] { "CUA001", "Cuaderno profesional", "25.50", "76.50" }, new[] { item.gxTpr_Claveprodserv, item.gxTpr_Descripcion, item.gxTpr_Valorunitario, item.gxTpr_Importe });
+         SdtFacturaSDT2_Impuestos_Traslados_TrasladoItem vat = voucher.gxTpr_Impuestos.gxTpr_Traslados.gxTpr_Traslado.Item(1);
+         Assert.Equal(new[] { "002", "Tasa", "12.24" }, new[] { vat.gxTpr_Impuesto, vat.gxTpr_Tipofactor, vat.gxTpr_Importe });
+         Assert.Equal("12.24", voucher.gxTpr_Impuestos.gxTpr_Totalimpuestostrasladados);
       }
 
       static double[] Row( IXLWorksheet sheet, int row )
