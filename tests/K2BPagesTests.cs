@@ -13,6 +13,13 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void PageWithoutItsOwnStyleSheetGetsTheTheme( )
+      {
+         // The body starts hidden for the generator's scripts; the theme shows it.
+         Assert.Contains("href=\"K2B3.css\"", host.NewBrowser().Open("wwcliente.aspx").Html);
+      }
+
+      [Fact]
       public void NotAuthorizedPageNamesTheActivity( )
       {
          Browser page = host.NewBrowser().Open("k2bnotauthorized.aspx?Cliente,TCliente,Update,,WWCliente");

@@ -196,7 +196,7 @@ namespace GeneXus.Http
 
       protected void AddThemeStyleSheetFile( string prefix, string file, string query )
       {
-         context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
+         context.AddThemeStyleSheet(file, query);
       }
 
       protected void exitApplication( )

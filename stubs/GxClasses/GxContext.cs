@@ -204,9 +204,19 @@ namespace GeneXus.Application
          // The generator's client scripts are not shipped: the pages work as plain HTML forms.
       }
 
+      /// Closes the head; the theme's style sheet goes in first when the page has not linked it.
       public void CloseHtmlHeader( )
       {
+         if ( Theme.Length > 0 && ( HttpContext == null || !HttpContext.Items.Contains("GX_theme_css") ) )
+            AddThemeStyleSheet(Theme + ".css", "");
          WriteHtmlTextNl("</head>");
+      }
+
+      public void AddThemeStyleSheet( string file, string query )
+      {
+         if ( HttpContext != null )
+            HttpContext.Items["GX_theme_css"] = true;
+         WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
       }
 
       public void skipLines( int lines )

@@ -44,6 +44,7 @@ namespace GeneXus.Application
       void WriteHtmlTextNl( string text );
       void AddJavascriptSource( string file, string query );
       void CloseHtmlHeader( );
+      void AddThemeStyleSheet( string file, string query );
       void skipLines( int lines );
       string BuildHTMLColor( int color );
       string convertURL( string url );
