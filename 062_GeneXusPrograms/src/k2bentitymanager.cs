@@ -39,11 +39,21 @@ namespace GeneXus.Programs {
       protected abstract object KeyParm( long id );
 
       /// <summary>
-      /// How many parameters the record's key takes in the URL; one unless the key has more parts.
+      /// An entity of a second level (the lines of an invoice) has a key in two parts, the first
+      /// one's and its own: entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>,<LineId>,<TabCode>.
+      /// </summary>
+      protected virtual bool HasLineKey
+      {
+         get { return false; }
+      }
+
+      /// <summary>
+      /// How many parameters the record's key takes in the URL: one, two with a line key, or more
+      /// for an entity that says so.
       /// </summary>
       protected virtual int KeyCount
       {
-         get { return 1; }
+         get { return HasLineKey ? 2 : 1; }
       }
 
       /// <summary>
@@ -51,7 +61,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected virtual object[] KeyParms( string[] keys )
       {
-         return new object[] {KeyParm( AV10Id)};
+         return HasLineKey ? new object[] {KeyParm( AV10Id), (int)(NumberUtil.Val( keys[1], "."))} : new object[] {KeyParm( AV10Id)};
       }
 
       public override void webExecute( )

@@ -49,9 +49,15 @@ namespace GeneXus.Office
       {
          try
          {
-            // Written through a stream: a file named .xls gets the same .xlsx workbook.
-            using ( FileStream file = File.Create(fileName) )
-               workbook.SaveAs(file);
+            // A name of the older format (.xls) gets the same workbook: ClosedXML takes only the
+            // xlsx family's extensions in a path, so it is written through a stream.
+            if ( string.Equals(Path.GetExtension(fileName), ".xls", StringComparison.OrdinalIgnoreCase) )
+            {
+               using ( FileStream stream = File.Create(fileName) )
+                  workbook.SaveAs(stream);
+            }
+            else
+               workbook.SaveAs(fileName);
             return Ok();
          }
          catch ( Exception e )
