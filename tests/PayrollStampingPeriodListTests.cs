@@ -44,8 +44,10 @@ namespace Facturacion.Tests
       /// A payroll receipt with its payroll type, final payment date and invoice (0: not stamped).
       void Receipt( int id, string type, string lastDay, int invoice )
       {
-         host.Sql("INSERT INTO FETimbradoNomina SELECT 'EMP1', " + id + ", '', '', '', '', '', '2026-01-01', '2026-01-01', '" + lastDay + "', 0, '', '', '', '2026-01-01', '', '', '', '', '', 0, 0, 0, '', '', '', '', " + invoice +
-                  ", '" + type + "', NULL, NULL, NULL, NULL, NULL, NULL, 0, '', '', '', 0, '', '', 2026, 1, 0, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL, NULL");
+         host.Sql("INSERT INTO FETimbradoNomina (CveFteMT, TimNominaId, TimNominaRegistroPatronal, TimNominaNumEmpleado, TimNominaCURP, TimNominaTipoRegimen, TimNominaNumSeguridadSocial, TimNominaFechaPago, TimNominaFechaInicialPago, TimNominaFechaFinalPago, TimNominaNumDiasPagados, TimNominaDepartamento, TimNominaCLABE, TimNominaBanco, " +
+                  "TimNominaFechaInicioRealLaboral, TimNominaAntiguedad, TimNominaPuesto, TimNominaTipoContrato, TimNominaTipoJornada, TimNominaPeriodicidadPago, TimNominaSalarioBaseCorApor, TimNominaRiesgoPuesto, TimNominaSalarioDiarioIntegrado, TimNominaRFC, TimNominaApellidoMaterno, TimNominaApellidoPaterno, TimNominaNombre, " +
+                  "FacturasId, TimNominaTipoNomina, TimbradoNominaPlaza, TimbradoProceso, TimbradoNominaEntidadSNCF, TimbradoNominaOrigenRecurso, TimbradoNominaMontoImporte, TimbradoNominaEntidadFederativa, TimbradoNominaSubPeriodo) " +
+                  $"VALUES ('EMP1', {id}, '', '', '', '', '', '2026-01-01', '2026-01-01', '{lastDay}', 0, '', '', '', '2026-01-01', '', '', '', '', '', 0, 0, 0, '', '', '', '', {invoice}, '{type}', 0, '', '', '', 0, '', 0)");
       }
 
       Browser List( bool followRedirects = true )

@@ -142,6 +142,21 @@ namespace Facturacion.Tests
          return this;
       }
 
+      /// Submits the form as a browser does when it has a file field: multipart, with the file.
+      public Browser SubmitFile( string eventName, string fileField, string fileName, byte[] content, params string[] fieldValues )
+      {
+         Dictionary<string, string> fields = FormFields();
+         for ( int i = 0; i + 1 < fieldValues.Length; i += 2 )
+            fields[fieldValues[i]] = fieldValues[i + 1];
+         fields["_EventName"] = eventName;
+         MultipartFormDataContent form = new MultipartFormDataContent();
+         foreach ( KeyValuePair<string, string> f in fields )
+            form.Add(new StringContent(f.Value), f.Key);
+         form.Add(new ByteArrayContent(content), fileField, fileName);
+         Html = Check(client.PostAsync(url, form).Result);
+         return this;
+      }
+
       string Check( HttpResponseMessage response )
       {
          url = response.RequestMessage.RequestUri.PathAndQuery.TrimStart('/');

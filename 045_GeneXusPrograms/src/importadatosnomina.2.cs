@@ -67,7 +67,7 @@ namespace GeneXus.Programs {
          while ( context.FileIOInstance.dfrnext() == 0 )
          {
             // Increments before the row is classified, so the first line of the file is row 1.
-            AV12Fila = (long)(AV12Fila+1);
+            AV12Fila = (int)(AV12Fila+1);
             // The first two lines of the file are header rows, and both are stored through S13409.
             // Data starts on the third line. Example: the third line gets id 3 and is the first
             // counted record (count 1).

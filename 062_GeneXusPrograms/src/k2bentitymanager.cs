@@ -64,6 +64,14 @@ namespace GeneXus.Programs {
          return HasLineKey ? new object[] {KeyParm( AV10Id), (int)(NumberUtil.Val( keys[1], "."))} : new object[] {KeyParm( AV10Id)};
       }
 
+      /// <summary>
+      /// Whether the transaction has an upload field: its form then posts files (multipart).
+      /// </summary>
+      protected virtual bool HasUpload
+      {
+         get { return false; }
+      }
+
       public override void webExecute( )
       {
          if ( initialized == 0 )
@@ -182,7 +190,7 @@ namespace GeneXus.Programs {
          context.CloseHtmlHeader();
          context.WriteHtmlText( "<body class=\"Form\">") ;
          context.skipLines(1);
-         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\""+GetSelfLink( )+"\" class=\"Form\">") ;
+         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\""+(HasUpload ? " enctype=\"multipart/form-data\"" : "")+" action=\""+GetSelfLink( )+"\" class=\"Form\">") ;
          GxWebStd.gx_hidden_field( context, "_EventName", "");
          GxWebStd.gx_hidden_field( context, "_EventGridId", "");
          GxWebStd.gx_hidden_field( context, "_EventRowId", "");

@@ -70,6 +70,9 @@ namespace GeneXus.Http
       {
          if ( context.HttpContext == null )
             return "";
+         string upload = Upload(name);
+         if ( upload != null )
+            return upload;
          string[] values = context.HttpContext.Request.Form.GetValues(name);
          if ( values == null )
             values = context.HttpContext.Request.QueryString.GetValues(name);
@@ -83,6 +86,39 @@ namespace GeneXus.Http
             }
          }
          return result;
+      }
+
+      /// A file posted in an upload field (a multipart form): kept in a file of the server for the
+      /// request, whose path is the field's value.
+      string Upload( string name )
+      {
+         HttpPostedFile file = context.HttpContext.Request.ContentType.StartsWith("multipart/", StringComparison.OrdinalIgnoreCase) ? context.HttpContext.Request.Files[name] : null;
+         if ( file == null || file.ContentLength == 0 )
+            return null;
+         string key = "gxupload:" + name;
+         if ( context.HttpContext.Items[key] == null )
+         {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gxupload", Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            string path = System.IO.Path.Combine(dir, System.IO.Path.GetFileName(file.FileName.Replace('\\', '/')));
+            file.SaveAs(path);
+            context.HttpContext.Items[key] = path;
+         }
+         return (string)context.HttpContext.Items[key];
+      }
+
+      /// The name (without extension) of the file posted in an upload field.
+      protected string CGIGetFileName( string name )
+      {
+         string path = Upload(name);
+         return path == null ? "" : System.IO.Path.GetFileNameWithoutExtension(path);
+      }
+
+      /// The extension (without the dot) of the file posted in an upload field.
+      protected string CGIGetFileType( string name )
+      {
+         string path = Upload(name);
+         return path == null ? "" : System.IO.Path.GetExtension(path).TrimStart('.');
       }
 
       /// A field validation call ("dyncall"): runs the page's public method of that name, its

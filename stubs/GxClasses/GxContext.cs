@@ -82,6 +82,14 @@ namespace GeneXus.Application
       public HttpAjaxContext httpAjaxContext { get { return ajaxContext; } }
       public LocalUtil localUtil { get { return localUtilObj; } }
       public string wjLoc { get; set; } = "";
+      /// The delimited-file reader of the programs run in this context.
+      public GxFileIO FileIOInstance { get; } = new GxFileIO();
+
+      /// The application's folder.
+      public string GetPhysicalPath( )
+      {
+         return System.AppDomain.CurrentDomain.BaseDirectory;
+      }
       public short nUserReturn { get; set; }
       public short wbHandled { get; set; }
       public short wbGlbDoneStart { get; set; }

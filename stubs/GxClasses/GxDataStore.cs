@@ -25,6 +25,7 @@ namespace GeneXus.Data
       }
 
       public string Id { get; }
+      public object Db { get { return this; } }
       public string FileName { get; }
 
       static string SettingPath( string key, string fallback )

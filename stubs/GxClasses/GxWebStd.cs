@@ -109,6 +109,14 @@ namespace GeneXus
          context.WriteHtmlText("<input type=\"text\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(enabled == 0 ? formattedValue : value) + "\" size=\"" + size + "\" maxlength=\"" + maxLength + "\" class=\"" + Enc(cssClass) + "\" style=\"text-align:" + Enc(align) + "\"" + (enabled == 0 ? " readonly=\"readonly\"" : "") + "/>");
       }
 
+      /// An upload field with the name of the file it holds; a disabled one shows the name only.
+      public static void gx_blob_field( IGxContext context, string id, string fileName, int enabled, string cssClass )
+      {
+         context.WriteHtmlText("<span class=\"" + Enc(cssClass) + "\">" + HttpUtility.HtmlEncode(fileName ?? "") + "</span>");
+         if ( enabled != 0 )
+            context.WriteHtmlText("<input type=\"file\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" class=\"" + Enc(cssClass) + "\"/>");
+      }
+
       public static void gx_html_textarea( IGxContext context, string id, string value, string link, string tags, int format, int visible, int enabled, int readOnlyFlag, int cols, string colsUnit, int rows, string rowsUnit, string style, string cssClass, string maxLength, int dataType, string role, bool ajax, string help )
       {
          if ( visible == 0 )

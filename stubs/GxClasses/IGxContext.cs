@@ -39,6 +39,8 @@ namespace GeneXus.Application
       short ResponseContentType( string contentType );
       void Redirect( string url );
       void NewWindow( GeneXus.WebControls.GXWindow window );
+      GxFileIO FileIOInstance { get; }
+      string GetPhysicalPath( );
       void DispatchAjaxCommands( );
       string getJSONResponse( );
       void WriteHtmlText( string text );

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using GeneXus.Utils;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Facturacion.Tests
+{
+   /// Part 045: a payroll file uploaded at entitymanagerimportaciondatosnomina.aspx is checked
+   /// (verificaimportaciondatosnomina) and imported (importadatosnomina) into payroll receipts with
+   /// their concepts, through the running host.
+   public class PayrollImportTests : IDisposable
+   {
+      readonly WebHost host = new WebHost();
+
+      public PayrollImportTests( )
+      {
+         host.NewBrowser().Open("entitymanagerimportaciondatosnomina.aspx?DSP,EMP1,1,");  // makes the database
+         host.Sql("INSERT INTO XI000003 (CveFteMT, NomFteMT) VALUES ('EMP1', 'Empresa uno')");
+      }
+
+      public void Dispose( )
+      {
+         host.Dispose();
+      }
+
+      /// A payroll file: two header rows (per concept: kind and SAT type; key and name) and a row
+      /// per receipt (employee, dates day/month/year, then gravado and exento per concept).
+      internal static byte[] File( params string[][] receipts )
+      {
+         Func<IEnumerable<string>, string[], string> row = (fixedPart, concepts) => string.Join(",", fixedPart.Concat(concepts).Concat(Enumerable.Repeat("", 80 - concepts.Length)));
+         string[] header = Enumerable.Repeat("x", 19).Concat(new[] { "2026-01-01", "2026-01-01", "2026-01-01", "Depto", "Banco", "2026-01-01" }).Concat(Enumerable.Repeat("0", 23)).ToArray();
+         List<string> lines = new List<string> { row(header, new[] { "P", "001", "D", "002" }), row(header, new[] { "1", "Sueldo", "2", "ISR" }) };
+         foreach ( string[] r in receipts )
+         {
+            string[] general = { "2026", "01", "IP", "O", "R" + r[0], r[4], r[5], "0", "Transferencia", "012345678901234567", "PEGJ800101AB1", "JUAN PEREZ GOMEZ", "Calle 1", "10", "Centro", "87000", r[0], "PEGJ800101HTSRMN09", "02" };
+            string[] dates = { r[1], "01/01/2026", "15/01/2026", "Nomina", "2", r[2] };
+            string[] work = new[] { "Analista", "01", "01", "04", "500", "1", "0", "5" }.Concat(Enumerable.Repeat("0", 15)).ToArray();
+            lines.Add(row(general.Concat(dates).Concat(work), new[] { r[4], "0", r[5], "0" }));
+         }
+         return Encoding.GetEncoding("iso-8859-1").GetBytes(string.Join("\r\n", lines) + "\r\n");
+      }
+
+      Browser Import( string process, byte[] file )
+      {
+         return host.NewBrowser().Open("entitymanagerimportaciondatosnomina.aspx?INS,EMP1,0,")
+            .SubmitFile("W0002EENTER.", "W0002IMPORTACIONDATOSNOMINAARCHIVO", "nomina.csv", file, "W0002IMPORTACIONDATOSNOMINAPROCESO", process);
+      }
+
+      List<string> Rows( string sql )
+      {
+         List<string> rows = new List<string>();
+         using ( SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(host.Root, "App_Data", "facturacion.db")) )
+         {
+            c.Open();
+            using ( SqliteDataReader r = new SqliteCommand(sql, c).ExecuteReader() )
+               while ( r.Read() )
+                  rows.Add(string.Join("|", Enumerable.Range(0, r.FieldCount).Select(i => Convert.ToString(r.GetValue(i)).Trim())));
+         }
+         return rows;
+      }
+
+      [Fact]
+      public void AFileIsImportedIntoReceiptsWithTheirConcepts( )
+      {
+         Browser page = Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }, new[] { "102", "15/01/2026", "01/03/2016", "", "8000", "1000" }));
+         Assert.Contains("Se importaron 2 registros", page.Messages());
+         Assert.Equal(new[] { "1|101|2026-01-15|NMIG12DEF|7|0", "2|102|2026-01-15|NMIG12DEF|7|0" },
+                      Rows("SELECT TimNominaId, TimNominaNumEmpleado, substr(TimNominaFechaFinalPago, 1, 10), TimNominaTipoNomina, TimbradoProceso, FacturasId FROM FETimbradoNomina ORDER BY TimNominaId"));
+         Assert.Equal(new[] { "1|P|001|Sueldo|10000", "1|D|002|ISR|1500", "2|P|001|Sueldo|8000", "2|D|002|ISR|1000" },
+                      Rows("SELECT TimNominaId, TimNominaConceptoTipoConcepto, TimNominaConceptoTipoSAT, TimNominaConceptoConcepto, TimNominaConceptoImporteGravado FROM FETimbradoNominaConceptos ORDER BY TimNominaId, TimNominaConceptoId"));
+         Assert.Equal(new[] { "A|nomina|csv" }, Rows("SELECT ImportacionDatosNominaStatus, ImportacionDatosNominaNombre, ImportacionDatosNominaExtension FROM FEImportacionDatosNomina"));
+      }
+
+      [Fact]
+      public void AFileWithErrorsIsNotImportedAndItsErrorsAreShown( )
+      {
+         Browser page = Import("8", File(new[] { "101", "31/02/2026", "01/02/2015", "", "10000", "1500" }, new[] { "102", "15/01/2026", "01/03/2027", "", "8000", "1000" }));
+         Assert.Contains("Renglón 3, columna 20: Fecha de Pago - No corresponde a una fecha válida", page.Messages());
+         Assert.Contains("Renglón 4, columna 25: Fecha de Ingreso - La fecha de ingreso es mayor a la fecha final, favor de verificar", page.Messages());
+         Assert.Empty(Rows("SELECT * FROM FETimbradoNomina"));
+         Assert.Equal(new[] { "N" }, Rows("SELECT ImportacionDatosNominaStatus FROM FEImportacionDatosNomina"));
+      }
+
+      [Fact]
+      public void DeletingAnImportRemovesItsReceiptsNotYetStamped( )
+      {
+         Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }));
+         host.NewBrowser().Open("entitymanagerimportaciondatosnomina.aspx?DLT,EMP1,1,").Submit("W0002EENTER.");
+         Assert.Empty(Rows("SELECT * FROM FETimbradoNomina"));
+         Assert.Empty(Rows("SELECT * FROM FETimbradoNominaConceptos"));
+         Assert.Empty(Rows("SELECT * FROM FEImportacionDatosNomina"));
+      }
+   }
+
+   /// The delimited-file reader the import reads the payroll file with.
+   public class DelimitedFileTests
+   {
+      [Fact]
+      public void FieldsNumbersAndDatesAreRead( )
+      {
+         string file = Path.GetTempFileName();
+         System.IO.File.WriteAllText(file, "a,\"b, c\",12.5,15/01/2026,31/02/2026\nsecond\n", Encoding.GetEncoding("iso-8859-1"));
+         GxFileIO io = new GxFileIO();
+         Assert.Equal(0, io.dfropen(file, 1024, ",", "\"", "iso-8859-1"));
+         Assert.Equal(0, io.dfrnext());
+         string text;
+         decimal number;
+         DateTime date;
+         io.dfrgtxt(out text, 10);
+         Assert.Equal("a", text);
+         io.dfrgtxt(out text, 10);
+         Assert.Equal("b, c", text);
+         Assert.Equal(0, io.dfrgnum(out number));
+         Assert.Equal(12.5m, number);
+         Assert.Equal(0, io.dfrgdate(out date, "dmy", "/"));
+         Assert.Equal(new DateTime(2026, 1, 15), date);
+         Assert.NotEqual(0, io.dfrgdate(out date, "dmy", "/"));
+         Assert.NotEqual(0, io.dfrgtxt(out text, 10));
+         Assert.Equal(0, io.dfrnext());
+         Assert.Equal(1, io.dfrnext());
+         io.dfrclose();
+         System.IO.File.Delete(file);
+      }
+   }
+}
