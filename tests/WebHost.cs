@@ -92,6 +92,17 @@ namespace Facturacion.Tests
          }
       }
 
+      /// The first column of the first row of a query on the application's database, as text.
+      public string Query( string sql )
+      {
+         using ( SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(Root, "App_Data", "facturacion.db")) )
+         {
+            c.Open();
+            using ( SqliteCommand cmd = new SqliteCommand(sql, c) )
+               return Convert.ToString(cmd.ExecuteScalar(), System.Globalization.CultureInfo.InvariantCulture);
+         }
+      }
+
       public void Dispose( )
       {
          Stop();
@@ -157,8 +168,9 @@ namespace Facturacion.Tests
          Dictionary<string, string> fields = new Dictionary<string, string>();
          foreach ( Match m in Regex.Matches(Html, "<input([^>]*)>") )
          {
-            string name = Attr(m.Groups[1].Value, "name");
-            if ( name != null && Attr(m.Groups[1].Value, "type") != "submit" )
+            string name = Attr(m.Groups[1].Value, "name"), type = Attr(m.Groups[1].Value, "type");
+            // A browser posts no submit button but the one pressed, and no unchecked box.
+            if ( name != null && type != "submit" && ( type != "checkbox" || Regex.IsMatch(m.Groups[1].Value, "\\bchecked\\b") ) )
                fields[name] = Attr(m.Groups[1].Value, "value") ?? "";
          }
          foreach ( Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>") )

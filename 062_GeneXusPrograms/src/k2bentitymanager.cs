@@ -1,5 +1,5 @@
-// The K2B entity managers, entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>,<TabCode> (Mode INS,
-// UPD, DLT or DSP). No file of the first commit holds them; this is their plainest working form,
+// The K2B entity managers, entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>[,<Id2>...],<TabCode>
+// (Mode INS, UPD, DLT or DSP). No file of the first commit holds them; this is their plainest working form,
 // a web panel that hosts the entity's transaction as the web component W0002 in the mode it is
 // opened with. Each entity manager names its entity and its transaction.
 using System;
@@ -38,6 +38,22 @@ namespace GeneXus.Programs {
       /// </summary>
       protected abstract object KeyParm( long id );
 
+      /// <summary>
+      /// How many key values follow the data source in the URL (and go to the transaction).
+      /// </summary>
+      protected virtual int KeyCount
+      {
+         get { return 1; }
+      }
+
+      /// <summary>
+      /// The transaction's name, as its transaction context names it.
+      /// </summary>
+      protected virtual string TransactionName
+      {
+         get { return "T"+EntityName; }
+      }
+
       public override void webExecute( )
       {
          if ( initialized == 0 )
@@ -71,7 +87,11 @@ namespace GeneXus.Programs {
       {
          AV8Mode = GetNextPar( );
          AV9CveFteMT = GetNextPar( );
-         AV10Id = (long)(NumberUtil.Val( GetNextPar( ), "."));
+         AV10Id = new long[KeyCount];
+         for ( int i = 0; i < KeyCount; i++ )
+         {
+            AV10Id[i] = (long)(NumberUtil.Val( GetNextPar( ), "."));
+         }
          AV11TabCode = GetNextPar( );
       }
 
@@ -94,10 +114,10 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
          {
             new k2bgettrncontext(context ).execute( out  AV12TrnContext) ;
-            if ( StringUtil.StrCmp(AV12TrnContext.gxTpr_Transactionname, "T"+EntityName) != 0 )
+            if ( StringUtil.StrCmp(AV12TrnContext.gxTpr_Transactionname, TransactionName) != 0 )
             {
                AV12TrnContext = new SdtK2BTrnContext(context);
-               AV12TrnContext.gxTpr_Transactionname = "T"+EntityName;
+               AV12TrnContext.gxTpr_Transactionname = TransactionName;
                AV12TrnContext.gxTpr_Returnmode = "Stack";
                AV12TrnContext.gxTpr_Afterinsert.gxTpr_Aftertrn = 2;
             }
@@ -111,7 +131,16 @@ namespace GeneXus.Programs {
          {
             WebComp_W0002.setjustcreated();
          }
-         WebComp_W0002.componentprepare(new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT,KeyParm( AV10Id)});
+         Object[] parms = new Object[4+KeyCount];
+         parms[0] = "W0002";
+         parms[1] = "";
+         parms[2] = AV8Mode;
+         parms[3] = AV9CveFteMT;
+         for ( int i = 0; i < KeyCount; i++ )
+         {
+            parms[4+i] = KeyParm( AV10Id[i]);
+         }
+         WebComp_W0002.componentprepare(parms);
          WebComp_W0002.componentbind(new Object[] {(string)"",(string)"",(string)""});
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
          {
@@ -180,7 +209,7 @@ namespace GeneXus.Programs {
 
       public override string GetSelfLink( )
       {
-         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + "," + UrlEncode("" +AV10Id) + "," + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
+         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + "," + String.Join(",", Array.ConvertAll(AV10Id, id => UrlEncode("" +id))) + "," + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
       }
 
       public override string GetPgmname( )
@@ -220,7 +249,7 @@ namespace GeneXus.Programs {
 
       private short initialized ;
       private short GxWebError ;
-      private long AV10Id ;
+      private long[] AV10Id ;
       private string AV8Mode ;
       private string AV9CveFteMT ;
       private string AV11TabCode ;

@@ -112,6 +112,12 @@ namespace GeneXus.Http
          method.Invoke(this, args);
       }
 
+      /// A value of the page as the browser's copy of it gets it (the Ajax response).
+      protected void AssignAttri( string prefix, bool sendAjax, string name, string value )
+      {
+         context.httpAjaxContext.ajax_rsp_assign_attri(prefix, sendAjax, name, value);
+      }
+
       protected string UrlEncode( string s )
       {
          return HttpUtility.UrlEncode(s);
@@ -192,6 +198,11 @@ namespace GeneXus.Http
       protected msglist GX_msglist
       {
          get { return context.GX_msglist; }
+      }
+
+      protected void AddStyleSheetFile( string file, string query )
+      {
+         context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
       }
 
       protected void AddThemeStyleSheetFile( string prefix, string file, string query )

@@ -1,6 +1,8 @@
 // Stand-in for the generator's runtime library: one row of a grid, its cells written as HTML
 // table cells. A read-only cell shows its (formatted) value, as a link when it has one; an image
 // cell shows its image (or, with none, its tooltip) as a link; a hidden cell is not displayed.
+// The value of a read-only cell or combo goes back with the form (a hidden field named as the
+// cell), as the grid's values did; a check box is a check box of the form.
 using System.Text;
 using System.Web;
 using GeneXus.Application;
@@ -32,12 +34,17 @@ namespace GeneXus.WebControls
          return string.IsNullOrEmpty(link) ? content : "<a href=\"" + Enc(link) + "\">" + content + "</a>";
       }
 
-      /// The cell of a control of the given type ("edit", "bitmap", "combobox") with the properties
-      /// the page passes in the generator's order.
+      static string Hidden( string id, object value )
+      {
+         return "<input type=\"hidden\" name=\"" + Enc(id) + "\" value=\"" + Enc(value) + "\"/>";
+      }
+
+      /// The cell of a control of the given type ("edit", "bitmap", "combobox", "checkbox") with the
+      /// properties the page passes in the generator's order.
       public void AddColumnProperties( string type, int cellType, bool ajax, object[] props )
       {
          string id = System.Convert.ToString(props[type == "combobox" ? 1 : 0]);
-         int visible = System.Convert.ToInt32(props[type == "bitmap" ? 6 : type == "combobox" ? 9 : 13]);
+         int visible = System.Convert.ToInt32(props[type == "bitmap" ? 6 : type == "combobox" ? 9 : type == "checkbox" ? 4 : 13]);
          html.Append("<td" + (visible == 0 ? " style=\"display:none;\"" : "") + ">");
          if ( type == "bitmap" )
          {
@@ -52,14 +59,19 @@ namespace GeneXus.WebControls
             for ( int i = 1; i <= combo.ItemCount; i++ )
                if ( StringUtil.StrCmp(combo.getItemValue(i), value) == 0 )
                   text = combo.getItemText(i);
-            html.Append("<span id=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(text) + "</span>");
+            html.Append("<span id=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(text) + "</span>" + Hidden(id, value));
+         }
+         else if ( type == "checkbox" )
+         {
+            string on = System.Convert.ToString(props[6]);
+            html.Append("<input type=\"checkbox\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(on) + "\"" + (StringUtil.StrCmp(System.Convert.ToString(props[1]), on) == 0 ? " checked" : "") + (System.Convert.ToInt32(props[5]) == 0 ? " disabled" : "") + "/>");
          }
          else if ( System.Convert.ToInt32(props[14]) != 0 )
             html.Append("<input type=\"text\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(props[1]) + "\"/>");
          else
          {
             string shown = System.Convert.ToString(props[2]);
-            html.Append("<span id=\"" + Enc(id) + "\" style=\"text-align:" + Enc(props[props.Length - 1]) + "\">" + Link(System.Convert.ToString(props[4]), HttpUtility.HtmlEncode(shown.Length > 0 ? shown : System.Convert.ToString(props[1]))) + "</span>");
+            html.Append("<span id=\"" + Enc(id) + "\" style=\"text-align:" + Enc(props[props.Length - 1]) + "\">" + Link(System.Convert.ToString(props[4]), HttpUtility.HtmlEncode(shown.Length > 0 ? shown : System.Convert.ToString(props[1]))) + "</span>" + Hidden(id, props[1]));
          }
          html.Append("</td>");
       }
