@@ -16,7 +16,6 @@ using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
-using System.Web;
 using System.Xml.Linq;
 
 namespace SatService
@@ -76,9 +75,9 @@ namespace SatService
                   type = "text/xml; charset=utf-8";
                }
                else if ( operation == "SolicitaCancelacion" )
-                  body = Solicita(HttpUtility.ParseQueryString(text), out status);
+                  body = Solicita(Form(text), out status);
                else if ( operation == "RespuestaReceptor" )
-                  body = Responde(HttpUtility.ParseQueryString(text), out status);
+                  body = Responde(Form(text), out status);
                else
                {
                   status = 404;
@@ -97,6 +96,19 @@ namespace SatService
          ctx.Response.ContentLength64 = bytes.Length;
          ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
          ctx.Response.Close();
+      }
+
+      /// The fields of a form post (application/x-www-form-urlencoded).
+      static NameValueCollection Form( string text )
+      {
+         NameValueCollection form = new NameValueCollection();
+         foreach ( string pair in text.Split('&') )
+         {
+            string[] kv = pair.Split(new[] { '=' }, 2);
+            if ( kv[0].Length > 0 )
+               form[Uri.UnescapeDataString(kv[0].Replace('+', ' '))] = kv.Length > 1 ? Uri.UnescapeDataString(kv[1].Replace('+', ' ')) : "";
+         }
+         return form;
       }
 
       static decimal Amount( string text )
