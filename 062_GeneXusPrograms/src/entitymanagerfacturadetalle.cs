@@ -30,9 +30,9 @@ namespace GeneXus.Programs {
          return (int)(id);
       }
 
-      protected override bool HasLineKey
+      protected override int KeyCount
       {
-         get { return true; }
+         get { return 2; }
       }
    }
 }
