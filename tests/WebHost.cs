@@ -20,10 +20,23 @@ namespace Facturacion.Tests
       public int Port { get; private set; }
       Process process;
 
-      public WebHost( )
+      /// settings: key, value pairs written into the copy's web.config before it starts.
+      public WebHost( params string[] settings )
       {
          Copy(WebFolder, Root);
+         for ( int i = 0; i + 1 < settings.Length; i += 2 )
+            Setting(settings[i], settings[i + 1]);
          Start();
+      }
+
+      void Setting( string key, string value )
+      {
+         string config = Path.Combine(Root, "web.config");
+         string text = File.ReadAllText(config);
+         string entry = "<add key=\"" + key + "\" value=\"" + value + "\" />";
+         Regex existing = new Regex("<add key=\"" + Regex.Escape(key) + "\" value=\"[^\"]*\" />");
+         text = existing.IsMatch(text) ? existing.Replace(text, entry) : text.Replace("<appSettings>", "<appSettings>\n    " + entry);
+         File.WriteAllText(config, text);
       }
 
       static void Copy( string from, string to )

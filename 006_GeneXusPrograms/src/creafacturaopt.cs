@@ -494,6 +494,7 @@ namespace GeneXus.Programs
 		private int aP12_Ultimo ;
 	}
 
+#if false // Second copy of creafacturaopt__default; the build uses creafacturaopt__default.cs (FE tables of reorg).
 	/// <summary>
 	/// SQL text, parameter layout and result mapping for the eight statements used by
 	/// creafacturaopt, indexed 0 to 7.
@@ -762,4 +763,5 @@ namespace GeneXus.Programs
 
 	}
 
+#endif
 }

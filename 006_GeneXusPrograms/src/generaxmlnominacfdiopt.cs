@@ -1392,10 +1392,10 @@ namespace GeneXus.Programs {
                P004P4_A1CveFteMT, P004P4_A93FacturasId, P004P4_A97FacturaDetalleBienServicioPrecio, P004P4_A98FacturaDetalleCantidad, P004P4_A99FacturaDetalleDescuentoBienServicio, P004P4_A94FacturaDetalleId
                }
                , new Object[] {
-               P004P5_A1CveFteMT, P004P5_A63DatosFuenteId, P004P5_A91DatosFuenteCertificadoLlaveNoCertificado, P004P5_A92DatosFuenteCertificadoLlaveCertificado, P004P5_A88DatosFuenteCertificadoLlaveId
+               P004P5_A1CveFteMT, P004P5_A63DatosFuenteId, P004P5_n63DatosFuenteId, P004P5_A91DatosFuenteCertificadoLlaveNoCertificado, P004P5_A92DatosFuenteCertificadoLlaveCertificado, P004P5_A88DatosFuenteCertificadoLlaveId
                }
                , new Object[] {
-               P004P6_A1CveFteMT, P004P6_A63DatosFuenteId, P004P6_A68DatosFuenteRFC, P004P6_A306DatosFuenteRegimenFiscal, P004P6_n306DatosFuenteRegimenFiscal, P004P6_A67DatosFuenteRazonSocial, P004P6_A79DatosFuenteTipoPersona, P004P6_A66DatosFuenteApellidoMaterno, P004P6_A65DatosFuenteApellidoPaterno, P004P6_A64DatosFuenteNombre
+               P004P6_A1CveFteMT, P004P6_A63DatosFuenteId, P004P6_n63DatosFuenteId, P004P6_A68DatosFuenteRFC, P004P6_A306DatosFuenteRegimenFiscal, P004P6_n306DatosFuenteRegimenFiscal, P004P6_A67DatosFuenteRazonSocial, P004P6_A79DatosFuenteTipoPersona, P004P6_A66DatosFuenteApellidoMaterno, P004P6_A65DatosFuenteApellidoPaterno, P004P6_A64DatosFuenteNombre
                }
                , new Object[] {
                P004P7_A2ClienteId, P004P7_A1CveFteMT, P004P7_A93FacturasId, P004P7_A7ClienteRFC, P004P7_A6ClienteRazonSocial, P004P7_A17ClienteTipoPersona, P004P7_A5ClienteApellidoMaterno, P004P7_A4ClienteApellidoPaterno, P004P7_A3ClienteNombre

@@ -199,6 +199,17 @@ namespace GeneXus.Http
          context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
       }
 
+      protected void AddStyleSheetFile( string file, string query )
+      {
+         AddThemeStyleSheetFile("", file, query);
+      }
+
+      /// The parameter at a position of a page called as an object (see setparameters).
+      protected object getParm( object[] obj, int index )
+      {
+         return obj != null && index < obj.Length ? obj[index] : null;
+      }
+
       protected void exitApplication( )
       {
       }

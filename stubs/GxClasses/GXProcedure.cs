@@ -17,6 +17,12 @@ namespace GeneXus.Procedure
       {
       }
 
+      /// The messages a procedure gives go to its context's list (shown by the calling page).
+      protected msglist GX_msglist
+      {
+         get { return context.GX_msglist; }
+      }
+
       protected void exitApplication( )
       {
       }

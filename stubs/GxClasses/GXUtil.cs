@@ -36,6 +36,11 @@ namespace GeneXus.Utils
          return quoted.Substring(1, quoted.Length - 2);
       }
 
+      public static string UrlEncode( string s )
+      {
+         return System.Web.HttpUtility.UrlEncode(s ?? "");
+      }
+
       public static void SaveToEventLog( string source, Exception e )
       {
          Console.Error.WriteLine(source + ": " + e);

@@ -121,6 +121,28 @@ namespace GeneXus.Application
          }
       }
 
+      /// The application's folder (web/), with a final separator; program files are relative to it.
+      public string GetPhysicalPath( )
+      {
+         string path = System.Web.Hosting.HostingEnvironment.ApplicationPhysicalPath ?? AppDomain.CurrentDomain.BaseDirectory;
+         return path.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) ? path : path + System.IO.Path.DirectorySeparatorChar;
+      }
+
+      /// A page rendered inside another (getresponse) writes no form of its own while wrapped.
+      public bool Wrapped { get; private set; }
+
+      public void SetWrapped( bool wrapped )
+      {
+         Wrapped = wrapped;
+      }
+
+      /// Pages are plain HTML here: a window the page opens is shown as the next page.
+      public void NewWindow( GXWindow window )
+      {
+         if ( window != null && !string.IsNullOrEmpty(window.Url) )
+            wjLoc = window.Url;
+      }
+
       public void SetTheme( string theme )
       {
          Theme = theme;

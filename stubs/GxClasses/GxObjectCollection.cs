@@ -72,6 +72,24 @@ namespace GeneXus.Utils
          return true;
       }
 
+      public string ToJSonString( )
+      {
+         System.Text.StringBuilder json = new System.Text.StringBuilder();
+         WriteJson(json);
+         return json.ToString();
+      }
+
+      internal void WriteJson( System.Text.StringBuilder json )
+      {
+         json.Append('[');
+         for ( int i = 0; i < items.Count; i++ )
+         {
+            json.Append(i > 0 ? "," : "");
+            ((GxUserType)items[i]).WriteJson(json);
+         }
+         json.Append(']');
+      }
+
       internal XElement ToXElement( XName name )
       {
          XElement e = new XElement(name);

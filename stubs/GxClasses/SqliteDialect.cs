@@ -1,8 +1,9 @@
 // Part of the SQLite stand-in for the generator's runtime data layer: turns the T-SQL the
 // program's cursors hold into SQLite's at run time (the program's SQL text is never changed).
-// Drops table hints WITH (NOLOCK|UPDLOCK|...) and OPTION (...), turns TOP n into LIMIT n,
-// SCOPE_IDENTITY()/@@IDENTITY into last_insert_rowid(), convert(type, x) into CAST or a date
-// literal, and @name / ? parameters into positional ?; the names are kept in order (null for ?).
+// Drops table hints WITH (NOLOCK|UPDLOCK|...), OPTION (...) and the schema dbo. before names,
+// turns TOP n into LIMIT n, SCOPE_IDENTITY()/@@IDENTITY into last_insert_rowid(), convert(type,
+// x) into CAST or a date literal, and @name / ? parameters into positional ?; the names are kept
+// in order (null for ?).
 // TurnDdl also turns CREATE TABLE types: varchar(MAX), money, IDENTITY(1,1); text columns get
 // COLLATE RTRIM so that trailing blanks are ignored as SQL Server does for char columns.
 using System.Collections.Concurrent;
@@ -24,6 +25,7 @@ namespace GeneXus.Data.NTier.ADO
       static readonly Regex hints = new Regex(@"\s+WITH\s*\(\s*(?:NOLOCK|UPDLOCK|ROWLOCK|HOLDLOCK|READPAST|XLOCK|PAGLOCK|TABLOCKX?|NOWAIT|READUNCOMMITTED|READCOMMITTED|REPEATABLEREAD|SERIALIZABLE)(?:\s*,\s*\w+)*\s*\)", IC);
       static readonly Regex option = new Regex(@"\s*\bOPTION\s*\(", IC);
       static readonly Regex top = new Regex(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s+", IC);
+      static readonly Regex dbo = new Regex(@"\bdbo\.(?=\[|\w)", IC);
       static readonly Regex identity = new Regex(@"SCOPE_IDENTITY\s*\(\s*\)|@@IDENTITY", IC);
       static readonly Regex convert = new Regex(@"\bconvert\s*\(\s*(\w+)\s*(?:\([\w\s,]*\))?\s*,\s*('[^']*'|[^,()]+?)\s*(?:,\s*\d+\s*)?\)", IC);
       static readonly Regex types = new Regex(@"\[[^\]]*\]|(?<t>\bn?varchar\s*\(\s*max\s*\)|\bvarbinary\s*\(\s*max\s*\)|\bimage\b|\bsmallmoney\b|\bmoney\b)", IC);
@@ -63,6 +65,7 @@ namespace GeneXus.Data.NTier.ADO
       {
          string s = RemoveOptions(sql);
          s = hints.Replace(s, "");
+         s = dbo.Replace(s, "");
          s = identity.Replace(s, "last_insert_rowid()");
          s = convert.Replace(s, Convert);
          Match t = top.Match(s);

@@ -1,0 +1,46 @@
+using System;
+using System.Xml.Serialization;
+using GeneXus.Application;
+using GeneXus.Utils;
+namespace GeneXus.Programs
+{
+   /// <summary>
+   /// One replacement rule of the alphabet list: the text Alpha is replaced by Betha.
+   /// </summary>
+   [Serializable]
+   public class SdtAlfabeto_Letra : GxUserType
+   {
+      public SdtAlfabeto_Letra( )
+      {
+         initialize();
+      }
+
+      public SdtAlfabeto_Letra( IGxContext context )
+      {
+         this.context = context;
+         initialize();
+      }
+
+      public string gxTpr_Alpha
+      {
+         get { return gxTv_SdtAlfabeto_Letra_Alpha ; }
+         set { gxTv_SdtAlfabeto_Letra_Alpha = value; }
+      }
+
+      public string gxTpr_Betha
+      {
+         get { return gxTv_SdtAlfabeto_Letra_Betha ; }
+         set { gxTv_SdtAlfabeto_Letra_Betha = value; }
+      }
+
+      public void initialize( )
+      {
+         gxTv_SdtAlfabeto_Letra_Alpha = "";
+         gxTv_SdtAlfabeto_Letra_Betha = "";
+      }
+
+      protected string gxTv_SdtAlfabeto_Letra_Alpha ;
+      protected string gxTv_SdtAlfabeto_Letra_Betha ;
+   }
+
+}
