@@ -21,5 +21,12 @@ namespace GeneXus.Metadata
       {
          return Activator.CreateInstance(FindType(assemblyName, className), args);
       }
+
+      /// Runs a method of a new instance (built with ctorArgs) with the given arguments.
+      public static void Execute( string assemblyName, string className, object[] ctorArgs, string methodName, object[] args )
+      {
+         object instance = GetInstance(assemblyName, className, ctorArgs);
+         instance.GetType().GetMethod(methodName, Array.ConvertAll(args, a => a.GetType())).Invoke(instance, args);
+      }
    }
 }

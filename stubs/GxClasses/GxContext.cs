@@ -124,7 +124,7 @@ namespace GeneXus.Application
       /// The application's folder (web/), with a final separator; program files are relative to it.
       public string GetPhysicalPath( )
       {
-         string path = System.Web.Hosting.HostingEnvironment.ApplicationPhysicalPath ?? AppDomain.CurrentDomain.BaseDirectory;
+         string path = HttpContext != null ? HttpContext.Request.PhysicalApplicationPath : AppDomain.CurrentDomain.BaseDirectory;
          return path.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) ? path : path + System.IO.Path.DirectorySeparatorChar;
       }
 

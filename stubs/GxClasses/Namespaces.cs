@@ -160,3 +160,5 @@ namespace GxClassesWrapper { internal static class NamespaceMarker { } }
 namespace Model { internal static class NamespaceMarker { } }
 namespace Model.GeneXus.Internal { internal static class NamespaceMarker { } }
 namespace com.genexus { internal static class NamespaceMarker { } }
+namespace GeneXus.XMLSerialization { internal static class NamespaceMarker { } }
+namespace GeneXus.Reorganization { internal static class NamespaceMarker { } }

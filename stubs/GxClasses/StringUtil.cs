@@ -22,9 +22,11 @@ namespace GeneXus.Utils
          return s == null ? "" : s.Trim(' ');
       }
 
+      /// The length without trailing blanks, as the generator's char values (padded to their
+      /// size) count it.
       public static int Len( string s )
       {
-         return s == null ? 0 : s.Length;
+         return s == null ? 0 : s.TrimEnd(' ').Length;
       }
 
       /// Compares ignoring trailing blanks, as the generator's char values do.
