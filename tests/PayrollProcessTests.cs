@@ -72,7 +72,8 @@ namespace Facturacion.Tests
          foreach ( string sql in Stamping.Receipt(7, "LOPA800101AB1", "ANA") )
             Sql(sql);
          Sql("UPDATE FETimbradoNomina SET FacturasId = 70, TimbradoProceso = 'QUINCENAL'");
-         Sql($"INSERT INTO FEFacturas (CveFteMT, FacturasId, ClienteId, SerieId, SerieFolioId, FacturasEstado, FacturasUUID, FacturasFechaTimbrado, FacturasHoraTimbrado, TimbradoNominaProceso, FacturasTimbradoProceso, DatosFuenteId) VALUES ('EMP1', 70, 7, 'NOM', 7, 'F', 'AECA930F-2F05-5A47-A50B-3F7F5FF5987B', '{Year}-12-14', '10:00:00', 'QUINCENAL', 'QUINCENAL', 1)");
+         Sql($"INSERT INTO FEFacturas (CveFteMT, FacturasId, ClienteId, SerieId, SerieFolioId, FacturasEstado, FacturasUUID, FacturasFechaTimbrado, FacturasHoraTimbrado, TimbradoNominaProceso, FacturasTimbradoProceso, DatosFuenteId, FacturasFechaRegistro, FacturasFechaHoraRegistro, FacturasUsuarioRegistro, FacturasFechaImpresion, FacturasFechaHoraImpresion, FacturasSelloDigital, FacturasCadenaOriginal, FacturasSelloSAT, FacturasXMLCadena, FacturasCorreoElectronico, FacturasFechaCancela, FacturasHoraCancela, FacturasUsuarioCancela, FacturasSelloCancela) " +
+            $"VALUES ('EMP1', 70, 7, 'NOM', 7, 'F', 'AECA930F-2F05-5A47-A50B-3F7F5FF5987B', '{Year}-12-14', '10:00:00', 'QUINCENAL', 'QUINCENAL', 1, '{Year}-12-14', '10:00:00', 'ADMIN', '{Year}-12-14', '10:00:00', 'SELLO', '||3.2||', 'SELLOSAT', '<cfdi/>', '', '1753-01-01', '', '', '')");
          Sql("INSERT INTO FEFacturaDetalle (CveFteMT, FacturasId, FacturaDetalleId, BienesServiciosId, FacturaDetalleBienServicioPrecio, FacturaDetalleCantidad, FacturaDetalleDescuentoBienServicio, FacturaDetalleDescripcionExt) VALUES ('EMP1', 70, 1, 'NOM_001', 7500, 1, 1050, 'Pago de nómina')");
          string pdf = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "certificados_llaves", "TIMBRADOSXML", "QUINCENAL E007_ANA LOPEZ PEREZ.pdf");
          if ( File.Exists(pdf) )

@@ -55,7 +55,8 @@ namespace Facturacion.Tests
          int year = DateTime.Today.Year;
          return new[] {
             "INSERT INTO XI000003 (CveFteMT, NomFteMT) VALUES ('EMP1', 'Empresa Uno')",
-            "INSERT INTO FEDATOSFUENTE (CveFteMT, DatosFuenteId, DatosFuenteRazonSocial, DatosFuenteRFC, DatosFuenteTipoPersona, DatosFuenteRegimenFiscal) VALUES ('EMP1', 1, 'Empresa Uno SA de CV', 'EUN010101AAA', 'M', '601')",
+            "INSERT INTO FEDatosFuente (CveFteMT, DatosFuenteId, DatosFuenteNombre, DatosFuenteApellidoPaterno, DatosFuenteApellidoMaterno, DatosFuenteRazonSocial, DatosFuenteRFC, DatosFuenteCedulaFiscal, DatosFuenteCURP, DatosFuenteCalle, DatosFuenteNumExt, DatosFuenteNumInt, DatosFuenteCodigoPostal, DatosFuenteColonia, DatosFuenteCiudad, DatosFuenteEstado, DatosFuentePais, DatosFuenteTipoPersona, DatosFuenteRegimenFiscal, DatosFuenteIndicacionFactura, DatosFuenteLogoTipoArchivo, DatosFuenteImagenCedulaFiscalTipoArchivo, DatosFuenteLogoNombreArchivo, DatosFuenteImagenCedulaFiscalNombreArchivo) " +
+               "VALUES ('EMP1', 1, '', '', '', 'Empresa Uno SA de CV', 'EUN010101AAA', '', '', '', '', '', '06000', '', '', '', 'MEXICO', 'M', '601', '', '', '', '', '')",
             $"INSERT INTO FEDatosFuenteCertificadoLlave VALUES ('EMP1', 1, 1, '{year}-01-01', '{year + 2}-01-01', '{NoCertificado}', '{certificate}')",
             "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ExpDetPref, ValTexPref, ValNumPref, ValOpcPref, ValTLaPref, FHAltPref, UsuAltPref, FHMantPref, UsuMantPre, DesCrePref, FecCrePref) VALUES "
                + string.Join(", ", Preference("FACTURA", "SATARCKEYD", "certificados_llaves/EMP1.pfx"), Preference("FACTURA", "IDACCPAC", "ACCESO-PRUEBAS"),

@@ -1,11 +1,11 @@
 using System;
-using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// One replacement rule of the alphabet list: the text Alpha is replaced by Betha.
+   /// One character replacement of an alphabet: Alpha is the character looked for, Betha the text
+   /// that takes its place (ppasautf8, reemplazacaracteresxml).
    /// </summary>
    [Serializable]
    public class SdtAlfabeto_Letra : GxUserType
