@@ -884,6 +884,7 @@ namespace GeneXus.Programs {
       private GXXMLWriter AV59XML ;
    }
 
+#if false // Second copy of creaxmlfacturadescuentos__default; the build uses creaxmlfacturadescuentos__default.cs (FE tables of reorg).
    /// <summary>
    /// This class holds the cursor definitions and parameter binding for the procedure's five
    /// statements, indexed 0 to 4 as used by pr_default.execute.
@@ -1210,4 +1211,5 @@ namespace GeneXus.Programs {
 
  }
 
+#endif
 }

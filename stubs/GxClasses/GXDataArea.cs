@@ -20,16 +20,5 @@ namespace GeneXus.Http
       public virtual void initialize_properties( )
       {
       }
-
-      /// A page called as an object (not by URL) takes its parameters here.
-      public virtual void setparameters( object[] obj )
-      {
-      }
-
-      /// A page rendered inside another writes its content to the context; nothing is returned.
-      public virtual string getresponse( string sGXDynURL )
-      {
-         return "";
-      }
    }
 }

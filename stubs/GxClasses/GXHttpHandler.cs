@@ -199,6 +199,17 @@ namespace GeneXus.Http
          context.AddThemeStyleSheet(file, query);
       }
 
+      /// An object called as an object (not by URL) takes its parameters here.
+      public virtual void setparameters( object[] obj )
+      {
+      }
+
+      /// An object rendered inside another writes its content to the context; nothing is returned.
+      public virtual string getresponse( string sGXDynURL )
+      {
+         return "";
+      }
+
       protected void AddStyleSheetFile( string file, string query )
       {
          AddThemeStyleSheetFile("", file, query);
