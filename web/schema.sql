@@ -48,3 +48,30 @@ CREATE TABLE [FEDatosFuente] ([CveFteMT] char(10) NOT NULL , [DatosFuenteId] int
 CREATE TABLE [FEBitacoraSolCanFacturas] ([CveFteMT] char(10) NOT NULL , [FacturasId] int NOT NULL , [BitacoraSolCanFacturasId] int NOT NULL , [BitacoraSolCanFacturasEjer] smallint NULL , [BitacoraSolCanFacturasUsuario] char(8) NULL , [BitacoraSolCanFacturasFecha] datetime NULL , [BitacoraSolCanFacturasEdo] char(1) NULL , [BitacoraSolCanFacturasObserv] varchar(500) NULL , [BitacoraSolCanFactUsuarioVerifica] char(8) NULL , [BitacoraSolCanFactFechaVerifica] datetime NULL , [BitacoraSolCanFactHoraVerifica] char(8) NULL , PRIMARY KEY([CveFteMT], [FacturasId], [BitacoraSolCanFacturasId]));
 CREATE TABLE [FECFDIClaveUnidad] ([CveFteMT] char(10) NOT NULL , [CFDIClaveUnidadID] char(3) NOT NULL , [CFDIClaveUnidadNombre] char(100) NOT NULL , PRIMARY KEY([CveFteMT], [CFDIClaveUnidadID]));
 CREATE TABLE [BitacoraSolCanFacturas] ([CveFteMT] char(10) NOT NULL , [FacturasId] int NOT NULL , [BitacoraSolCanFacturasId] int NOT NULL , [BitacoraSolCanFacturasEjer] smallint NULL , [BitacoraSolCanFacturasUsuario] char(10) NULL , [BitacoraSolCanFacturasFecha] datetime NULL , [BitacoraSolCanFacturasEdo] varchar(1) NULL , [BitacoraSolCanFacturasObserv] varchar(MAX) NULL , [BitacoraSolCanFactUsuarioVerifica] char(10) NULL , [BitacoraSolCanFactFechaVerifica] datetime NULL , [BitacoraSolCanFactHoraVerifica] char(10) NULL , PRIMARY KEY([CveFteMT], [FacturasId], [BitacoraSolCanFacturasId]));
+-- Stamping (parts 006, 021, 054): the cursors of some procedures name the tables above by other names:
+-- these views give them those names. [Sucursal] (branches) has no table of its own: it is empty.
+CREATE TABLE [Sucursal] ([SucursalId] int NOT NULL , [CveFteMT] char(10) NOT NULL , PRIMARY KEY([SucursalId]));
+CREATE VIEW [Facturas] AS SELECT * FROM [FEFacturas];
+CREATE VIEW [FacturaDetalle] AS SELECT * FROM [FEFacturaDetalle];
+CREATE VIEW [FacturaDetalleImpuesto] AS SELECT * FROM [FEFacturaDetalleImpuesto];
+CREATE VIEW [FacturaincDetalleImpuesto] AS SELECT * FROM [FEFacturaDetalleImpuesto];
+CREATE VIEW [Cliente] AS SELECT * FROM [FECliente];
+CREATE VIEW [Impuestos] AS SELECT * FROM [FEImpuestos];
+CREATE VIEW [Serie] AS SELECT * FROM [FESerie];
+CREATE VIEW [Series] AS SELECT * FROM [FEFolio];
+CREATE VIEW [DatosFuenteAutenticacion] AS SELECT * FROM [FEDATOSFUENTE];
+CREATE VIEW [DatosFuente] AS SELECT D.*, C.[DatosFuenteCertificadoLlaveId], C.[DatosFuenteCertificadoLlaveNoCertificado], C.[DatosFuenteCertificadoLlaveCertificado] FROM [FEDATOSFUENTE] D LEFT JOIN [FEDatosFuenteCertificadoLlave] C ON C.[CveFteMT] = D.[CveFteMT] AND C.[DatosFuenteId] = D.[DatosFuenteId] AND C.[DatosFuenteCertificadoLlaveId] = (SELECT MAX(L.[DatosFuenteCertificadoLlaveId]) FROM [FEDatosFuenteCertificadoLlave] L WHERE L.[CveFteMT] = D.[CveFteMT] AND L.[DatosFuenteId] = D.[DatosFuenteId]);
+CREATE VIEW [TimbradoNomina] AS SELECT *, NULL AS [SucursalId] FROM [FETimbradoNomina];
+CREATE VIEW [TimbradoNominaConcepto] AS SELECT * FROM [FETimbradoNominaConceptos];
+CREATE VIEW [TimbradoNominaConceptos] AS SELECT * FROM [FETimbradoNominaConceptos];
+CREATE VIEW [TimbradoNominaTipoConcepto] AS SELECT DISTINCT [CveFteMT], [TimNominaConceptoId], [TimNominaConceptoTipoConcepto], [TimNominaConceptoTipoSAT], [TimNominaConceptoClave], [TimNominaConceptoConcepto] FROM [FETimbradoNominaConceptos];
+CREATE VIEW [TimbradoNominaIncapacidad] AS SELECT * FROM [FETimbradoNominaIncapacidad];
+CREATE VIEW [TimbradoNominaHoraExtra] AS SELECT * FROM [FeTimbradoNominaHorasExtras];
+CREATE VIEW [TimbradoNominaHorasExtra] AS SELECT * FROM [FeTimbradoNominaHorasExtras];
+CREATE VIEW [TimbradoNominaHorasExt12] AS SELECT * FROM [FETimbradoNominaHorasExtras12];
+-- Mass invoicing (parts 018, 024, 050): the receipts of a process and the cash receipts (of the cash
+-- desks) the invoices are made for.
+CREATE TABLE [ProcesoFacturacionMasiva] ([CveFteMT] char(10) NOT NULL , [ProcesoFacturacionMasivaId] int NOT NULL , [ProcesoFacturacionMasivaCaja] smallint NOT NULL , [ProcesoFacturacionMasivaCajaFec] datetime NOT NULL , [ProcesoFacturacionMasivaSerie] char(5) NOT NULL , [ProcesoFacturacionMasivaFolio] decimal( 10) NOT NULL , [ProcesoFacturacionMasivaEstatus] char(1) NULL , [ProcesoFacturacionMasivaImpDesc] money NULL , [ProcesoFacturacionMasivaDescFteDes] varchar(2000) NULL , [ProcesoFacturacionMasivaFteDesc] decimal( 10) NULL , [ProcesoFacturacionMasivaFact] int NULL , [ProcesoFacturacionMasivaFecha] datetime NULL , [ProcesoFacturacionMasivaUsuario] char(8) NULL , PRIMARY KEY([CveFteMT], [ProcesoFacturacionMasivaId], [ProcesoFacturacionMasivaCaja], [ProcesoFacturacionMasivaCajaFec], [ProcesoFacturacionMasivaSerie], [ProcesoFacturacionMasivaFolio]));
+CREATE TABLE [FERecibosCaja] ([CveFteMT] char(10) NOT NULL , [CveCaja] smallint NOT NULL , [CveFecAsi] datetime NOT NULL , [CveSerFol] char(5) NOT NULL , [CveFolio] decimal( 10) NOT NULL , [CveCajero] char(8) NOT NULL , [FacturasId] int NULL , PRIMARY KEY([CveFteMT], [CveCaja], [CveFecAsi], [CveSerFol], [CveFolio]));
+-- Payroll stamping (part 006): the invoice of each person's payroll period (creacfdinomina33smarter, setting ACTSISDELI).
+CREATE TABLE [FEPersonaNominaPeriodo] ([CveFteMT] char(10) NOT NULL , [PersonaNominaPeriodoEjercicio] smallint NOT NULL , [PersonaNominaPeriodoTipoNomina] char(10) NOT NULL , [PersonaNominaPeriodoPeriodo] smallint NOT NULL , [PersonaNominaPeriodoSubPeriodo] smallint NOT NULL , [PersonaNominaPeriodoNumEmpleado] char(15) NOT NULL , [PersonaNominaPeriodoFacturaId] int NULL , PRIMARY KEY([CveFteMT], [PersonaNominaPeriodoEjercicio], [PersonaNominaPeriodoTipoNomina], [PersonaNominaPeriodoPeriodo], [PersonaNominaPeriodoSubPeriodo], [PersonaNominaPeriodoNumEmpleado]));

@@ -210,6 +210,23 @@ namespace GeneXus.Http
          context.AddThemeStyleSheet(file, query);
       }
 
+      /// An object called as an object (not by URL) takes its parameters here.
+      public virtual void setparameters( object[] obj )
+      {
+      }
+
+      /// An object rendered inside another writes its content to the context; nothing is returned.
+      public virtual string getresponse( string sGXDynURL )
+      {
+         return "";
+      }
+
+      /// The parameter at a position of a page called as an object (see setparameters).
+      protected object getParm( object[] obj, int index )
+      {
+         return obj != null && index < obj.Length ? obj[index] : null;
+      }
+
       protected void exitApplication( )
       {
       }
