@@ -5,7 +5,6 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Http;
-using GeneXus.Utils;
 namespace GeneXus.Programs {
    public class entitymanagerconftimcfdinominaperiodo : k2bentitymanager
    {
@@ -35,11 +34,6 @@ namespace GeneXus.Programs {
       protected override object KeyParm( long id )
       {
          return (int)id;
-      }
-
-      protected override object[] KeyParms( string[] keys )
-      {
-         return new object[] {(int)(NumberUtil.Val( keys[0], ".")), (short)(NumberUtil.Val( keys[1], ".")), (short)(NumberUtil.Val( keys[2], "."))};
       }
    }
 }

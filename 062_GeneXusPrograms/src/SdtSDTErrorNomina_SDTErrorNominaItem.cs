@@ -1,11 +1,11 @@
 using System;
+using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs
 {
    /// <summary>
-   /// One payroll receipt that cannot be stamped and why (the list SDTErrorNomina that the stamping
-   /// checks put in the session for the error report).
+   /// One payroll receipt with an error found before stamping: the employee and the message.
    /// </summary>
    [Serializable]
    public class SdtSDTErrorNomina_SDTErrorNominaItem : GxUserType
@@ -21,25 +21,81 @@ namespace GeneXus.Programs
          initialize();
       }
 
-      public string gxTpr_Cveftemt { get; set; }
-      public long gxTpr_Timnominaid { get; set; }
-      public string gxTpr_Timnominanumempleado { get; set; }
-      public string gxTpr_Timnominanombre { get; set; }
-      public string gxTpr_Timnominaapellidopaterno { get; set; }
-      public string gxTpr_Timnominaapellidomaterno { get; set; }
-      public string gxTpr_Timnominarfc { get; set; }
-      public string gxTpr_Mensaje { get; set; }
+      [XmlElement(ElementName="CveFteMT")]
+      public string gxTpr_Cveftemt
+      {
+         get { return gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Cveftemt ; }
+         set { gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Cveftemt = value; }
+      }
+
+      [XmlElement(ElementName="TimNominaId")]
+      public long gxTpr_Timnominaid
+      {
+         get { return gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominaid ; }
+         set { gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominaid = value; }
+      }
+
+      [XmlElement(ElementName="TimNominaNumEmpleado")]
+      public string gxTpr_Timnominanumempleado
+      {
+         get { return gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominanumempleado ; }
+         set { gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominanumempleado = value; }
+      }
+
+      [XmlElement(ElementName="TimNominaRFC")]
+      public string gxTpr_Timnominarfc
+      {
+         get { return gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominarfc ; }
+         set { gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominarfc = value; }
+      }
+
+      [XmlElement(ElementName="TimNominaNombre")]
+      public string gxTpr_Timnominanombre
+      {
+         get { return gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominanombre ; }
+         set { gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominanombre = value; }
+      }
+
+      [XmlElement(ElementName="TimNominaApellidoPaterno")]
+      public string gxTpr_Timnominaapellidopaterno
+      {
+         get { return gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominaapellidopaterno ; }
+         set { gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominaapellidopaterno = value; }
+      }
+
+      [XmlElement(ElementName="TimNominaApellidoMaterno")]
+      public string gxTpr_Timnominaapellidomaterno
+      {
+         get { return gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominaapellidomaterno ; }
+         set { gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominaapellidomaterno = value; }
+      }
+
+      [XmlElement(ElementName="Mensaje")]
+      public string gxTpr_Mensaje
+      {
+         get { return gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Mensaje ; }
+         set { gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Mensaje = value; }
+      }
 
       public void initialize( )
       {
-         gxTpr_Cveftemt = "";
-         gxTpr_Timnominanumempleado = "";
-         gxTpr_Timnominanombre = "";
-         gxTpr_Timnominaapellidopaterno = "";
-         gxTpr_Timnominaapellidomaterno = "";
-         gxTpr_Timnominarfc = "";
-         gxTpr_Mensaje = "";
+         gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Cveftemt = "";
+         gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominanumempleado = "";
+         gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominarfc = "";
+         gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominanombre = "";
+         gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominaapellidopaterno = "";
+         gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominaapellidomaterno = "";
+         gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Mensaje = "";
       }
+
+      protected string gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Cveftemt ;
+      protected long gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominaid ;
+      protected string gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominanumempleado ;
+      protected string gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominarfc ;
+      protected string gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominanombre ;
+      protected string gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominaapellidopaterno ;
+      protected string gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Timnominaapellidomaterno ;
+      protected string gxTv_SdtSDTErrorNomina_SDTErrorNominaItem_Mensaje ;
    }
 
 }

@@ -1,5 +1,5 @@
-// The K2B entity managers, entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>[,<more key parts>],<TabCode> (Mode INS,
-// UPD, DLT or DSP). No file of the first commit holds them; this is their plainest working form,
+// The K2B entity managers, entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>[,<Id2>...],<TabCode>
+// (Mode INS, UPD, DLT or DSP). No file of the first commit holds them; this is their plainest working form,
 // a web panel that hosts the entity's transaction as the web component W0002 in the mode it is
 // opened with. Each entity manager names its entity and its transaction.
 using System;
@@ -39,29 +39,19 @@ namespace GeneXus.Programs {
       protected abstract object KeyParm( long id );
 
       /// <summary>
-      /// An entity of a second level (the lines of an invoice) has a key in two parts, the first
-      /// one's and its own: entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>,<LineId>,<TabCode>.
-      /// </summary>
-      protected virtual bool HasLineKey
-      {
-         get { return false; }
-      }
-
-      /// <summary>
-      /// How many parameters the record's key takes in the URL: one, two with a line key, or more
-      /// for an entity that says so.
+      /// How many key values follow the data source in the URL (and go to the transaction).
       /// </summary>
       protected virtual int KeyCount
       {
-         get { return HasLineKey ? 2 : 1; }
+         get { return 1; }
       }
 
       /// <summary>
-      /// The key's parts as the transaction's parameters take them, from the URL's key parameters.
+      /// The transaction's name, as its transaction context names it.
       /// </summary>
-      protected virtual object[] KeyParms( string[] keys )
+      protected virtual string TransactionName
       {
-         return HasLineKey ? new object[] {KeyParm( AV10Id), (int)(NumberUtil.Val( keys[1], "."))} : new object[] {KeyParm( AV10Id)};
+         get { return "T"+EntityName; }
       }
 
       /// <summary>
@@ -98,19 +88,18 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The URL parameters, in the order the links write them: mode, data source, record key (its
-      /// parts, KeyCount of them) and tab code.
+      /// The URL parameters, in the order the links write them: mode, data source, record key and
+      /// tab code.
       /// </summary>
       protected void INITPAR( )
       {
          AV8Mode = GetNextPar( );
          AV9CveFteMT = GetNextPar( );
-         AV13Keys = new string[KeyCount];
-         for ( int i = 0 ; i < AV13Keys.Length ; i++ )
+         AV10Id = new long[KeyCount];
+         for ( int i = 0; i < KeyCount; i++ )
          {
-            AV13Keys[i] = GetNextPar( );
+            AV10Id[i] = (long)(NumberUtil.Val( GetNextPar( ), "."));
          }
-         AV10Id = (long)(NumberUtil.Val( AV13Keys[0], "."));
          AV11TabCode = GetNextPar( );
       }
 
@@ -133,10 +122,10 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
          {
             new k2bgettrncontext(context ).execute( out  AV12TrnContext) ;
-            if ( StringUtil.StrCmp(AV12TrnContext.gxTpr_Transactionname, "T"+EntityName) != 0 )
+            if ( StringUtil.StrCmp(AV12TrnContext.gxTpr_Transactionname, TransactionName) != 0 )
             {
                AV12TrnContext = new SdtK2BTrnContext(context);
-               AV12TrnContext.gxTpr_Transactionname = "T"+EntityName;
+               AV12TrnContext.gxTpr_Transactionname = TransactionName;
                AV12TrnContext.gxTpr_Returnmode = "Stack";
                AV12TrnContext.gxTpr_Afterinsert.gxTpr_Aftertrn = 2;
             }
@@ -150,10 +139,15 @@ namespace GeneXus.Programs {
          {
             WebComp_W0002.setjustcreated();
          }
-         Object[] parms = new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT};
-         Object[] keyParms = KeyParms( AV13Keys);
-         Array.Resize(ref parms, parms.Length+keyParms.Length);
-         keyParms.CopyTo(parms, 4);
+         Object[] parms = new Object[4+KeyCount];
+         parms[0] = "W0002";
+         parms[1] = "";
+         parms[2] = AV8Mode;
+         parms[3] = AV9CveFteMT;
+         for ( int i = 0; i < KeyCount; i++ )
+         {
+            parms[4+i] = KeyParm( AV10Id[i]);
+         }
          WebComp_W0002.componentprepare(parms);
          WebComp_W0002.componentbind(new Object[] {(string)"",(string)"",(string)""});
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
@@ -223,7 +217,7 @@ namespace GeneXus.Programs {
 
       public override string GetSelfLink( )
       {
-         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + "," + String.Join("", Array.ConvertAll(AV13Keys, k => UrlEncode(StringUtil.RTrim(k)) + ",")) + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
+         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + "," + String.Join(",", Array.ConvertAll(AV10Id, id => UrlEncode("" +id))) + "," + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
       }
 
       public override string GetPgmname( )
@@ -263,11 +257,10 @@ namespace GeneXus.Programs {
 
       private short initialized ;
       private short GxWebError ;
-      private long AV10Id ;
+      private long[] AV10Id ;
       private string AV8Mode ;
       private string AV9CveFteMT ;
       private string AV11TabCode ;
-      private string[] AV13Keys ;
       private string sEvt ;
       private GXWebForm Form ;
       private GXMasterPage MasterPageObj ;

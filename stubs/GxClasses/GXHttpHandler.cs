@@ -148,6 +148,12 @@ namespace GeneXus.Http
          method.Invoke(this, args);
       }
 
+      /// A value of the page as the browser's copy of it gets it (the Ajax response).
+      protected void AssignAttri( string prefix, bool sendAjax, string name, string value )
+      {
+         context.httpAjaxContext.ajax_rsp_assign_attri(prefix, sendAjax, name, value);
+      }
+
       protected string UrlEncode( string s )
       {
          return HttpUtility.UrlEncode(s);
@@ -230,14 +236,31 @@ namespace GeneXus.Http
          get { return context.GX_msglist; }
       }
 
+      protected void AddStyleSheetFile( string file, string query )
+      {
+         context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
+      }
+
       protected void AddThemeStyleSheetFile( string prefix, string file, string query )
       {
          context.AddThemeStyleSheet(file, query);
       }
 
-      protected void AddStyleSheetFile( string file, string query )
+      /// An object called as an object (not by URL) takes its parameters here.
+      public virtual void setparameters( object[] obj )
       {
-         AddThemeStyleSheetFile("", file, query);
+      }
+
+      /// An object rendered inside another writes its content to the context; nothing is returned.
+      public virtual string getresponse( string sGXDynURL )
+      {
+         return "";
+      }
+
+      /// The parameter at a position of a page called as an object (see setparameters).
+      protected object getParm( object[] obj, int index )
+      {
+         return obj != null && index < obj.Length ? obj[index] : null;
       }
 
       protected void exitApplication( )

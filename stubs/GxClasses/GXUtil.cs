@@ -6,11 +6,6 @@ namespace GeneXus.Utils
 {
    public class GXUtil
    {
-      public static string UrlEncode( string s )
-      {
-         return System.Web.HttpUtility.UrlEncode(s ?? "");
-      }
-
       /// A string as a quoted JavaScript/JSON constant.
       public static string JSonString( string s )
       {
@@ -39,6 +34,11 @@ namespace GeneXus.Utils
       {
          string quoted = JSonString(s);
          return quoted.Substring(1, quoted.Length - 2);
+      }
+
+      public static string UrlEncode( string s )
+      {
+         return System.Web.HttpUtility.UrlEncode(s ?? "");
       }
 
       public static void SaveToEventLog( string source, Exception e )

@@ -1,19 +1,19 @@
-// Stand-in for the generator's runtime library: a window a program opens (context.NewWindow) on a
-// page of its own, with its size and the parameters it returns.
+// Stand-in for the generator's runtime library: a window a page opens (context.NewWindow) on a
+// URL. Pages here are plain HTML, so the window opens as the next page (see GxContext.NewWindow).
 namespace GeneXus.WebControls
 {
    public class GXWindow
    {
-      public string Url { get; set; } = "";
-      public int Height { get; set; }
-      public int Width { get; set; }
-      public int Position { get; set; }
-      public int Autoresize { get; set; }
-      public object[] ReturnParms { get; private set; } = new object[0];
+      public string Url = "";
+      public int Position;
+      public int Height;
+      public int Width;
+      public int Autoresize;
+      public object[] ReturnParms = new object[0];
 
       public void SetReturnParms( object[] parms )
       {
-         ReturnParms = parms;
+         ReturnParms = parms ?? new object[0];
       }
    }
 }

@@ -8,6 +8,7 @@ using System.Web;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Application
 {
@@ -84,12 +85,6 @@ namespace GeneXus.Application
       public string wjLoc { get; set; } = "";
       /// The delimited-file reader of the programs run in this context.
       public GxFileIO FileIOInstance { get; } = new GxFileIO();
-
-      /// The application's folder.
-      public string GetPhysicalPath( )
-      {
-         return System.AppDomain.CurrentDomain.BaseDirectory;
-      }
       public short nUserReturn { get; set; }
       public short wbHandled { get; set; }
       public short wbGlbDoneStart { get; set; }
@@ -127,6 +122,28 @@ namespace GeneXus.Application
             else
                HttpContext.Items["GX_msglist"] = value;
          }
+      }
+
+      /// The application's folder (web/), with a final separator; program files are relative to it.
+      public string GetPhysicalPath( )
+      {
+         string path = HttpContext != null ? HttpContext.Request.PhysicalApplicationPath : AppDomain.CurrentDomain.BaseDirectory;
+         return path.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) ? path : path + System.IO.Path.DirectorySeparatorChar;
+      }
+
+      /// A page rendered inside another (getresponse) writes no form of its own while wrapped.
+      public bool Wrapped { get; private set; }
+
+      public void SetWrapped( bool wrapped )
+      {
+         Wrapped = wrapped;
+      }
+
+      /// Pages are plain HTML here: a window the page opens is shown as the next page.
+      public void NewWindow( GXWindow window )
+      {
+         if ( window != null && !string.IsNullOrEmpty(window.Url) )
+            wjLoc = window.Url;
       }
 
       public void SetTheme( string theme )
@@ -169,14 +186,6 @@ namespace GeneXus.Application
          if ( HttpContext != null )
             HttpContext.Response.ContentType = contentType;
          return 0;
-      }
-
-      /// A page without client scripts opens a new window by going to it, unless the request already
-      /// goes elsewhere.
-      public void NewWindow( GeneXus.WebControls.GXWindow window )
-      {
-         if ( string.IsNullOrEmpty(wjLoc) )
-            wjLoc = window.Url;
       }
 
       public void Redirect( string url )

@@ -1,11 +1,10 @@
-// Stand-in for the generator's runtime library: regular expressions of the program (.NET syntax).
+// Stand-in for the generator's runtime library: regular expressions on strings (the .NET ones).
 using System.Text.RegularExpressions;
 
 namespace GeneXus.Utils
 {
-   public class GxRegex
+   public static class GxRegex
    {
-      /// Whether the text holds a match of the expression somewhere.
       public static bool IsMatch( string text, string pattern )
       {
          return Regex.IsMatch(text ?? "", pattern ?? "");

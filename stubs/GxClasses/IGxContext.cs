@@ -5,6 +5,7 @@ using System.Web;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Application
 {
@@ -38,9 +39,7 @@ namespace GeneXus.Application
       bool isSmartDevice( );
       short ResponseContentType( string contentType );
       void Redirect( string url );
-      void NewWindow( GeneXus.WebControls.GXWindow window );
       GxFileIO FileIOInstance { get; }
-      string GetPhysicalPath( );
       void DispatchAjaxCommands( );
       string getJSONResponse( );
       void WriteHtmlText( string text );
@@ -57,5 +56,8 @@ namespace GeneXus.Application
       string GetImagePath( string imageId, string kbId, string theme );
       string GetTheme( );
       void SendWebValue( string text );
+      string GetPhysicalPath( );
+      void SetWrapped( bool wrapped );
+      void NewWindow( GXWindow window );
    }
 }
