@@ -11,7 +11,7 @@ namespace Facturacion.Tests
 {
    /// Part 045: a payroll file uploaded at entitymanagerimportaciondatosnomina.aspx is checked
    /// (verificaimportaciondatosnomina) and imported (importadatosnomina) into payroll receipts with
-   /// their concepts, through the running host.
+   /// their concepts, through the running host; part 043 shows the file's rows as imported.
    public class PayrollImportTests : IDisposable
    {
       readonly WebHost host = new WebHost();
@@ -83,6 +83,17 @@ namespace Facturacion.Tests
          Assert.Contains("Renglón 4, columna 25: Fecha de Ingreso - La fecha de ingreso es mayor a la fecha final, favor de verificar", page.Messages());
          Assert.Empty(Rows("SELECT * FROM FETimbradoNomina"));
          Assert.Equal(new[] { "N" }, Rows("SELECT ImportacionDatosNominaStatus FROM FEImportacionDatosNomina"));
+      }
+
+      [Fact]
+      public void TheImportedRowsAreShownOneByOne( )
+      {
+         Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }, new[] { "102", "15/01/2026", "01/03/2016", "", "8000", "1000" }));
+         Browser page = host.NewBrowser().Open("importacionquadaren.aspx?viewer,3");
+         Assert.Equal(new[] { "101", "R101", "15/01/2026", "10,000.00" }, new[] { page.Field("NUMEMPLEADO"), page.Field("NUMRECIBO"), page.Field("FECHAPAGO"), page.Field("PERCEPCION").Trim() });
+         Assert.Equal("102", page.Submit("ENEXT.").Field("NUMEMPLEADO"));
+         Assert.Contains("No hay registros para recorrer", page.Submit("ENEXT.").Messages());
+         Assert.Equal("101", page.Submit("EFIRST.").Field("NUMEMPLEADO"));
       }
 
       [Fact]

@@ -11,6 +11,7 @@ using System.Web;
 using System.Web.SessionState;
 using System.Security;
 using GeneXus.Attributes;
+using GeneXus.Http;
 namespace GeneXus.Programs {
     public partial class importacionquadaren : GXDataArea, System.Web.SessionState.IRequiresSessionState {
         /// <summary>

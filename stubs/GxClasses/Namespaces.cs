@@ -10,6 +10,7 @@ namespace GeneXus.Resources { internal static class NamespaceMarker { } }
 namespace GeneXus.Search { internal static class NamespaceMarker { } }
 namespace GeneXus.Web { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static class NamespaceMarker { } }
+namespace GeneXus.Workflow { internal static class NamespaceMarker { } }
 namespace GeneXus.XML { internal static class NamespaceMarker { } }
 namespace GxWebStd { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils { internal static class NamespaceMarker { } }
