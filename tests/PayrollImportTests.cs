@@ -97,6 +97,23 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void TheImportedHeadersAreShownAndCanBeCorrected( )
+      {
+         Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }, new[] { "102", "15/01/2026", "01/03/2016", "", "8000", "1000" }));
+         Browser page = host.NewBrowser().Open("importaencabezado1.aspx?viewer,3");
+         Assert.Equal(new[] { "101", "15/01/2026" }, new[] { page.Field("IMPORTAENCABEZADONUMEMPLEADO"), page.Field("IMPORTAENCABEZADOFECHAPAGO") });
+         Assert.Equal("102", page.Submit("ENEXT.").Field("IMPORTAENCABEZADONUMEMPLEADO"));
+         Browser edit = host.NewBrowser().Open("importaencabezado1.aspx");
+         Assert.Equal("101", edit.Submit("EGET.", "IMPORTAENCABEZADO1ID", "3").Field("IMPORTAENCABEZADONUMEMPLEADO"));
+         Assert.Contains("Datos modificados", edit.Submit("EENTER.", "NOMBRESEMPLEADO", "ANA").Messages());
+         Assert.Equal(new[] { "3|101|ANA" }, Rows("SELECT ImportaEncabezado1Id, ImportaEncabezadoNumEmpleado, NombresEmpleado FROM ImportaEncabezado1 WHERE ImportaEncabezado1Id = 3"));
+         Browser add = host.NewBrowser().Open("importaencabezado1.aspx");
+         Assert.Contains("Datos agregados", add.Submit("EENTER.", "IMPORTAENCABEZADO1ID", "9", "IMPORTAENCABEZADONUMEMPLEADO", "103", "SDI", "350.50", "CONSECUTIVOPARAORDEN", "9").Messages());
+         Assert.Equal(new[] { "9|103|350.5" }, Rows("SELECT ImportaEncabezado1Id, ImportaEncabezadoNumEmpleado, SDI FROM ImportaEncabezado1 WHERE ImportaEncabezado1Id = 9"));
+         Assert.Contains("El registro ya existe", host.NewBrowser().Open("importaencabezado1.aspx").Submit("EENTER.", "IMPORTAENCABEZADO1ID", "9").Messages());
+      }
+
+      [Fact]
       public void DeletingAnImportRemovesItsReceiptsNotYetStamped( )
       {
          Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }));

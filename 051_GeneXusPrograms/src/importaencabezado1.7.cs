@@ -1423,9 +1423,10 @@ public class importaencabezado1__default : DataStoreHelperBase, IDataStoreHelper
          prmT001N4 = new Object[] {
          new ParDef("@ImportaEncabezado1Id",GXType.Int32,9,0){Nullable=false}
          } ;
-         // T001N5 has no parameters; it lists every id in ascending order.
+         // T001N5 tells whether a row with the given id exists (GetKey1N58 passes the id).
          Object[] prmT001N5;
          prmT001N5 = new Object[] {
+         new ParDef("@ImportaEncabezado1Id",GXType.Int32,9,0){Nullable=false}
          } ;
          // T001N6 returns the smallest id above the given one. With ids 3, 7 and 12, a current id
          // of 7 gives 12 and 12 gives no row. The given id need not exist: 5 gives 7. An empty
@@ -1447,132 +1448,132 @@ public class importaencabezado1__default : DataStoreHelperBase, IDataStoreHelper
          prmT001N8 = new Object[] {
          new ParDef("@ImportaEncabezado1Id",GXType.Int32,9,0){Nullable=false}
          } ;
-         // Insert parameters, in the same order as the INSERT column list. That list starts at
-         // ImportaEncabezadoNumEmpleado because the Id is not inserted: the database assigns it.
-         // SCOPE_IDENTITY() then returns the identity produced by this statement, not one produced
-         // by a trigger in another scope. 53 parameters for 53 columns; adding a column means
-         // adding it to the SQL, this list, both SELECT lists and getResults together. Parameters
-         // without Nullable=false may be sent as NULL. Widths here match the getString lengths,
+         // Insert parameters, in the same order as the INSERT column list, as Insert1N58 passes
+         // them: the Id typed on the page first, then each column with its null flag (Nullable=true
+         // takes the flag before the value) except ConsecutivoParaOrden, which has none. 54
+         // parameters for 54 columns; adding a column means adding it to the SQL, this list, both
+         // SELECT lists and getResults together. Widths here match the getString lengths,
          // such as 15 for NumEmpleado and 255 for Departamento. Amounts declared 16,2 allow 14
          // digits before the point, up to 99,999,999,999,999.99. USMO and IngresoAcu at 12,2 allow
          // up to 9,999,999,999.99. Int32 fields of 9 digits allow up to 999,999,999, below
          // int.MaxValue of 2,147,483,647.
          Object[] prmT001N9;
          prmT001N9 = new Object[] {
-         new ParDef("@ImportaEncabezadoNumEmpleado",GXType.NChar,15,0) ,
-         new ParDef("@NumPlaza",GXType.Int32,9,0) ,
-         new ParDef("@NumProceso",GXType.NChar,10,0) ,
-         new ParDef("@ImportaEncabezadoRFC",GXType.NChar,20,0) ,
-         new ParDef("@CURP",GXType.NChar,20,0) ,
-         new ParDef("@ApellidoPaterno",GXType.NChar,20,0) ,
-         new ParDef("@ApellidoMaterno",GXType.NChar,20,0) ,
-         new ParDef("@NombresEmpleado",GXType.NChar,30,0) ,
-         new ParDef("@TipoRegimen",GXType.NChar,3,0) ,
-         new ParDef("@ImportaEncabezadoFechaPago",GXType.Date,8,0) ,
-         new ParDef("@FechaInicio",GXType.Date,8,0) ,
-         new ParDef("@FechaFin",GXType.Date,8,0) ,
-         new ParDef("@DiasPago",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoDepartamento",GXType.NChar,255,0) ,
-         new ParDef("@ImportaEncabezadoPuesto",GXType.NChar,255,0) ,
-         new ParDef("@CLABE",GXType.NChar,25,0) ,
-         new ParDef("@ImportaEncabezadoBanco",GXType.NChar,40,0) ,
-         new ParDef("@ImportaEncabezadoFechaIngreso",GXType.Date,8,0) ,
-         new ParDef("@Antiguedad",GXType.NChar,4,0) ,
-         new ParDef("@ImportaEncabezadoRiesgoPuesto",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoTipoContrato",GXType.NChar,2,0) ,
-         new ParDef("@RegistroPatronal",GXType.NChar,20,0) ,
-         new ParDef("@SDI",GXType.Decimal,16,2) ,
-         new ParDef("@NumeroSegSocial",GXType.NChar,20,0) ,
-         new ParDef("@PeriodicidadPago",GXType.NChar,2,0) ,
-         new ParDef("@ImportaEncabezadoTipoNomina",GXType.NChar,2,0) ,
-         new ParDef("@ImportaEncabezadoJornada",GXType.NChar,2,0) ,
-         new ParDef("@MetodoPago",GXType.NChar,3,0) ,
-         new ParDef("@EntidadFederativa",GXType.NChar,2,0) ,
-         new ParDef("@CodigoPostalPatron",GXType.NChar,5,0) ,
-         new ParDef("@RegimenPatronal",GXType.NChar,3,0) ,
-         new ParDef("@ImportaEncabezadoOrigenRecurso",GXType.NChar,2,0) ,
-         new ParDef("@ImporteRecursoMixto",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezadoRecibo",GXType.NChar,10,0) ,
-         new ParDef("@ImportaEncabezadoDescFormaPago",GXType.NChar,255,0) ,
-         new ParDef("@ImportaEncabezadoDiasHorasExtraDoble",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoTipoHorasExtraDoble",GXType.NChar,2,0) ,
-         new ParDef("@ImportaEncabezadoCantidadHorasExtrasDoble",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoImporteHorasExtrasDoble",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezadoDiasHorasExtraDomingo",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoTipoHorasExtrasDomingo",GXType.NChar,2,0) ,
-         new ParDef("@ImportaEncabezadoCantidadHorasExtrasDomingo",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoImporteHorasExtrasDomingo",GXType.Decimal,16,2) ,
+         new ParDef("@ImportaEncabezado1Id",GXType.Int32,9,0){Nullable=false} ,
+         new ParDef("@ImportaEncabezadoNumEmpleado",GXType.NChar,15,0){Nullable=true} ,
+         new ParDef("@NumPlaza",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@NumProceso",GXType.NChar,10,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoRFC",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@CURP",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@ApellidoPaterno",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@ApellidoMaterno",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@NombresEmpleado",GXType.NChar,30,0){Nullable=true} ,
+         new ParDef("@TipoRegimen",GXType.NChar,3,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoFechaPago",GXType.Date,8,0){Nullable=true} ,
+         new ParDef("@FechaInicio",GXType.Date,8,0){Nullable=true} ,
+         new ParDef("@FechaFin",GXType.Date,8,0){Nullable=true} ,
+         new ParDef("@DiasPago",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoDepartamento",GXType.NChar,255,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoPuesto",GXType.NChar,255,0){Nullable=true} ,
+         new ParDef("@CLABE",GXType.NChar,25,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoBanco",GXType.NChar,40,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoFechaIngreso",GXType.Date,8,0){Nullable=true} ,
+         new ParDef("@Antiguedad",GXType.NChar,4,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoRiesgoPuesto",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoTipoContrato",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@RegistroPatronal",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@SDI",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@NumeroSegSocial",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@PeriodicidadPago",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoTipoNomina",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoJornada",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@MetodoPago",GXType.NChar,3,0){Nullable=true} ,
+         new ParDef("@EntidadFederativa",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@CodigoPostalPatron",GXType.NChar,5,0){Nullable=true} ,
+         new ParDef("@RegimenPatronal",GXType.NChar,3,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoOrigenRecurso",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@ImporteRecursoMixto",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoRecibo",GXType.NChar,10,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoDescFormaPago",GXType.NChar,255,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoDiasHorasExtraDoble",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoTipoHorasExtraDoble",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoCantidadHorasExtrasDoble",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoImporteHorasExtrasDoble",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoDiasHorasExtraDomingo",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoTipoHorasExtrasDomingo",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoCantidadHorasExtrasDomingo",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoImporteHorasExtrasDomingo",GXType.Decimal,16,2){Nullable=true} ,
          new ParDef("@ConsecutivoParaOrden",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezado1TotalPagado",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezado1NumAniosSer",GXType.Int16,3,0) ,
-         new ParDef("@ImportaEncabezado1USMO",GXType.Decimal,12,2) ,
-         new ParDef("@ImportaEncabezado1IngresoAcu",GXType.Decimal,12,2) ,
-         new ParDef("@ImportaEncabezado1IngresoNoAcu",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezado1JubTotalUnaExhibicion",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezado1JubTotalParcialidad",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezado1JubMontoDiario",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezado1SubsidioCausado",GXType.Decimal,2,0)
+         new ParDef("@ImportaEncabezado1TotalPagado",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1NumAniosSer",GXType.Int16,3,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1USMO",GXType.Decimal,12,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1IngresoAcu",GXType.Decimal,12,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1IngresoNoAcu",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1JubTotalUnaExhibicion",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1JubTotalParcialidad",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1JubMontoDiario",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1SubsidioCausado",GXType.Decimal,2,0){Nullable=true}
          } ;
-         // Update parameters: the same 53 in the same order as the SET list, with the Id last
-         // because its placeholder sits in the WHERE clause after SET. Every non-key column is in
-         // the SET list, so each update rewrites the whole row. A field left empty on the screen
-         // replaces whatever was stored. The Id is Nullable=false; a NULL key would match no row
+         // Update parameters: in the order of the SET list, each column with its null flag as in
+         // the insert, with the Id last because its placeholder sits in the WHERE clause after
+         // SET. Every non-key column is in the SET list, so each update rewrites the whole row. A
+         // field left empty on the screen replaces whatever was stored. The Id is Nullable=false; a NULL key would match no row
          // and the update would change nothing.
          Object[] prmT001N10;
          prmT001N10 = new Object[] {
-         new ParDef("@ImportaEncabezadoNumEmpleado",GXType.NChar,15,0) ,
-         new ParDef("@NumPlaza",GXType.Int32,9,0) ,
-         new ParDef("@NumProceso",GXType.NChar,10,0) ,
-         new ParDef("@ImportaEncabezadoRFC",GXType.NChar,20,0) ,
-         new ParDef("@CURP",GXType.NChar,20,0) ,
-         new ParDef("@ApellidoPaterno",GXType.NChar,20,0) ,
-         new ParDef("@ApellidoMaterno",GXType.NChar,20,0) ,
-         new ParDef("@NombresEmpleado",GXType.NChar,30,0) ,
-         new ParDef("@TipoRegimen",GXType.NChar,3,0) ,
-         new ParDef("@ImportaEncabezadoFechaPago",GXType.Date,8,0) ,
-         new ParDef("@FechaInicio",GXType.Date,8,0) ,
-         new ParDef("@FechaFin",GXType.Date,8,0) ,
-         new ParDef("@DiasPago",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoDepartamento",GXType.NChar,255,0) ,
-         new ParDef("@ImportaEncabezadoPuesto",GXType.NChar,255,0) ,
-         new ParDef("@CLABE",GXType.NChar,25,0) ,
-         new ParDef("@ImportaEncabezadoBanco",GXType.NChar,40,0) ,
-         new ParDef("@ImportaEncabezadoFechaIngreso",GXType.Date,8,0) ,
-         new ParDef("@Antiguedad",GXType.NChar,4,0) ,
-         new ParDef("@ImportaEncabezadoRiesgoPuesto",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoTipoContrato",GXType.NChar,2,0) ,
-         new ParDef("@RegistroPatronal",GXType.NChar,20,0) ,
-         new ParDef("@SDI",GXType.Decimal,16,2) ,
-         new ParDef("@NumeroSegSocial",GXType.NChar,20,0) ,
-         new ParDef("@PeriodicidadPago",GXType.NChar,2,0) ,
-         new ParDef("@ImportaEncabezadoTipoNomina",GXType.NChar,2,0) ,
-         new ParDef("@ImportaEncabezadoJornada",GXType.NChar,2,0) ,
-         new ParDef("@MetodoPago",GXType.NChar,3,0) ,
-         new ParDef("@EntidadFederativa",GXType.NChar,2,0) ,
-         new ParDef("@CodigoPostalPatron",GXType.NChar,5,0) ,
-         new ParDef("@RegimenPatronal",GXType.NChar,3,0) ,
-         new ParDef("@ImportaEncabezadoOrigenRecurso",GXType.NChar,2,0) ,
-         new ParDef("@ImporteRecursoMixto",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezadoRecibo",GXType.NChar,10,0) ,
-         new ParDef("@ImportaEncabezadoDescFormaPago",GXType.NChar,255,0) ,
-         new ParDef("@ImportaEncabezadoDiasHorasExtraDoble",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoTipoHorasExtraDoble",GXType.NChar,2,0) ,
-         new ParDef("@ImportaEncabezadoCantidadHorasExtrasDoble",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoImporteHorasExtrasDoble",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezadoDiasHorasExtraDomingo",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoTipoHorasExtrasDomingo",GXType.NChar,2,0) ,
-         new ParDef("@ImportaEncabezadoCantidadHorasExtrasDomingo",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezadoImporteHorasExtrasDomingo",GXType.Decimal,16,2) ,
+         new ParDef("@ImportaEncabezadoNumEmpleado",GXType.NChar,15,0){Nullable=true} ,
+         new ParDef("@NumPlaza",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@NumProceso",GXType.NChar,10,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoRFC",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@CURP",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@ApellidoPaterno",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@ApellidoMaterno",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@NombresEmpleado",GXType.NChar,30,0){Nullable=true} ,
+         new ParDef("@TipoRegimen",GXType.NChar,3,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoFechaPago",GXType.Date,8,0){Nullable=true} ,
+         new ParDef("@FechaInicio",GXType.Date,8,0){Nullable=true} ,
+         new ParDef("@FechaFin",GXType.Date,8,0){Nullable=true} ,
+         new ParDef("@DiasPago",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoDepartamento",GXType.NChar,255,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoPuesto",GXType.NChar,255,0){Nullable=true} ,
+         new ParDef("@CLABE",GXType.NChar,25,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoBanco",GXType.NChar,40,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoFechaIngreso",GXType.Date,8,0){Nullable=true} ,
+         new ParDef("@Antiguedad",GXType.NChar,4,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoRiesgoPuesto",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoTipoContrato",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@RegistroPatronal",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@SDI",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@NumeroSegSocial",GXType.NChar,20,0){Nullable=true} ,
+         new ParDef("@PeriodicidadPago",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoTipoNomina",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoJornada",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@MetodoPago",GXType.NChar,3,0){Nullable=true} ,
+         new ParDef("@EntidadFederativa",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@CodigoPostalPatron",GXType.NChar,5,0){Nullable=true} ,
+         new ParDef("@RegimenPatronal",GXType.NChar,3,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoOrigenRecurso",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@ImporteRecursoMixto",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoRecibo",GXType.NChar,10,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoDescFormaPago",GXType.NChar,255,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoDiasHorasExtraDoble",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoTipoHorasExtraDoble",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoCantidadHorasExtrasDoble",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoImporteHorasExtrasDoble",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoDiasHorasExtraDomingo",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoTipoHorasExtrasDomingo",GXType.NChar,2,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoCantidadHorasExtrasDomingo",GXType.Int32,9,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezadoImporteHorasExtrasDomingo",GXType.Decimal,16,2){Nullable=true} ,
          new ParDef("@ConsecutivoParaOrden",GXType.Int32,9,0) ,
-         new ParDef("@ImportaEncabezado1TotalPagado",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezado1NumAniosSer",GXType.Int16,3,0) ,
-         new ParDef("@ImportaEncabezado1USMO",GXType.Decimal,12,2) ,
-         new ParDef("@ImportaEncabezado1IngresoAcu",GXType.Decimal,12,2) ,
-         new ParDef("@ImportaEncabezado1IngresoNoAcu",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezado1JubTotalUnaExhibicion",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezado1JubTotalParcialidad",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezado1JubMontoDiario",GXType.Decimal,16,2) ,
-         new ParDef("@ImportaEncabezado1SubsidioCausado",GXType.Decimal,2,0) ,
+         new ParDef("@ImportaEncabezado1TotalPagado",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1NumAniosSer",GXType.Int16,3,0){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1USMO",GXType.Decimal,12,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1IngresoAcu",GXType.Decimal,12,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1IngresoNoAcu",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1JubTotalUnaExhibicion",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1JubTotalParcialidad",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1JubMontoDiario",GXType.Decimal,16,2){Nullable=true} ,
+         new ParDef("@ImportaEncabezado1SubsidioCausado",GXType.Decimal,2,0){Nullable=true} ,
          new ParDef("@ImportaEncabezado1Id",GXType.Int32,9,0){Nullable=false}
          } ;
          // The DELETE removes the header row by key only. It does nothing to rows in
@@ -1590,8 +1591,7 @@ public class importaencabezado1__default : DataStoreHelperBase, IDataStoreHelper
          prmT001N12 = new Object[] {
          new ParDef("@ImportaEncabezado1Id",GXType.Int32,9,0){Nullable=false}
          } ;
-         // T001N13 has no parameters and the same text as T001N5. As a separate cursor number, it
-         // fills a separate buffer.
+         // T001N13 has no parameters; it lists every id in ascending order (the scan).
          Object[] prmT001N13;
          prmT001N13 = new Object[] {
          } ;
@@ -1603,11 +1603,11 @@ public class importaencabezado1__default : DataStoreHelperBase, IDataStoreHelper
              new CursorDef("T001N2", "SELECT [ImportaEncabezado1Id], [ImportaEncabezadoNumEmpleado], [NumPlaza], [NumProceso], [ImportaEncabezadoRFC], [CURP], [ApellidoPaterno], [ApellidoMaterno], [NombresEmpleado], [TipoRegimen], [ImportaEncabezadoFechaPago], [FechaInicio], [FechaFin], [DiasPago], [ImportaEncabezadoDepartamento], [ImportaEncabezadoPuesto], [CLABE], [ImportaEncabezadoBanco], [ImportaEncabezadoFechaIngreso], [Antiguedad], [ImportaEncabezadoRiesgoPuesto], [ImportaEncabezadoTipoContrato], [RegistroPatronal], [SDI], [NumeroSegSocial], [PeriodicidadPago], [ImportaEncabezadoTipoNomina], [ImportaEncabezadoJornada], [MetodoPago], [EntidadFederativa], [CodigoPostalPatron], [RegimenPatronal], [ImportaEncabezadoOrigenRecurso], [ImporteRecursoMixto], [ImportaEncabezadoRecibo], [ImportaEncabezadoDescFormaPago], [ImportaEncabezadoDiasHorasExtraDoble], [ImportaEncabezadoTipoHorasExtraDoble], [ImportaEncabezadoCantidadHorasExtrasDoble], [ImportaEncabezadoImporteHorasExtrasDoble], [ImportaEncabezadoDiasHorasExtraDomingo], [ImportaEncabezadoTipoHorasExtrasDomingo], [ImportaEncabezadoCantidadHorasExtrasDomingo], [ImportaEncabezadoImporteHorasExtrasDomingo], [ConsecutivoParaOrden], [ImportaEncabezado1TotalPagado], [ImportaEncabezado1NumAniosSer], [ImportaEncabezado1USMO], [ImportaEncabezado1IngresoAcu], [ImportaEncabezado1IngresoNoAcu], [ImportaEncabezado1JubTotalUnaExhibicion], [ImportaEncabezado1JubTotalParcialidad], [ImportaEncabezado1JubMontoDiario], [ImportaEncabezado1SubsidioCausado] FROM [importaencabezado1] WITH (UPDLOCK) WHERE [ImportaEncabezado1Id] = @ImportaEncabezado1Id ",true, GxErrorMask.GX_NOMASK, false, this,prmT001N2,1, GxCacheFrequency.OFF ,true,false )
             ,new CursorDef("T001N3", "SELECT [ImportaEncabezado1Id], [ImportaEncabezadoNumEmpleado], [NumPlaza], [NumProceso], [ImportaEncabezadoRFC], [CURP], [ApellidoPaterno], [ApellidoMaterno], [NombresEmpleado], [TipoRegimen], [ImportaEncabezadoFechaPago], [FechaInicio], [FechaFin], [DiasPago], [ImportaEncabezadoDepartamento], [ImportaEncabezadoPuesto], [CLABE], [ImportaEncabezadoBanco], [ImportaEncabezadoFechaIngreso], [Antiguedad], [ImportaEncabezadoRiesgoPuesto], [ImportaEncabezadoTipoContrato], [RegistroPatronal], [SDI], [NumeroSegSocial], [PeriodicidadPago], [ImportaEncabezadoTipoNomina], [ImportaEncabezadoJornada], [MetodoPago], [EntidadFederativa], [CodigoPostalPatron], [RegimenPatronal], [ImportaEncabezadoOrigenRecurso], [ImporteRecursoMixto], [ImportaEncabezadoRecibo], [ImportaEncabezadoDescFormaPago], [ImportaEncabezadoDiasHorasExtraDoble], [ImportaEncabezadoTipoHorasExtraDoble], [ImportaEncabezadoCantidadHorasExtrasDoble], [ImportaEncabezadoImporteHorasExtrasDoble], [ImportaEncabezadoDiasHorasExtraDomingo], [ImportaEncabezadoTipoHorasExtrasDomingo], [ImportaEncabezadoCantidadHorasExtrasDomingo], [ImportaEncabezadoImporteHorasExtrasDomingo], [ConsecutivoParaOrden], [ImportaEncabezado1TotalPagado], [ImportaEncabezado1NumAniosSer], [ImportaEncabezado1USMO], [ImportaEncabezado1IngresoAcu], [ImportaEncabezado1IngresoNoAcu], [ImportaEncabezado1JubTotalUnaExhibicion], [ImportaEncabezado1JubTotalParcialidad], [ImportaEncabezado1JubMontoDiario], [ImportaEncabezado1SubsidioCausado] FROM [importaencabezado1] WITH (NOLOCK) WHERE [ImportaEncabezado1Id] = @ImportaEncabezado1Id ",true, GxErrorMask.GX_NOMASK, false, this,prmT001N3,1, GxCacheFrequency.OFF ,true,false )
             ,new CursorDef("T001N4", "SELECT TM1.[ImportaEncabezado1Id], TM1.[ImportaEncabezadoNumEmpleado], TM1.[NumPlaza], TM1.[NumProceso], TM1.[ImportaEncabezadoRFC], TM1.[CURP], TM1.[ApellidoPaterno], TM1.[ApellidoMaterno], TM1.[NombresEmpleado], TM1.[TipoRegimen], TM1.[ImportaEncabezadoFechaPago], TM1.[FechaInicio], TM1.[FechaFin], TM1.[DiasPago], TM1.[ImportaEncabezadoDepartamento], TM1.[ImportaEncabezadoPuesto], TM1.[CLABE], TM1.[ImportaEncabezadoBanco], TM1.[ImportaEncabezadoFechaIngreso], TM1.[Antiguedad], TM1.[ImportaEncabezadoRiesgoPuesto], TM1.[ImportaEncabezadoTipoContrato], TM1.[RegistroPatronal], TM1.[SDI], TM1.[NumeroSegSocial], TM1.[PeriodicidadPago], TM1.[ImportaEncabezadoTipoNomina], TM1.[ImportaEncabezadoJornada], TM1.[MetodoPago], TM1.[EntidadFederativa], TM1.[CodigoPostalPatron], TM1.[RegimenPatronal], TM1.[ImportaEncabezadoOrigenRecurso], TM1.[ImporteRecursoMixto], TM1.[ImportaEncabezadoRecibo], TM1.[ImportaEncabezadoDescFormaPago], TM1.[ImportaEncabezadoDiasHorasExtraDoble], TM1.[ImportaEncabezadoTipoHorasExtraDoble], TM1.[ImportaEncabezadoCantidadHorasExtrasDoble], TM1.[ImportaEncabezadoImporteHorasExtrasDoble], TM1.[ImportaEncabezadoDiasHorasExtraDomingo], TM1.[ImportaEncabezadoTipoHorasExtrasDomingo], TM1.[ImportaEncabezadoCantidadHorasExtrasDomingo], TM1.[ImportaEncabezadoImporteHorasExtrasDomingo], TM1.[ConsecutivoParaOrden], TM1.[ImportaEncabezado1TotalPagado], TM1.[ImportaEncabezado1NumAniosSer], TM1.[ImportaEncabezado1USMO], TM1.[ImportaEncabezado1IngresoAcu], TM1.[ImportaEncabezado1IngresoNoAcu], TM1.[ImportaEncabezado1JubTotalUnaExhibicion], TM1.[ImportaEncabezado1JubTotalParcialidad], TM1.[ImportaEncabezado1JubMontoDiario], TM1.[ImportaEncabezado1SubsidioCausado] FROM [importaencabezado1] TM1 WITH (NOLOCK) WHERE TM1.[ImportaEncabezado1Id] = @ImportaEncabezado1Id ORDER BY TM1.[ImportaEncabezado1Id]  OPTION(FAST 100, OPTIMIZE FOR(@ImportaEncabezado1Id = 0))",true, GxErrorMask.GX_NOMASK, false, this,prmT001N4,100, GxCacheFrequency.OFF ,true,false )
-            ,new CursorDef("T001N5", "SELECT [ImportaEncabezado1Id] FROM [importaencabezado1] WITH (NOLOCK) ORDER BY [ImportaEncabezado1Id] ",true, GxErrorMask.GX_NOMASK, false, this,prmT001N5,100, GxCacheFrequency.OFF ,true,false )
+            ,new CursorDef("T001N5", "SELECT [ImportaEncabezado1Id] FROM [importaencabezado1] WITH (NOLOCK) WHERE [ImportaEncabezado1Id] = @ImportaEncabezado1Id ",true, GxErrorMask.GX_NOMASK, false, this,prmT001N5,1, GxCacheFrequency.OFF ,true,false )
             ,new CursorDef("T001N6", "SELECT TOP 1 [ImportaEncabezado1Id] FROM [importaencabezado1] WITH (NOLOCK) WHERE ( [ImportaEncabezado1Id] > @ImportaEncabezado1Id) ORDER BY [ImportaEncabezado1Id] ",true, GxErrorMask.GX_NOMASK, false, this,prmT001N6,1, GxCacheFrequency.OFF ,true,false )
             ,new CursorDef("T001N7", "SELECT TOP 1 [ImportaEncabezado1Id] FROM [importaencabezado1] WITH (NOLOCK) WHERE ( [ImportaEncabezado1Id] < @ImportaEncabezado1Id) ORDER BY [ImportaEncabezado1Id] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmT001N7,1, GxCacheFrequency.OFF ,true,false )
             ,new CursorDef("T001N8", "SELECT [ImportaEncabezado1Id], [ImportaEncabezadoNumEmpleado], [NumPlaza], [NumProceso], [ImportaEncabezadoRFC], [CURP], [ApellidoPaterno], [ApellidoMaterno], [NombresEmpleado], [TipoRegimen], [ImportaEncabezadoFechaPago], [FechaInicio], [FechaFin], [DiasPago], [ImportaEncabezadoDepartamento], [ImportaEncabezadoPuesto], [CLABE], [ImportaEncabezadoBanco], [ImportaEncabezadoFechaIngreso], [Antiguedad], [ImportaEncabezadoRiesgoPuesto], [ImportaEncabezadoTipoContrato], [RegistroPatronal], [SDI], [NumeroSegSocial], [PeriodicidadPago], [ImportaEncabezadoTipoNomina], [ImportaEncabezadoJornada], [MetodoPago], [EntidadFederativa], [CodigoPostalPatron], [RegimenPatronal], [ImportaEncabezadoOrigenRecurso], [ImporteRecursoMixto], [ImportaEncabezadoRecibo], [ImportaEncabezadoDescFormaPago], [ImportaEncabezadoDiasHorasExtraDoble], [ImportaEncabezadoTipoHorasExtraDoble], [ImportaEncabezadoCantidadHorasExtrasDoble], [ImportaEncabezadoImporteHorasExtrasDoble], [ImportaEncabezadoDiasHorasExtraDomingo], [ImportaEncabezadoTipoHorasExtrasDomingo], [ImportaEncabezadoCantidadHorasExtrasDomingo], [ImportaEncabezadoImporteHorasExtrasDomingo], [ConsecutivoParaOrden], [ImportaEncabezado1TotalPagado], [ImportaEncabezado1NumAniosSer], [ImportaEncabezado1USMO], [ImportaEncabezado1IngresoAcu], [ImportaEncabezado1IngresoNoAcu], [ImportaEncabezado1JubTotalUnaExhibicion], [ImportaEncabezado1JubTotalParcialidad], [ImportaEncabezado1JubMontoDiario], [ImportaEncabezado1SubsidioCausado] FROM [importaencabezado1] WITH (UPDLOCK) WHERE [ImportaEncabezado1Id] = @ImportaEncabezado1Id ",true, GxErrorMask.GX_NOMASK, false, this,prmT001N8,1, GxCacheFrequency.OFF ,true,false )
-            ,new CursorDef("T001N9", "INSERT INTO [importaencabezado1]([ImportaEncabezadoNumEmpleado], [NumPlaza], [NumProceso], [ImportaEncabezadoRFC], [CURP], [ApellidoPaterno], [ApellidoMaterno], [NombresEmpleado], [TipoRegimen], [ImportaEncabezadoFechaPago], [FechaInicio], [FechaFin], [DiasPago], [ImportaEncabezadoDepartamento], [ImportaEncabezadoPuesto], [CLABE], [ImportaEncabezadoBanco], [ImportaEncabezadoFechaIngreso], [Antiguedad], [ImportaEncabezadoRiesgoPuesto], [ImportaEncabezadoTipoContrato], [RegistroPatronal], [SDI], [NumeroSegSocial], [PeriodicidadPago], [ImportaEncabezadoTipoNomina], [ImportaEncabezadoJornada], [MetodoPago], [EntidadFederativa], [CodigoPostalPatron], [RegimenPatronal], [ImportaEncabezadoOrigenRecurso], [ImporteRecursoMixto], [ImportaEncabezadoRecibo], [ImportaEncabezadoDescFormaPago], [ImportaEncabezadoDiasHorasExtraDoble], [ImportaEncabezadoTipoHorasExtraDoble], [ImportaEncabezadoCantidadHorasExtrasDoble], [ImportaEncabezadoImporteHorasExtrasDoble], [ImportaEncabezadoDiasHorasExtraDomingo], [ImportaEncabezadoTipoHorasExtrasDomingo], [ImportaEncabezadoCantidadHorasExtrasDomingo], [ImportaEncabezadoImporteHorasExtrasDomingo], [ConsecutivoParaOrden], [ImportaEncabezado1TotalPagado], [ImportaEncabezado1NumAniosSer], [ImportaEncabezado1USMO], [ImportaEncabezado1IngresoAcu], [ImportaEncabezado1IngresoNoAcu], [ImportaEncabezado1JubTotalUnaExhibicion], [ImportaEncabezado1JubTotalParcialidad], [ImportaEncabezado1JubMontoDiario], [ImportaEncabezado1SubsidioCausado]) VALUES(@ImportaEncabezadoNumEmpleado, @NumPlaza, @NumProceso, @ImportaEncabezadoRFC, @CURP, @ApellidoPaterno, @ApellidoMaterno, @NombresEmpleado, @TipoRegimen, @ImportaEncabezadoFechaPago, @FechaInicio, @FechaFin, @DiasPago, @ImportaEncabezadoDepartamento, @ImportaEncabezadoPuesto, @CLABE, @ImportaEncabezadoBanco, @ImportaEncabezadoFechaIngreso, @Antiguedad, @ImportaEncabezadoRiesgoPuesto, @ImportaEncabezadoTipoContrato, @RegistroPatronal, @SDI, @NumeroSegSocial, @PeriodicidadPago, @ImportaEncabezadoTipoNomina, @ImportaEncabezadoJornada, @MetodoPago, @EntidadFederativa, @CodigoPostalPatron, @RegimenPatronal, @ImportaEncabezadoOrigenRecurso, @ImporteRecursoMixto, @ImportaEncabezadoRecibo, @ImportaEncabezadoDescFormaPago, @ImportaEncabezadoDiasHorasExtraDoble, @ImportaEncabezadoTipoHorasExtraDoble, @ImportaEncabezadoCantidadHorasExtrasDoble, @ImportaEncabezadoImporteHorasExtrasDoble, @ImportaEncabezadoDiasHorasExtraDomingo, @ImportaEncabezadoTipoHorasExtrasDomingo, @ImportaEncabezadoCantidadHorasExtrasDomingo, @ImportaEncabezadoImporteHorasExtrasDomingo, @ConsecutivoParaOrden, @ImportaEncabezado1TotalPagado, @ImportaEncabezado1NumAniosSer, @ImportaEncabezado1USMO, @ImportaEncabezado1IngresoAcu, @ImportaEncabezado1IngresoNoAcu, @ImportaEncabezado1JubTotalUnaExhibicion, @ImportaEncabezado1JubTotalParcialidad, @ImportaEncabezado1JubMontoDiario, @ImportaEncabezado1SubsidioCausado); SELECT SCOPE_IDENTITY()", GxErrorMask.GX_NOMASK,prmT001N9)
+            ,new CursorDef("T001N9", "INSERT INTO [importaencabezado1]([ImportaEncabezado1Id], [ImportaEncabezadoNumEmpleado], [NumPlaza], [NumProceso], [ImportaEncabezadoRFC], [CURP], [ApellidoPaterno], [ApellidoMaterno], [NombresEmpleado], [TipoRegimen], [ImportaEncabezadoFechaPago], [FechaInicio], [FechaFin], [DiasPago], [ImportaEncabezadoDepartamento], [ImportaEncabezadoPuesto], [CLABE], [ImportaEncabezadoBanco], [ImportaEncabezadoFechaIngreso], [Antiguedad], [ImportaEncabezadoRiesgoPuesto], [ImportaEncabezadoTipoContrato], [RegistroPatronal], [SDI], [NumeroSegSocial], [PeriodicidadPago], [ImportaEncabezadoTipoNomina], [ImportaEncabezadoJornada], [MetodoPago], [EntidadFederativa], [CodigoPostalPatron], [RegimenPatronal], [ImportaEncabezadoOrigenRecurso], [ImporteRecursoMixto], [ImportaEncabezadoRecibo], [ImportaEncabezadoDescFormaPago], [ImportaEncabezadoDiasHorasExtraDoble], [ImportaEncabezadoTipoHorasExtraDoble], [ImportaEncabezadoCantidadHorasExtrasDoble], [ImportaEncabezadoImporteHorasExtrasDoble], [ImportaEncabezadoDiasHorasExtraDomingo], [ImportaEncabezadoTipoHorasExtrasDomingo], [ImportaEncabezadoCantidadHorasExtrasDomingo], [ImportaEncabezadoImporteHorasExtrasDomingo], [ConsecutivoParaOrden], [ImportaEncabezado1TotalPagado], [ImportaEncabezado1NumAniosSer], [ImportaEncabezado1USMO], [ImportaEncabezado1IngresoAcu], [ImportaEncabezado1IngresoNoAcu], [ImportaEncabezado1JubTotalUnaExhibicion], [ImportaEncabezado1JubTotalParcialidad], [ImportaEncabezado1JubMontoDiario], [ImportaEncabezado1SubsidioCausado]) VALUES(@ImportaEncabezado1Id, @ImportaEncabezadoNumEmpleado, @NumPlaza, @NumProceso, @ImportaEncabezadoRFC, @CURP, @ApellidoPaterno, @ApellidoMaterno, @NombresEmpleado, @TipoRegimen, @ImportaEncabezadoFechaPago, @FechaInicio, @FechaFin, @DiasPago, @ImportaEncabezadoDepartamento, @ImportaEncabezadoPuesto, @CLABE, @ImportaEncabezadoBanco, @ImportaEncabezadoFechaIngreso, @Antiguedad, @ImportaEncabezadoRiesgoPuesto, @ImportaEncabezadoTipoContrato, @RegistroPatronal, @SDI, @NumeroSegSocial, @PeriodicidadPago, @ImportaEncabezadoTipoNomina, @ImportaEncabezadoJornada, @MetodoPago, @EntidadFederativa, @CodigoPostalPatron, @RegimenPatronal, @ImportaEncabezadoOrigenRecurso, @ImporteRecursoMixto, @ImportaEncabezadoRecibo, @ImportaEncabezadoDescFormaPago, @ImportaEncabezadoDiasHorasExtraDoble, @ImportaEncabezadoTipoHorasExtraDoble, @ImportaEncabezadoCantidadHorasExtrasDoble, @ImportaEncabezadoImporteHorasExtrasDoble, @ImportaEncabezadoDiasHorasExtraDomingo, @ImportaEncabezadoTipoHorasExtrasDomingo, @ImportaEncabezadoCantidadHorasExtrasDomingo, @ImportaEncabezadoImporteHorasExtrasDomingo, @ConsecutivoParaOrden, @ImportaEncabezado1TotalPagado, @ImportaEncabezado1NumAniosSer, @ImportaEncabezado1USMO, @ImportaEncabezado1IngresoAcu, @ImportaEncabezado1IngresoNoAcu, @ImportaEncabezado1JubTotalUnaExhibicion, @ImportaEncabezado1JubTotalParcialidad, @ImportaEncabezado1JubMontoDiario, @ImportaEncabezado1SubsidioCausado)", GxErrorMask.GX_NOMASK,prmT001N9)
             ,new CursorDef("T001N10", "UPDATE [importaencabezado1] SET [ImportaEncabezadoNumEmpleado]=@ImportaEncabezadoNumEmpleado, [NumPlaza]=@NumPlaza, [NumProceso]=@NumProceso, [ImportaEncabezadoRFC]=@ImportaEncabezadoRFC, [CURP]=@CURP, [ApellidoPaterno]=@ApellidoPaterno, [ApellidoMaterno]=@ApellidoMaterno, [NombresEmpleado]=@NombresEmpleado, [TipoRegimen]=@TipoRegimen, [ImportaEncabezadoFechaPago]=@ImportaEncabezadoFechaPago, [FechaInicio]=@FechaInicio, [FechaFin]=@FechaFin, [DiasPago]=@DiasPago, [ImportaEncabezadoDepartamento]=@ImportaEncabezadoDepartamento, [ImportaEncabezadoPuesto]=@ImportaEncabezadoPuesto, [CLABE]=@CLABE, [ImportaEncabezadoBanco]=@ImportaEncabezadoBanco, [ImportaEncabezadoFechaIngreso]=@ImportaEncabezadoFechaIngreso, [Antiguedad]=@Antiguedad, [ImportaEncabezadoRiesgoPuesto]=@ImportaEncabezadoRiesgoPuesto, [ImportaEncabezadoTipoContrato]=@ImportaEncabezadoTipoContrato, [RegistroPatronal]=@RegistroPatronal, [SDI]=@SDI, [NumeroSegSocial]=@NumeroSegSocial, [PeriodicidadPago]=@PeriodicidadPago, [ImportaEncabezadoTipoNomina]=@ImportaEncabezadoTipoNomina, [ImportaEncabezadoJornada]=@ImportaEncabezadoJornada, [MetodoPago]=@MetodoPago, [EntidadFederativa]=@EntidadFederativa, [CodigoPostalPatron]=@CodigoPostalPatron, [RegimenPatronal]=@RegimenPatronal, [ImportaEncabezadoOrigenRecurso]=@ImportaEncabezadoOrigenRecurso, [ImporteRecursoMixto]=@ImporteRecursoMixto, [ImportaEncabezadoRecibo]=@ImportaEncabezadoRecibo, [ImportaEncabezadoDescFormaPago]=@ImportaEncabezadoDescFormaPago, [ImportaEncabezadoDiasHorasExtraDoble]=@ImportaEncabezadoDiasHorasExtraDoble, [ImportaEncabezadoTipoHorasExtraDoble]=@ImportaEncabezadoTipoHorasExtraDoble, [ImportaEncabezadoCantidadHorasExtrasDoble]=@ImportaEncabezadoCantidadHorasExtrasDoble, [ImportaEncabezadoImporteHorasExtrasDoble]=@ImportaEncabezadoImporteHorasExtrasDoble, [ImportaEncabezadoDiasHorasExtraDomingo]=@ImportaEncabezadoDiasHorasExtraDomingo, [ImportaEncabezadoTipoHorasExtrasDomingo]=@ImportaEncabezadoTipoHorasExtrasDomingo, [ImportaEncabezadoCantidadHorasExtrasDomingo]=@ImportaEncabezadoCantidadHorasExtrasDomingo, [ImportaEncabezadoImporteHorasExtrasDomingo]=@ImportaEncabezadoImporteHorasExtrasDomingo, [ConsecutivoParaOrden]=@ConsecutivoParaOrden, [ImportaEncabezado1TotalPagado]=@ImportaEncabezado1TotalPagado, [ImportaEncabezado1NumAniosSer]=@ImportaEncabezado1NumAniosSer, [ImportaEncabezado1USMO]=@ImportaEncabezado1USMO, [ImportaEncabezado1IngresoAcu]=@ImportaEncabezado1IngresoAcu, [ImportaEncabezado1IngresoNoAcu]=@ImportaEncabezado1IngresoNoAcu, [ImportaEncabezado1JubTotalUnaExhibicion]=@ImportaEncabezado1JubTotalUnaExhibicion, [ImportaEncabezado1JubTotalParcialidad]=@ImportaEncabezado1JubTotalParcialidad, [ImportaEncabezado1JubMontoDiario]=@ImportaEncabezado1JubMontoDiario, [ImportaEncabezado1SubsidioCausado]=@ImportaEncabezado1SubsidioCausado  WHERE [ImportaEncabezado1Id] = @ImportaEncabezado1Id", GxErrorMask.GX_NOMASK,prmT001N10)
             ,new CursorDef("T001N11", "DELETE FROM [importaencabezado1]  WHERE [ImportaEncabezado1Id] = @ImportaEncabezado1Id", GxErrorMask.GX_NOMASK,prmT001N11)
             ,new CursorDef("T001N12", "SELECT TOP 1 [ImportaEncabezado1Id], [ImportaDetalle2Id] FROM [importadetalle2] WITH (NOLOCK) WHERE [ImportaEncabezado1Id] = @ImportaEncabezado1Id ",true, GxErrorMask.GX_NOMASK, false, this,prmT001N12,1, GxCacheFrequency.OFF ,true,false )
