@@ -114,6 +114,25 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void TheImportedReceiptHeadersAreShownAndChecked( )
+      {
+         Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }, new[] { "102", "15/01/2026", "01/03/2016", "", "8000", "1000" }));
+         Browser page = host.NewBrowser().Open("importaencabezado.aspx?viewer,3");
+         Assert.Equal(new[] { "101", "15/01/2026", "EMP1" }, new[] { page.Field("IMPORTAENCABEZADOTNUMEMPLEADO"), page.Field("IMPORTAENCABEZADOTFECHAPAGO"), page.Field("CVEFTEMT") });
+         Assert.Equal("4", page.Submit("ENEXT.").Field("IMPORTAENCABEZADOID"));
+         Browser edit = host.NewBrowser().Open("importaencabezado.aspx");
+         Assert.Equal("101", edit.Submit("EGET.", "IMPORTAENCABEZADOID", "3").Field("IMPORTAENCABEZADOTNUMEMPLEADO"));
+         Assert.Contains("Datos modificados", edit.Submit("EENTER.", "IMPORTAENCABEZADOTNOMBREEMPLEADO", "ANA").Messages());
+         Assert.Equal(new[] { "ANA|EMP1" }, Rows("SELECT ImportaEncabezadoTNombreEmpleado, CveFteMT FROM ImportaEncabezado WHERE ImportaEncabezadoId = 3"));
+         Browser add = host.NewBrowser().Open("importaencabezado.aspx");
+         Assert.Contains("No existe 'Fuente de datos (Empresas)'.", add.Submit("EENTER.", "IMPORTAENCABEZADOID", "20", "CVEFTEMT", "NOPE").Messages());
+         Assert.Contains("Datos agregados", add.Submit("EENTER.", "IMPORTAENCABEZADOID", "20", "IMPORTAENCABEZADOTNUMEMPLEADO", "120", "CVEFTEMT", "EMP1").Messages());
+         Assert.Contains("No se puede eliminar: hay registros de Importa Detalle que lo usan", add.Submit("EGET.", "IMPORTAENCABEZADOID", "3").Submit("EDELETE.").Messages());
+         Assert.Contains("Datos eliminados", add.Submit("EGET.", "IMPORTAENCABEZADOID", "20").Submit("EDELETE.").Messages());
+         Assert.Equal(new[] { "3", "4" }, Rows("SELECT ImportaEncabezadoId FROM ImportaEncabezado ORDER BY 1"));
+      }
+
+      [Fact]
       public void DeletingAnImportRemovesItsReceiptsNotYetStamped( )
       {
          Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }));

@@ -76,9 +76,9 @@ namespace GeneXus.Programs {
 
       protected void gxLoad_6( string A1CveFteMT )
       {
-         /* Using cursor T001P5 */
-         pr_default.execute(3, new Object[] {n1CveFteMT, A1CveFteMT});
-         if ( (pr_default.getStatus(3) == 101) )
+         /* Using cursor T001P6 (cursor 4, the data source by CveFteMT) */
+         pr_default.execute(4, new Object[] {n1CveFteMT, A1CveFteMT});
+         if ( (pr_default.getStatus(4) == 101) )
          {
             if ( ! ( (String.IsNullOrEmpty(StringUtil.RTrim( A1CveFteMT ))) ) )
             {
@@ -95,13 +95,13 @@ namespace GeneXus.Programs {
          context.GX_webresponse.AddString(")");
          // When the lookup finds no row, ",101" is appended, so the reply reads "new Array( new
          // Array(),101)" instead of "new Array( new Array())".
-         if ( (pr_default.getStatus(3) == 101) )
+         if ( (pr_default.getStatus(4) == 101) )
          {
             context.GX_webresponse.AddString(",");
             context.GX_webresponse.AddString("101");
          }
          context.GX_webresponse.AddString(")");
-         pr_default.close(3);
+         pr_default.close(4);
       }
 
       protected void GetKey1P60( )
