@@ -133,6 +133,24 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void TheImportedConceptsAreShownAndChecked( )
+      {
+         Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }, new[] { "102", "15/01/2026", "01/03/2016", "", "8000", "1000" }));
+         Browser page = host.NewBrowser().Open("importadetalle.aspx?viewer,3,1");
+         Assert.Equal(new[] { "Sueldo", "P", "10000.00" }, new[] { page.Field("IMPORTADETALLETCONCEPTO"), page.Field("IMPORTADETALLETTIPOMOV"), page.Field("IMPORTADETALLETIMPORTEGRAVADO") });
+         Assert.Equal("4", page.Submit("ENEXT.").Field("IMPORTAENCABEZADOID"));
+         Browser add = host.NewBrowser().Open("importadetalle.aspx");
+         Assert.Contains("No existe 'Importa Encabezado'.", add.Submit("EENTER.", "IMPORTAENCABEZADOID", "99", "IMPORTADETALLEID", "1").Messages());
+         Assert.Contains("Datos agregados", add.Submit("EENTER.", "IMPORTAENCABEZADOID", "3", "IMPORTADETALLEID", "5", "IMPORTADETALLETCONCEPTO", "Bono", "IMPORTADETALLETIMPORTEGRAVADO", "250.50").Messages());
+         Assert.Contains("Datos agregados", add.Submit("EENTER.", "IMPORTAENCABEZADOID", "4", "IMPORTADETALLEID", "5", "IMPORTADETALLETCONCEPTO", "Bono").Messages());
+         Assert.Equal("Bono", add.Submit("EGET.", "IMPORTAENCABEZADOID", "3", "IMPORTADETALLEID", "5").Field("IMPORTADETALLETCONCEPTO"));
+         Assert.Contains("Datos modificados", add.Submit("EENTER.", "IMPORTADETALLETCONCEPTO", "Premio").Messages());
+         Assert.Equal(new[] { "3|5|Premio|250.5", "4|5|Bono|" }, Rows("SELECT ImportaEncabezadoId, ImportaDetalleId, ImportaDetalleTConcepto, ImportaDetalleTImporteGravado FROM ImportaDetalle WHERE ImportaDetalleId = 5 ORDER BY 1"));
+         Assert.Contains("Datos eliminados", add.Submit("EGET.", "IMPORTAENCABEZADOID", "3", "IMPORTADETALLEID", "5").Submit("EDELETE.").Messages());
+         Assert.Equal(new[] { "4|5" }, Rows("SELECT ImportaEncabezadoId, ImportaDetalleId FROM ImportaDetalle WHERE ImportaDetalleId = 5"));
+      }
+
+      [Fact]
       public void DeletingAnImportRemovesItsReceiptsNotYetStamped( )
       {
          Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }));

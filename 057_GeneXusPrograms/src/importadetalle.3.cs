@@ -202,7 +202,7 @@ namespace GeneXus.Programs {
 					RcdFound61 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(6);
 		}
 
 		protected void move_previous( )
@@ -229,7 +229,7 @@ namespace GeneXus.Programs {
 					RcdFound61 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(7);
 		}
 
 		protected void btn_enter( )
