@@ -151,6 +151,23 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void TheFilesRowsAsReadAreShownAndChecked( )
+      {
+         Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }, new[] { "102", "15/01/2026", "01/03/2016", "", "8000", "1000" }));
+         Browser page = host.NewBrowser().Open("importacionquadarendet.aspx?viewer,3,1");
+         Assert.Equal(new[] { "101", "10000", "1500" }, new[] { page.Field("EMPLEADO"), page.Field("CAMPO1"), page.Field("CAMPO3") });
+         Assert.Equal("Sueldo", page.Submit("EPREVIOUS.").Field("CAMPO2"));
+         Browser edit = host.NewBrowser().Open("importacionquadarendet.aspx");
+         Assert.Contains("No existe 'Importacion Quadaren'.", edit.Submit("EENTER.", "IMPORTACIONQUADARENID", "99", "IMPORTACIONQUADARENDETID", "1").Messages());
+         Assert.Contains("Datos agregados", edit.Submit("EENTER.", "IMPORTACIONQUADARENID", "3", "IMPORTACIONQUADARENDETID", "2", "CAMPO1", "777").Messages());
+         Assert.Equal("10000", edit.Submit("EGET.", "IMPORTACIONQUADARENID", "3", "IMPORTACIONQUADARENDETID", "1").Field("CAMPO1"));
+         Assert.Contains("Datos modificados", edit.Submit("EENTER.", "CAMPO1", "12000").Messages());
+         Assert.Equal(new[] { "1|12000|101", "2|777|" }, Rows("SELECT ImportacionQuadarenDetId, Campo1, Empleado FROM ImportacionQuadarenDet WHERE ImportacionQuadarenId = 3 ORDER BY 1"));
+         Assert.Contains("Datos eliminados", edit.Submit("EGET.", "IMPORTACIONQUADARENID", "3", "IMPORTACIONQUADARENDETID", "2").Submit("EDELETE.").Messages());
+         Assert.Equal(new[] { "1" }, Rows("SELECT ImportacionQuadarenDetId FROM ImportacionQuadarenDet WHERE ImportacionQuadarenId = 3"));
+      }
+
+      [Fact]
       public void DeletingAnImportRemovesItsReceiptsNotYetStamped( )
       {
          Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }));

@@ -228,12 +228,12 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Writes the page's HTML header. The form's Meta and Metaequiv values are passed to
-      /// gx_html_headers as strings, so whatever was set on the form is what this header receives.
+      /// Writes the page's HTML header. The form's Meta and Metaequiv lists are passed to
+      /// gx_html_headers, so whatever was set on the form is what this header receives.
       /// </summary>
       public override void RenderHtmlHeaders( )
       {
-         GxWebStd.gx_html_headers( context, 0, "", "", (String)(Form.Meta), (String)(Form.Metaequiv), "");
+         GxWebStd.gx_html_headers( context, 0, "", "", Form.Meta, Form.Metaequiv, "");
       }
    }
 }
