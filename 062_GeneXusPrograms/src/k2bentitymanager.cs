@@ -36,7 +36,27 @@ namespace GeneXus.Programs {
       /// <summary>
       /// The record's key as the transaction's parameter takes it.
       /// </summary>
-      protected abstract object KeyParm( long id );
+      protected virtual object KeyParm( long id )
+      {
+         return id;
+      }
+
+      /// <summary>
+      /// How many parts the record's key has after the data source (the URL carries them in turn).
+      /// </summary>
+      protected virtual int KeyCount
+      {
+         get { return 1; }
+      }
+
+      /// <summary>
+      /// The key's parts, as the URL gives them, as the transaction's parameters take them: by
+      /// default the one numeric id.
+      /// </summary>
+      protected virtual object[] KeyParms( string[] keys )
+      {
+         return new object[] {KeyParm( (long)(NumberUtil.Val( keys[0], ".")))};
+      }
 
       public override void webExecute( )
       {
@@ -64,14 +84,18 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The URL parameters, in the order the links write them: mode, data source, record key and
-      /// tab code.
+      /// The URL parameters, in the order the links write them: mode, data source, the record key's
+      /// parts and tab code.
       /// </summary>
       protected void INITPAR( )
       {
          AV8Mode = GetNextPar( );
          AV9CveFteMT = GetNextPar( );
-         AV10Id = (long)(NumberUtil.Val( GetNextPar( ), "."));
+         AV10Keys = new string[KeyCount];
+         for ( int i = 0; i < KeyCount; i++ )
+         {
+            AV10Keys[i] = GetNextPar( );
+         }
          AV11TabCode = GetNextPar( );
       }
 
@@ -111,12 +135,21 @@ namespace GeneXus.Programs {
          {
             WebComp_W0002.setjustcreated();
          }
-         WebComp_W0002.componentprepare(new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT,KeyParm( AV10Id)});
+         Object[] parms = new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT};
+         WebComp_W0002.componentprepare(ConcatParms( parms, KeyParms( AV10Keys)));
          WebComp_W0002.componentbind(new Object[] {(string)"",(string)"",(string)""});
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
          {
             WebComp_W0002.componentstart();
          }
+      }
+
+      static Object[] ConcatParms( Object[] first, Object[] second )
+      {
+         Object[] all = new Object[first.Length+second.Length];
+         first.CopyTo( all, 0);
+         second.CopyTo( all, first.Length);
+         return all;
       }
 
       /// <summary>
@@ -180,7 +213,12 @@ namespace GeneXus.Programs {
 
       public override string GetSelfLink( )
       {
-         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + "," + UrlEncode("" +AV10Id) + "," + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
+         string keys = "";
+         foreach ( string key in AV10Keys )
+         {
+            keys = keys + "," + UrlEncode(StringUtil.RTrim(key));
+         }
+         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + keys + "," + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
       }
 
       public override string GetPgmname( )
@@ -220,7 +258,7 @@ namespace GeneXus.Programs {
 
       private short initialized ;
       private short GxWebError ;
-      private long AV10Id ;
+      private string[] AV10Keys = new string[0] ;
       private string AV8Mode ;
       private string AV9CveFteMT ;
       private string AV11TabCode ;

@@ -199,6 +199,11 @@ namespace GeneXus.Http
          context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
       }
 
+      protected void AddStyleSheetFile( string file, string query )
+      {
+         context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
+      }
+
       protected void exitApplication( )
       {
       }
