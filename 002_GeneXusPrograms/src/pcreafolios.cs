@@ -71,7 +71,7 @@ namespace GeneXus.Programs
             A96SerieFolioId = AV13Folio;
             A151SerieFolioEstado = "N";
             A152SerieFolioUsuarioAlta = AV12Usuario;
-            A153SerieFolioFechaAlta = DateTimeUtil.ServerNow( context, "DEFAULT");
+            A153SerieFolioFechaAlta = DateTimeUtil.ServerDate( context, "DEFAULT");
             /* Using cursor P000J2 */
             pr_default.execute(0, new Object[] {A1CveFteMT, A95SerieId, A96SerieFolioId, A151SerieFolioEstado, A152SerieFolioUsuarioAlta, A153SerieFolioFechaAlta});
             pr_default.close(0);
@@ -165,7 +165,7 @@ namespace GeneXus.Programs
             new Object[] {"@SerieFolioId",SqlDbType.Decimal,10,0} ,
             new Object[] {"@SerieFolioEstado",SqlDbType.Char,1,0} ,
             new Object[] {"@SerieFolioUsuarioAlta",SqlDbType.Char,8,0} ,
-            new Object[] {"@SerieFolioFechaAlta",SqlDbType.DateTime,8,5}
+            new Object[] {"@SerieFolioFechaAlta",SqlDbType.DateTime,8,0}
             };
             def= new CursorDef[] {
                 new CursorDef("P000J2", "INSERT INTO [FEFolio]([CveFteMT], [SerieId], [SerieFolioId], [SerieFolioEstado], [SerieFolioUsuarioAlta], [SerieFolioFechaAlta]) VALUES(@CveFteMT, @SerieId, @SerieFolioId, @SerieFolioEstado, @SerieFolioUsuarioAlta, @SerieFolioFechaAlta)", GxErrorMask.GX_NOMASK,prmP000J2)
