@@ -21,5 +21,13 @@ namespace GeneXus.Metadata
       {
          return Activator.CreateInstance(FindType(assemblyName, className), args);
       }
+
+      /// Creates the object with the constructor's arguments and calls its method; the method's
+      /// out and ref parameters come back in args.
+      public static void Execute( string assemblyName, string className, object[] constructorArgs, string methodName, object[] args )
+      {
+         object instance = GetInstance(assemblyName, className, constructorArgs);
+         instance.GetType().GetMethod(methodName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).Invoke(instance, args);
+      }
    }
 }

@@ -49,7 +49,12 @@ namespace GeneXus.Office
       {
          try
          {
-            workbook.SaveAs(fileName);
+            string extension = Path.GetExtension(fileName).ToLowerInvariant();
+            if ( extension == ".xlsx" || extension == ".xlsm" )
+               workbook.SaveAs(fileName);
+            else
+               using ( FileStream file = File.Create(fileName) )
+                  workbook.SaveAs(file);  // an .xls name gets the same workbook
             return Ok();
          }
          catch ( Exception e )
