@@ -387,6 +387,9 @@ namespace GeneXus.Programs {
 				RenderHtmlCloseForm043( ) ;
 			}
 		}
+		// CloseOpenCursors and initialize stand fuller in tbienesserviciosi.6.cs and .7.cs; these
+		// copies stay out of the build.
+#if TBIENESSERVICIOSI_FIRST_COPIES
 		protected override void CloseOpenCursors()
 		{
 		}
@@ -522,6 +525,7 @@ namespace GeneXus.Programs {
 			AV214Navigation = new SdtK2BTrnNavigation(context);
 			AV216Context = new SdtK2BContext(context);
 		}
+#endif
 
 		/// <summary>
 		/// Zero means no error. Each failed validation, and the top-level refusal, sets it to 1.
