@@ -59,7 +59,8 @@ namespace Facturacion.Tests
       {
          Page("DLT", "A", 4).Submit("W0002EENTER.");
          Assert.Contains("El registro no existe", Page("DSP", "A", 4).Messages());
-         host.Sql("INSERT INTO FEFacturas (CveFteMT, FacturasId, ClienteId, SerieId, SerieFolioId) VALUES ('EMP1', 1, 1, 'A', 5)");
+         host.Sql("INSERT INTO FEFacturas (CveFteMT, FacturasId, ClienteId, SerieId, SerieFolioId, FacturasEstado, FacturasFechaRegistro, FacturasFechaHoraRegistro, FacturasUsuarioRegistro, FacturasFechaImpresion, FacturasFechaHoraImpresion, FacturasSelloDigital, FacturasCadenaOriginal, FacturasUUID, FacturasSelloSAT, FacturasFechaTimbrado, FacturasHoraTimbrado, FacturasXMLCadena, FacturasCorreoElectronico, FacturasFechaCancela, FacturasHoraCancela, FacturasUsuarioCancela, FacturasSelloCancela) " +
+                  "VALUES ('EMP1', 1, 1, 'A', 5, 'N', '2024-01-01', '', '', '2024-01-01', '', '', '', '', '', '2024-01-01', '', '', '', '2024-01-01', '', '', '')");
          Browser page = Page("DLT", "A", 5).Submit("W0002EENTER.");
          Assert.Contains("No se puede eliminar: hay registros de Facturas que lo usan", page.Messages());
          Assert.Equal("A5", Page("DSP", "A", 5).Field("W0002SERIEFOLIOFACTURA"));

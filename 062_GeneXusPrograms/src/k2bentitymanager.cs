@@ -46,16 +46,26 @@ namespace GeneXus.Programs {
       /// </summary>
       protected virtual int KeyCount
       {
-         get { return 1; }
+         get { return HasLineKey ? 2 : 1; }
       }
 
       /// <summary>
       /// The key's parts, as the URL gives them, as the transaction's parameters take them: by
-      /// default the one numeric id.
+      /// default the numeric id, and the line's number when there is one.
       /// </summary>
       protected virtual object[] KeyParms( string[] keys )
       {
-         return new object[] {KeyParm( (long)(NumberUtil.Val( keys[0], ".")))};
+         object id = KeyParm( (long)(NumberUtil.Val( keys[0], ".")));
+         return HasLineKey ? new object[] {id, (int)(NumberUtil.Val( keys[1], "."))} : new object[] {id};
+      }
+
+      /// <summary>
+      /// An entity of a second level (the lines of an invoice) has a key in two parts, the first
+      /// one's and its own: entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>,<LineId>,<TabCode>.
+      /// </summary>
+      protected virtual bool HasLineKey
+      {
+         get { return false; }
       }
 
       public override void webExecute( )
