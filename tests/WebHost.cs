@@ -142,6 +142,23 @@ namespace Facturacion.Tests
          return this;
       }
 
+      /// Submits the form as a browser does when a file is chosen (multipart), with the file in its
+      /// field.
+      public Browser SubmitFile( string eventName, string fileField, string fileName, byte[] content, params string[] fieldValues )
+      {
+         Dictionary<string, string> fields = FormFields();
+         for ( int i = 0; i + 1 < fieldValues.Length; i += 2 )
+            fields[fieldValues[i]] = fieldValues[i + 1];
+         fields["_EventName"] = eventName;
+         fields.Remove(fileField);
+         MultipartFormDataContent form = new MultipartFormDataContent();
+         foreach ( KeyValuePair<string, string> field in fields )
+            form.Add(new StringContent(field.Value), field.Key);
+         form.Add(new ByteArrayContent(content), fileField, fileName);
+         Html = Check(client.PostAsync(url, form).Result);
+         return this;
+      }
+
       string Check( HttpResponseMessage response )
       {
          url = response.RequestMessage.RequestUri.PathAndQuery.TrimStart('/');

@@ -190,7 +190,7 @@ namespace GeneXus.Programs {
          context.CloseHtmlHeader();
          context.WriteHtmlText( "<body class=\"Form\">") ;
          context.skipLines(1);
-         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" action=\""+GetSelfLink( )+"\" class=\"Form\">") ;
+         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" enctype=\"multipart/form-data\" action=\""+GetSelfLink( )+"\" class=\"Form\">") ;
          GxWebStd.gx_hidden_field( context, "_EventName", "");
          GxWebStd.gx_hidden_field( context, "_EventGridId", "");
          GxWebStd.gx_hidden_field( context, "_EventRowId", "");

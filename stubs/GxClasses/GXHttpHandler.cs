@@ -70,6 +70,8 @@ namespace GeneXus.Http
       {
          if ( context.HttpContext == null )
             return "";
+         if ( PostedFile(name) != null )
+            return SavedFile(name);
          string[] values = context.HttpContext.Request.Form.GetValues(name);
          if ( values == null )
             values = context.HttpContext.Request.QueryString.GetValues(name);
@@ -83,6 +85,54 @@ namespace GeneXus.Http
             }
          }
          return result;
+      }
+
+      /// A file posted in the field (a multipart form), or null.
+      System.Web.HttpPostedFile PostedFile( string name )
+      {
+         System.Web.HttpPostedFile file = context.HttpContext.Request.Files[name];
+         return file != null && file.ContentLength > 0 ? file : null;
+      }
+
+      /// A posted file is kept in a temporary file of the same extension; its path is the value.
+      string SavedFile( string name )
+      {
+         string key = "GX_upload_" + name;
+         string path = context.HttpContext.Items[key] as string;
+         if ( path == null )
+         {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gxupload", Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            path = System.IO.Path.Combine(dir, System.IO.Path.GetFileName(PostedFile(name).FileName));
+            PostedFile(name).SaveAs(path);
+            context.HttpContext.Items[key] = path;
+         }
+         return path;
+      }
+
+      /// The name, without its extension, of the file posted in the field.
+      protected string CGIGetFileName( string name )
+      {
+         System.Web.HttpPostedFile file = context.HttpContext == null ? null : PostedFile(name);
+         return file == null ? "" : System.IO.Path.GetFileNameWithoutExtension(file.FileName);
+      }
+
+      /// The extension, without its dot, of the file posted in the field.
+      protected string CGIGetFileType( string name )
+      {
+         System.Web.HttpPostedFile file = context.HttpContext == null ? null : PostedFile(name);
+         return file == null ? "" : System.IO.Path.GetExtension(file.FileName).TrimStart('.');
+      }
+
+      /// A value or a control's property assigned for the Ajax answer.
+      protected void AssignAttri( string prefix, bool sendAjax, string name, string value )
+      {
+         context.httpAjaxContext.ajax_rsp_assign_attri(prefix, sendAjax, name, value);
+      }
+
+      protected void AssignProp( string prefix, bool sendAjax, string control, string property, string value, bool sendAlways )
+      {
+         context.httpAjaxContext.ajax_rsp_assign_prop(prefix, sendAjax, control, property, value);
       }
 
       /// A field validation call ("dyncall"): runs the page's public method of that name, its

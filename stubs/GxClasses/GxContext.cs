@@ -145,6 +145,12 @@ namespace GeneXus.Application
          return HttpContext == null ? "" : HttpContext.Request.HttpMethod;
       }
 
+      /// The application's folder on disk.
+      public string GetPhysicalPath( )
+      {
+         return AppDomain.CurrentDomain.BaseDirectory;
+      }
+
       public bool isAjaxRequest( )
       {
          // Only the original client scripts send these requests; the plain pages never do.

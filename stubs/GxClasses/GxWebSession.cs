@@ -8,7 +8,7 @@ using GeneXus.Application;
 
 namespace GeneXus.Http
 {
-   public class GxWebSession
+   public class GxWebSession : IGxSession
    {
       static readonly ConditionalWeakTable<IGxContext, Dictionary<string, string>> detached = new ConditionalWeakTable<IGxContext, Dictionary<string, string>>();
       IGxContext context;

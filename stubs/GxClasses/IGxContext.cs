@@ -34,6 +34,7 @@ namespace GeneXus.Application
       void SetTheme( string theme );
       string GetMessage( string id, string lang );
       string GetRequestMethod( );
+      string GetPhysicalPath( );
       bool isAjaxRequest( );
       bool isSmartDevice( );
       short ResponseContentType( string contentType );
