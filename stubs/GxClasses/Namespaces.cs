@@ -119,6 +119,7 @@ namespace GeneXus.Services { internal static class NamespaceMarker { } }
 namespace GeneXus.Sessions { internal static class NamespaceMarker { } }
 namespace GeneXus.SoapHandlers.Signing { internal static class NamespaceMarker { } }
 namespace GeneXus.SOAPClient.XMLSchema { internal static class NamespaceMarker { } }
+namespace GX1 { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.Cloud { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.GXAzure { internal static class NamespaceMarker { } }
