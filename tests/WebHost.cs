@@ -20,10 +20,23 @@ namespace Facturacion.Tests
       public int Port { get; private set; }
       Process process;
 
-      public WebHost( )
+      /// settings: key, value pairs written into the copy's web.config before it starts.
+      public WebHost( params string[] settings )
       {
          Copy(WebFolder, Root);
+         for ( int i = 0; i + 1 < settings.Length; i += 2 )
+            Setting(settings[i], settings[i + 1]);
          Start();
+      }
+
+      void Setting( string key, string value )
+      {
+         string config = Path.Combine(Root, "web.config");
+         string text = File.ReadAllText(config);
+         string entry = "<add key=\"" + key + "\" value=\"" + value + "\" />";
+         Regex existing = new Regex("<add key=\"" + Regex.Escape(key) + "\" value=\"[^\"]*\" />");
+         text = existing.IsMatch(text) ? existing.Replace(text, entry) : text.Replace("<appSettings>", "<appSettings>\n    " + entry);
+         File.WriteAllText(config, text);
       }
 
       static void Copy( string from, string to )
@@ -89,6 +102,50 @@ namespace Facturacion.Tests
             c.Open();
             using ( SqliteCommand cmd = new SqliteCommand(sql, c) )
                cmd.ExecuteNonQuery();
+         }
+      }
+
+      /// Inserts one row of test data, naming only the columns the test is about; the other
+      /// required columns get blanks, zeros or the empty date, as the program writes them.
+      public void Insert( string table, string columns, params object[] values )
+      {
+         Insert(Path.Combine(Root, "App_Data", "facturacion.db"), table, columns, values);
+      }
+
+      public static void Insert( string dbFile, string table, string columns, params object[] values )
+      {
+         List<string> names = new List<string>(columns.Split(','));
+         List<object> all = new List<object>(values);
+         using ( SqliteConnection c = new SqliteConnection("Data Source=" + dbFile) )
+         {
+            c.Open();
+            using ( SqliteDataReader r = new SqliteCommand("PRAGMA table_info([" + table + "])", c).ExecuteReader() )
+            {
+               while ( r.Read() )
+               {
+                  string name = r.GetString(1), type = r.GetString(2).ToLower();
+                  if ( r.GetInt32(3) == 1 && !names.Contains(name) )
+                  {
+                     names.Add(name);
+                     all.Add(type.Contains("char") || type.Contains("text") ? (object)"" : type.Contains("date") ? (object)"1753-01-01 00:00:00" : 0);
+                  }
+               }
+            }
+            SqliteCommand cmd = new SqliteCommand("INSERT INTO [" + table + "] ([" + string.Join("], [", names) + "]) VALUES (" + string.Join(", ", names.ConvertAll(n => "@" + names.IndexOf(n))) + ")", c);
+            for ( int i = 0; i < all.Count; i++ )
+               cmd.Parameters.AddWithValue("@" + i, all[i]);
+            cmd.ExecuteNonQuery();
+         }
+      }
+
+      /// The first column of the first row of a query on the application's database, as text.
+      public string Query( string sql )
+      {
+         using ( SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(Root, "App_Data", "facturacion.db")) )
+         {
+            c.Open();
+            using ( SqliteCommand cmd = new SqliteCommand(sql, c) )
+               return Convert.ToString(cmd.ExecuteScalar(), System.Globalization.CultureInfo.InvariantCulture);
          }
       }
 
@@ -174,8 +231,9 @@ namespace Facturacion.Tests
          Dictionary<string, string> fields = new Dictionary<string, string>();
          foreach ( Match m in Regex.Matches(Html, "<input([^>]*)>") )
          {
-            string name = Attr(m.Groups[1].Value, "name");
-            if ( name != null && Attr(m.Groups[1].Value, "type") != "submit" )
+            string name = Attr(m.Groups[1].Value, "name"), type = Attr(m.Groups[1].Value, "type");
+            // A browser posts no submit button but the one pressed, and no unchecked box.
+            if ( name != null && type != "submit" && ( type != "checkbox" || Regex.IsMatch(m.Groups[1].Value, "\\bchecked\\b") ) )
                fields[name] = Attr(m.Groups[1].Value, "value") ?? "";
          }
          foreach ( Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>") )

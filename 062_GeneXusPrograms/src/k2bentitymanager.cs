@@ -1,5 +1,5 @@
-// The K2B entity managers, entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>,<TabCode> (Mode INS,
-// UPD, DLT or DSP). No file of the first commit holds them; this is their plainest working form,
+// The K2B entity managers, entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>[,<Id2>...],<TabCode>
+// (Mode INS, UPD, DLT or DSP). No file of the first commit holds them; this is their plainest working form,
 // a web panel that hosts the entity's transaction as the web component W0002 in the mode it is
 // opened with. Each entity manager names its entity and its transaction.
 using System;
@@ -46,26 +46,24 @@ namespace GeneXus.Programs {
       /// </summary>
       protected virtual int KeyCount
       {
-         get { return HasLineKey ? 2 : 1; }
+         get { return 1; }
       }
 
       /// <summary>
       /// The key's parts, as the URL gives them, as the transaction's parameters take them: by
-      /// default the numeric id, and the line's number when there is one.
+      /// default each a number, as KeyParm takes it.
       /// </summary>
       protected virtual object[] KeyParms( string[] keys )
       {
-         object id = KeyParm( (long)(NumberUtil.Val( keys[0], ".")));
-         return HasLineKey ? new object[] {id, (int)(NumberUtil.Val( keys[1], "."))} : new object[] {id};
+         return Array.ConvertAll(keys, key => KeyParm( (long)(NumberUtil.Val( key, "."))));
       }
 
       /// <summary>
-      /// An entity of a second level (the lines of an invoice) has a key in two parts, the first
-      /// one's and its own: entitymanager<entity>.aspx?<Mode>,<CveFteMT>,<Id>,<LineId>,<TabCode>.
+      /// The transaction's name, as its transaction context names it.
       /// </summary>
-      protected virtual bool HasLineKey
+      protected virtual string TransactionName
       {
-         get { return false; }
+         get { return "T"+EntityName; }
       }
 
       public override void webExecute( )
@@ -128,10 +126,10 @@ namespace GeneXus.Programs {
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
          {
             new k2bgettrncontext(context ).execute( out  AV12TrnContext) ;
-            if ( StringUtil.StrCmp(AV12TrnContext.gxTpr_Transactionname, "T"+EntityName) != 0 )
+            if ( StringUtil.StrCmp(AV12TrnContext.gxTpr_Transactionname, TransactionName) != 0 )
             {
                AV12TrnContext = new SdtK2BTrnContext(context);
-               AV12TrnContext.gxTpr_Transactionname = "T"+EntityName;
+               AV12TrnContext.gxTpr_Transactionname = TransactionName;
                AV12TrnContext.gxTpr_Returnmode = "Stack";
                AV12TrnContext.gxTpr_Afterinsert.gxTpr_Aftertrn = 2;
             }

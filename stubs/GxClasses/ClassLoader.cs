@@ -22,12 +22,22 @@ namespace GeneXus.Metadata
          return Activator.CreateInstance(FindType(assemblyName, className), args);
       }
 
-      /// Creates the object with the constructor's arguments and calls its method; the method's
-      /// out and ref parameters come back in args.
-      public static void Execute( string assemblyName, string className, object[] constructorArgs, string methodName, object[] args )
+      /// Runs a method of a new instance (built with ctorArgs) with the given arguments; the method's
+      /// out and ref parameters come back in args. Of overloaded methods, the one of the arguments'
+      /// types is taken.
+      public static void Execute( string assemblyName, string className, object[] ctorArgs, string methodName, object[] args )
       {
-         object instance = GetInstance(assemblyName, className, constructorArgs);
-         instance.GetType().GetMethod(methodName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).Invoke(instance, args);
+         object instance = GetInstance(assemblyName, className, ctorArgs);
+         MethodInfo method;
+         try
+         {
+            method = instance.GetType().GetMethod(methodName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+         }
+         catch ( AmbiguousMatchException )
+         {
+            method = instance.GetType().GetMethod(methodName, Array.ConvertAll(args, a => a == null ? typeof(object) : a.GetType()));
+         }
+         method.Invoke(instance, args);
       }
    }
 }

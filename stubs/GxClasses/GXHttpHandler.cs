@@ -124,12 +124,7 @@ namespace GeneXus.Http
          return file == null ? "" : System.IO.Path.GetExtension(file.FileName).TrimStart('.');
       }
 
-      /// A value or a control's property assigned for the Ajax answer.
-      protected void AssignAttri( string prefix, bool sendAjax, string name, string value )
-      {
-         context.httpAjaxContext.ajax_rsp_assign_attri(prefix, sendAjax, name, value);
-      }
-
+      /// A control's property assigned for the Ajax answer.
       protected void AssignProp( string prefix, bool sendAjax, string control, string property, string value, bool sendAlways )
       {
          context.httpAjaxContext.ajax_rsp_assign_prop(prefix, sendAjax, control, property, value);
@@ -160,6 +155,12 @@ namespace GeneXus.Http
                args[i] = Convert.ChangeType(NumberUtil.Val(parm, "."), type);
          }
          method.Invoke(this, args);
+      }
+
+      /// A value of the page as the browser's copy of it gets it (the Ajax response).
+      protected void AssignAttri( string prefix, bool sendAjax, string name, string value )
+      {
+         context.httpAjaxContext.ajax_rsp_assign_attri(prefix, sendAjax, name, value);
       }
 
       protected string UrlEncode( string s )
@@ -244,14 +245,31 @@ namespace GeneXus.Http
          get { return context.GX_msglist; }
       }
 
+      protected void AddStyleSheetFile( string file, string query )
+      {
+         context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
+      }
+
       protected void AddThemeStyleSheetFile( string prefix, string file, string query )
       {
          context.AddThemeStyleSheet(file, query);
       }
 
-      protected void AddStyleSheetFile( string file, string query )
+      /// An object called as an object (not by URL) takes its parameters here.
+      public virtual void setparameters( object[] obj )
       {
-         context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
+      }
+
+      /// An object rendered inside another writes its content to the context; nothing is returned.
+      public virtual string getresponse( string sGXDynURL )
+      {
+         return "";
+      }
+
+      /// The parameter at a position of a page called as an object (see setparameters).
+      protected object getParm( object[] obj, int index )
+      {
+         return obj != null && index < obj.Length ? obj[index] : null;
       }
 
       protected void exitApplication( )

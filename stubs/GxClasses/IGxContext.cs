@@ -34,7 +34,6 @@ namespace GeneXus.Application
       void SetTheme( string theme );
       string GetMessage( string id, string lang );
       string GetRequestMethod( );
-      string GetPhysicalPath( );
       bool isAjaxRequest( );
       bool isSmartDevice( );
       short ResponseContentType( string contentType );
@@ -55,5 +54,8 @@ namespace GeneXus.Application
       string GetImagePath( string imageId, string kbId, string theme );
       string GetTheme( );
       void SendWebValue( string text );
+      string GetPhysicalPath( );
+      void SetWrapped( bool wrapped );
+      void NewWindow( GXWindow window );
    }
 }
