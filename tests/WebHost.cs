@@ -232,8 +232,8 @@ namespace Facturacion.Tests
          foreach ( Match m in Regex.Matches(Html, "<input([^>]*)>") )
          {
             string name = Attr(m.Groups[1].Value, "name"), type = Attr(m.Groups[1].Value, "type");
-            // A browser posts no submit button but the one pressed, and no unchecked box.
-            if ( name != null && type != "submit" && ( type != "checkbox" || Regex.IsMatch(m.Groups[1].Value, "\\bchecked\\b") ) )
+            // A browser posts no submit button but the one pressed, and no unchecked box or radio button.
+            if ( name != null && type != "submit" && ( ( type != "checkbox" && type != "radio" ) || Regex.IsMatch(m.Groups[1].Value, "\\bchecked\\b") ) )
                fields[name] = Attr(m.Groups[1].Value, "value") ?? "";
          }
          foreach ( Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>") )

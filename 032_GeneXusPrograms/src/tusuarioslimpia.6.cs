@@ -336,6 +336,9 @@ namespace GeneXus.Programs
       /// The fields below use two kinds of prefix. A fields carry the values shown and edited on
       /// the screen. Z fields are kept alongside them with the same types, one for each A field.
       /// </summary>
+      // tusuarioslimpia.cs declares these fields too (ClaveCrip there as long, as the code reads it);
+      // this copy stays out of the build, its own few fields are in tusuarioslimpia.7.cs.
+#if TUSUARIOSLIMPIA_SECOND_DECLARATIONS
       private short nGotPars ;
       private short GxWebError ;
       private short nIsMod_29 ;
@@ -631,6 +634,7 @@ namespace GeneXus.Programs
       private string[] T000V14_A155CveUsr ;
       private GeneXus.Application.msglist BackMsgLst ;
       private GeneXus.Application.msglist LclMsgLst ;
+#endif
    }
 
 }

@@ -129,6 +129,17 @@ namespace GeneXus
             gx_hidden_field(context, id, value);
       }
 
+      /// A radio group: one button an item, the one of the value checked.
+      public static void gx_radio_ctrl( IGxContext context, GXRadio radio, string id, string value, string tooltip, int visible, int enabled, string style, string cssClass, string tags, string help )
+      {
+         if ( visible == 0 )
+            return;
+         for ( int i = 1; i <= radio.ItemCount; i++ )
+            context.WriteHtmlText("<label><input type=\"radio\" name=\"" + Enc(id) + "\" value=\"" + Enc(radio.getItemValue(i)) + "\" class=\"" + Enc(cssClass) + "\"" + (StringUtil.StrCmp(radio.getItemValue(i), value) == 0 ? " checked=\"checked\"" : "") + (enabled == 0 ? " disabled=\"disabled\"" : "") + "/>" + HttpUtility.HtmlEncode(radio.getItemText(i)) + "</label> ");
+         if ( enabled == 0 )
+            gx_hidden_field(context, id, value);
+      }
+
       /// True when a redirect is pending; the redirect is then sent.
       public static bool gx_redirect( IGxContext context )
       {
