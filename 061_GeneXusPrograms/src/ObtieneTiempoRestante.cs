@@ -6,6 +6,7 @@ using GeneXus.Reports;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
+using GeneXus.Data;
 using GeneXus.Data.NTier;
 using GeneXus.Metadata;
 using System.Threading;

@@ -21,5 +21,19 @@ namespace GeneXus.Metadata
       {
          return Activator.CreateInstance(FindType(assemblyName, className), args);
       }
+
+      /// Creates the object with ctorArgs and calls its method with args; ref/out values come back in args.
+      public static void Execute( string assemblyName, string className, object[] ctorArgs, string method, object[] args )
+      {
+         object o = GetInstance(assemblyName, className, ctorArgs);
+         try
+         {
+            o.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).Invoke(o, args);
+         }
+         catch ( TargetInvocationException e )
+         {
+            throw e.InnerException;
+         }
+      }
    }
 }
