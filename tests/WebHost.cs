@@ -158,7 +158,11 @@ namespace Facturacion.Tests
          foreach ( Match m in Regex.Matches(Html, "<input([^>]*)>") )
          {
             string name = Attr(m.Groups[1].Value, "name");
-            if ( name != null && Attr(m.Groups[1].Value, "type") != "submit" )
+            string type = Attr(m.Groups[1].Value, "type");
+            // An unticked check box posts nothing.
+            if ( type == "checkbox" && !m.Groups[1].Value.Contains("checked") )
+               continue;
+            if ( name != null && type != "submit" )
                fields[name] = Attr(m.Groups[1].Value, "value") ?? "";
          }
          foreach ( Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>") )

@@ -22,6 +22,8 @@ namespace GeneXus.Programs
 {
 	public partial class temailconfig : GXHttpHandler, System.Web.SessionState.IRequiresSessionState
 	{
+		// These fields are declared in temailconfig.cs as well; that copy is the one built.
+#if TEMAILCONFIG_FIELDS_ALSO_HERE
 		/// <summary>
 		/// Numeric record fields are held as short, and the output below formats them with fixed
 		/// widths: four digits for the port and one digit for the two flags.
@@ -144,6 +146,7 @@ namespace GeneXus.Programs
 		/// CloseOpenCursors.
 		/// </summary>
 		IDataStoreProvider pr_default ;
+#endif
 		/// <summary>
 		/// Handles the key-entered check: takes the record key and every field as it stands on the
 		/// page, reruns the load steps and answers with one JSON array. The entries carry no names,

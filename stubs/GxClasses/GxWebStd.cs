@@ -106,7 +106,7 @@ namespace GeneXus
             gx_hidden_field(context, id, value);
             return;
          }
-         context.WriteHtmlText("<input type=\"text\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(enabled == 0 ? formattedValue : value) + "\" size=\"" + size + "\" maxlength=\"" + maxLength + "\" class=\"" + Enc(cssClass) + "\" style=\"text-align:" + Enc(align) + "\"" + (enabled == 0 ? " readonly=\"readonly\"" : "") + "/>");
+         context.WriteHtmlText("<input type=\"" + (isPassword == 1 ? "password" : "text") + "\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(enabled == 0 ? formattedValue : value) + "\" size=\"" + size + "\" maxlength=\"" + maxLength + "\" class=\"" + Enc(cssClass) + "\" style=\"text-align:" + Enc(align) + "\"" + (enabled == 0 ? " readonly=\"readonly\"" : "") + "/>");
       }
 
       public static void gx_html_textarea( IGxContext context, string id, string value, string link, string tags, int format, int visible, int enabled, int readOnlyFlag, int cols, string colsUnit, int rows, string rowsUnit, string style, string cssClass, string maxLength, int dataType, string role, bool ajax, string help )
@@ -114,6 +114,14 @@ namespace GeneXus
          if ( visible == 0 )
             return;
          context.WriteHtmlText("<textarea name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" cols=\"" + cols + "\" rows=\"" + rows + "\" class=\"" + Enc(cssClass) + "\"" + (enabled == 0 ? " readonly=\"readonly\"" : "") + ">" + HttpUtility.HtmlEncode(value ?? "") + "</textarea>");
+      }
+
+      /// A check box that posts checkedValue when ticked (an unticked box posts nothing).
+      public static void gx_checkbox_ctrl( IGxContext context, string id, string value, string tooltip, string link, int visible, int enabled, string checkedValue, string caption, string style, string cssClass, string tags )
+      {
+         if ( visible == 0 )
+            return;
+         context.WriteHtmlText("<input type=\"checkbox\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(checkedValue) + "\" class=\"" + Enc(cssClass) + "\"" + (StringUtil.StrCmp(StringUtil.Trim(value), checkedValue) == 0 ? " checked=\"checked\"" : "") + (enabled == 0 ? " disabled=\"disabled\"" : "") + "/>" + HttpUtility.HtmlEncode(caption));
       }
 
       /// A select of the combo's items; a disabled one posts its value through a hidden field.
