@@ -20,5 +20,20 @@ namespace GeneXus.Http
       public virtual void initialize_properties( )
       {
       }
+
+      /// A page called with its parameters as an object list (for example as a popup).
+      public virtual void setparameters( object[] obj )
+      {
+      }
+
+      public virtual string getresponse( string sGXDynURL )
+      {
+         return "";
+      }
+
+      protected object getParm( object[] obj, int index )
+      {
+         return obj != null && index < obj.Length ? obj[index] : null;
+      }
    }
 }

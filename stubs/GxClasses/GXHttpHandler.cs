@@ -194,6 +194,11 @@ namespace GeneXus.Http
          get { return context.GX_msglist; }
       }
 
+      protected void AddStyleSheetFile( string file, string query )
+      {
+         context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");
+      }
+
       protected void AddThemeStyleSheetFile( string prefix, string file, string query )
       {
          context.WriteHtmlTextNl("<link rel=\"stylesheet\" type=\"text/css\" href=\"" + file + query + "\"/>");

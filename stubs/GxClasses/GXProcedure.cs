@@ -1,5 +1,7 @@
-// Stand-in for the generator's runtime library: the base of procedures.
+// Stand-in for the generator's runtime library: the base of procedures. A procedure's messages
+// go to its context's list (the calling page's, when a page calls it).
 using GeneXus.Application;
+using GeneXus.Utils;
 
 namespace GeneXus.Procedure
 {
@@ -11,6 +13,11 @@ namespace GeneXus.Procedure
       public IGxContext getContext( )
       {
          return context;
+      }
+
+      protected msglist GX_msglist
+      {
+         get { return context.GX_msglist; }
       }
 
       public virtual void initialize( )

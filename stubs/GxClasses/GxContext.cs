@@ -254,6 +254,28 @@ namespace GeneXus.Application
          return value;
       }
 
+      /// The application's folder (the web root when serving, else the program's folder).
+      public string GetPhysicalPath( )
+      {
+         return HttpContext != null ? HttpRuntime.AppDomainAppPath : AppDomain.CurrentDomain.BaseDirectory;
+      }
+
+      /// A page drawn inside another writes no head or form of its own (nothing to switch here).
+      public void SetWrapped( bool wrapped )
+      {
+      }
+
+      /// A window the page asks to open; the request's message viewer offers it as a link.
+      public void NewWindow( GXWindow window )
+      {
+         if ( HttpContext == null )
+            return;
+         List<GXWindow> windows = HttpContext.Items["GX_windows"] as List<GXWindow>;
+         if ( windows == null )
+            HttpContext.Items["GX_windows"] = windows = new List<GXWindow>();
+         windows.Add(window);
+      }
+
       public string GetButtonType( )
       {
          return "submit";

@@ -59,6 +59,9 @@ namespace GeneXus
             msglist.Message m = messages.Item(i);
             context.WriteHtmlTextNl("<div class=\"" + (m.Type == 1 ? "gx-error-message" : "gx-warning-message") + "\">" + HttpUtility.HtmlEncode(m.Text) + "</div>");
          }
+         System.Collections.Generic.List<GXWindow> windows = context.HttpContext == null ? null : context.HttpContext.Items["GX_windows"] as System.Collections.Generic.List<GXWindow>;
+         for ( int i = 0; !shown && windows != null && i < windows.Count; i++ )
+            context.WriteHtmlTextNl("<a class=\"gx-window\" href=\"" + Enc(windows[i].Url) + "\" target=\"_blank\">" + HttpUtility.HtmlEncode(windows[i].Url) + "</a>");
          context.WriteHtmlTextNl("</div>");
       }
 

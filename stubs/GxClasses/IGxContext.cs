@@ -53,5 +53,8 @@ namespace GeneXus.Application
       string GetImagePath( string imageId, string kbId, string theme );
       string GetTheme( );
       void SendWebValue( string text );
+      string GetPhysicalPath( );
+      void SetWrapped( bool wrapped );
+      void NewWindow( GXWindow window );
    }
 }
