@@ -13,37 +13,16 @@ namespace Facturacion.Tests
       // The sink holds its port before the host looks for a free one.
       readonly MailSink sink = new MailSink();
       readonly WebHost host = new WebHost();
-      public const string Uuid = "6F1D2C3B-1111-2222-3333-444455556666";
-      public const string Xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><cfdi:Comprobante Serie=\"A\" Folio=\"15\"><tfd:TimbreFiscalDigital UUID=\"" + Uuid + "\" noCertificadoSAT=\"20001000000300022323\"/></cfdi:Comprobante>";
 
       public InvoicePdfXmlMailTests( )
       {
-         Seed(host, sink.Port);
-      }
-
-      /// An emitter with its mail settings (the sink), a customer, two goods and invoice 1 (series
-      /// A, folio 15, two lines); invoice 2 has no address.
-      public static void Seed( WebHost host, int smtpPort )
-      {
-         host.NewBrowser().Open("temailconfig.aspx").Submit("EFIRST.");  // makes the database
-         host.Sql("INSERT INTO XI000003 (CveFteMT, NomFteMT) VALUES ('EMP1', 'Empresa Uno')");
-         host.Sql("INSERT INTO TNEMAILCONFIGURACION (CveFteMT, EmailConfigId, EmailConfigTrabajar, EmailConfigDe, EmailConfigDeNombre, EmailConfigServidorSMTP, EmailConfigServidorSMTPPuerto, EmailConfigAutenticacion, EmailConfigLogin, EmailConfigPassword) VALUES ('EMP1', 1, 'S', 'facturas@emp1.test', 'Facturas', '127.0.0.1', " + smtpPort + ", 1, 'facturas', 'secreto')");
-         host.Sql("INSERT INTO FECliente (CveFteMT, ClienteId, ClienteNombre, ClienteApellidoPaterno, ClienteApellidoMaterno, ClienteRazonSocial, ClienteRFC, ClienteCURP, ClienteCalle, ClienteNumeroExt, ClienteNumeroInt, ClienteCodigoPostal, ClienteColonia, ClienteCiudad, ClienteEstado, ClientePais, ClienteTipoPersona, ClienteCuenta01, ClienteCuenta02, ClienteCuenta03, ClienteCuenta04, ClienteCuenta05, ClienteCedulaFiscal) VALUES ('EMP1', 7, 'Ana', 'López', 'Ruiz', 'Ana López Ruiz', 'LORA800101AB1', '', '', '', '', '', '', '', '', '', 'F', '', '', '', '', '', '')");
-         host.Sql("INSERT INTO FEBienesServicios (CveFteMT, BienesServiciosId, BienesServiciosDescripcion, BienesServiciosDescripcionExtendida, FamiliasId, GruposId, BienesServiciosCuenta01, BienesServiciosCuenta02, BienesServiciosCuenta03, BienesServiciosCuenta04, BienesServiciosCuenta05, UnidadMedidaId, BienesServiciosPrecio, BienesServiciosPrecioFijo, BienesServiciosAsignarDescuento) VALUES ('EMP1', 'PREDIAL', 'Impuesto predial', '', 'F', 'G', '', '', '', '', '', 'E48', 100, 'S', 'S'), ('EMP1', 'AGUA', 'Derecho de agua', '', 'F', 'G', '', '', '', '', '', 'E48', 50, 'S', 'S')");
-         host.Sql("INSERT INTO FEFacturas (CveFteMT, FacturasId, ClienteId, SerieId, SerieFolioId, FacturasUUID, FacturasFechaTimbrado, FacturasHoraTimbrado, FacturasXMLCadena, FacturasCorreoElectronico, FacturasTipoComprobante, FacturasSelloDigital, FacturasSelloSAT) VALUES ('EMP1', 1, 7, 'A', 15, '" + Uuid + "', '2024-05-03', '10:20:30', '" + Xml + "', 'ana@cliente.test', 'I', 'SELLODIGITAL==', 'SELLOSAT=='), ('EMP1', 2, 7, 'A', 16, 'OTRO-UUID', '2024-05-04', '09:00:00', '<cfdi/>', '', 'I', '', '')");
-         host.Sql("INSERT INTO FEFacturaDetalle (CveFteMT, FacturasId, FacturaDetalleId, BienesServiciosId, FacturaDetalleBienServicioPrecio, FacturaDetalleCantidad, FacturaDetalleDescuentoBienServicio) VALUES ('EMP1', 1, 1, 'PREDIAL', 100, 2, 10), ('EMP1', 1, 2, 'AGUA', 50, 1, 0)");
+         Invoices.Seed(host, sink.Port);
       }
 
       public void Dispose( )
       {
          host.Dispose();
          sink.Dispose();
-      }
-
-      public static string PdfText( byte[] pdf )
-      {
-         using ( PdfDocument document = PdfDocument.Open(pdf) )
-            return string.Join(" ", document.GetPages().Select(p => string.Join(" ", p.GetWords().Select(w => w.Text))));
       }
 
       [Fact]
@@ -56,10 +35,10 @@ namespace Facturacion.Tests
          Mail mail = Assert.Single(sink.Messages());
          Assert.Equal("pagos@cliente.test", mail.Header("To"));
          Assert.Equal("Factura (CFDI)", mail.Header("Subject"));
-         Assert.Equal(new[] { Uuid + "_.pdf", "A15_.xml" }, mail.Attachments.Keys.ToArray());
-         Assert.Equal(Xml, Encoding.UTF8.GetString(mail.Attachments["A15_.xml"]));
-         string pdf = PdfText(mail.Attachments[Uuid + "_.pdf"]);
-         foreach ( string data in new[] { "Empresa Uno", "Ana Lopez Ruiz", "LORA800101AB1", "A15", Uuid, "03/05/2024", "Impuesto predial", "200.00", "Derecho de agua", "250.00", "SELLOSAT==" } )
+         Assert.Equal(new[] { Invoices.Uuid + "_.pdf", "A15_.xml" }, mail.Attachments.Keys.ToArray());
+         Assert.Equal(Invoices.Xml, Encoding.UTF8.GetString(mail.Attachments["A15_.xml"]));
+         string pdf = Invoices.PdfText(mail.Attachments[Invoices.Uuid + "_.pdf"]);
+         foreach ( string data in new[] { "Empresa Uno", "Ana Lopez Ruiz", "LORA800101AB1", "A15", Invoices.Uuid, "03/05/2024", "Impuesto predial", "200.00", "Derecho de agua", "250.00", "SELLOSAT==" } )
             Assert.Contains(data, pdf);
          // The address typed is kept for the invoice.
          Assert.Equal("pagos@cliente.test", host.NewBrowser().Open("cfdipdfxml.aspx?EMP1,1,A15,Factura,N").Field("vEDITABLEFACTURASCORREOELECTRONICO"));
@@ -74,5 +53,35 @@ namespace Facturacion.Tests
          Assert.Contains(warning, host.NewBrowser().Open("cfdipdfxml.aspx?EMP1,99,X,Factura,N").Submit("E'ENVIAR'.").Messages());
          Assert.Empty(sink.Messages());
       }
+   }
+
+   /// The invoices the mail tests send: an emitter with its mail settings (the sink), a customer,
+   /// two goods and the invoices, and a way to read the printed PDF's text.
+   public static class Invoices
+   {
+      public const string Uuid = "6F1D2C3B-1111-2222-3333-444455556666";
+      public const string Xml = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><cfdi:Comprobante Serie=\"A\" Folio=\"15\"><tfd:TimbreFiscalDigital UUID=\"" + Uuid + "\" noCertificadoSAT=\"20001000000300022323\"/></cfdi:Comprobante>";
+
+      public const string DiscountXml = "<cfdi:Comprobante TipoDeComprobante=\"E\" Serie=\"NC\" Folio=\"1\"/>";
+
+      /// An emitter with its mail settings (the sink), a customer, two goods and invoice 1 (series
+      /// A, folio 15, two lines); invoice 2 has no address.
+      public static void Seed( WebHost host, int smtpPort )
+      {
+         host.NewBrowser().Open("temailconfig.aspx").Submit("EFIRST.");  // makes the database
+         host.Sql("INSERT INTO XI000003 (CveFteMT, NomFteMT) VALUES ('EMP1', 'Empresa Uno')");
+         host.Sql("INSERT INTO TNEMAILCONFIGURACION (CveFteMT, EmailConfigId, EmailConfigTrabajar, EmailConfigDe, EmailConfigDeNombre, EmailConfigServidorSMTP, EmailConfigServidorSMTPPuerto, EmailConfigAutenticacion, EmailConfigLogin, EmailConfigPassword) VALUES ('EMP1', 1, 'S', 'facturas@emp1.test', 'Facturas', '127.0.0.1', " + smtpPort + ", 1, 'facturas', 'secreto')");
+         host.Sql("INSERT INTO FECliente (CveFteMT, ClienteId, ClienteNombre, ClienteApellidoPaterno, ClienteApellidoMaterno, ClienteRazonSocial, ClienteRFC, ClienteCURP, ClienteCalle, ClienteNumeroExt, ClienteNumeroInt, ClienteCodigoPostal, ClienteColonia, ClienteCiudad, ClienteEstado, ClientePais, ClienteTipoPersona, ClienteCuenta01, ClienteCuenta02, ClienteCuenta03, ClienteCuenta04, ClienteCuenta05, ClienteCedulaFiscal) VALUES ('EMP1', 7, 'Ana', 'López', 'Ruiz', 'Ana López Ruiz', 'LORA800101AB1', '', '', '', '', '', '', '', '', '', 'F', '', '', '', '', '', '')");
+         host.Sql("INSERT INTO FEBienesServicios (CveFteMT, BienesServiciosId, BienesServiciosDescripcion, BienesServiciosDescripcionExtendida, FamiliasId, GruposId, BienesServiciosCuenta01, BienesServiciosCuenta02, BienesServiciosCuenta03, BienesServiciosCuenta04, BienesServiciosCuenta05, UnidadMedidaId, BienesServiciosPrecio, BienesServiciosPrecioFijo, BienesServiciosAsignarDescuento) VALUES ('EMP1', 'PREDIAL', 'Impuesto predial', '', 'F', 'G', '', '', '', '', '', 'E48', 100, 'S', 'S'), ('EMP1', 'AGUA', 'Derecho de agua', '', 'F', 'G', '', '', '', '', '', 'E48', 50, 'S', 'S')");
+         host.Sql("INSERT INTO FEFacturas (CveFteMT, FacturasId, ClienteId, SerieId, SerieFolioId, FacturasUUID, FacturasFechaTimbrado, FacturasHoraTimbrado, FacturasXMLCadena, FacturasCorreoElectronico, FacturasTipoComprobante, FacturasSelloDigital, FacturasSelloSAT) VALUES ('EMP1', 1, 7, 'A', 15, '" + Uuid + "', '2024-05-03', '10:20:30', '" + Xml + "', 'ana@cliente.test', 'I', 'SELLODIGITAL==', 'SELLOSAT=='), ('EMP1', 2, 7, 'A', 16, 'OTRO-UUID', '2024-05-04', '09:00:00', '<cfdi/>', '', 'I', '', ''), ('EMP1', 3, 7, 'NC', 1, 'UUID-DESCUENTO', '2024-05-03', '10:25:00', '" + DiscountXml + "', '', 'E', '', '')");
+         host.Sql("INSERT INTO FEFacturaDetalle (CveFteMT, FacturasId, FacturaDetalleId, BienesServiciosId, FacturaDetalleBienServicioPrecio, FacturaDetalleCantidad, FacturaDetalleDescuentoBienServicio) VALUES ('EMP1', 1, 1, 'PREDIAL', 100, 2, 10), ('EMP1', 1, 2, 'AGUA', 50, 1, 0), ('EMP1', 3, 1, 'PREDIAL', 10, 1, 0)");
+      }
+
+      public static string PdfText( byte[] pdf )
+      {
+         using ( PdfDocument document = PdfDocument.Open(pdf) )
+            return string.Join(" ", document.GetPages().Select(p => string.Join(" ", p.GetWords().Select(w => w.Text))));
+      }
+
    }
 }

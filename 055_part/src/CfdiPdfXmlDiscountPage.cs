@@ -14,9 +14,10 @@ using System.Xml.Serialization;
 using GeneXus.XML;
 using GeneXus.Search;
 using GeneXus.Encryption;
-public class CfdiPdfXmlDiscountPage : GXDataArea, System.Web.SessionState.IRequiresSessionState
+namespace GeneXus.Programs {
+public class cfdipdfxmldescuento : GXDataArea, System.Web.SessionState.IRequiresSessionState
 {
-	public CfdiPdfXmlDiscountPage( )
+	public cfdipdfxmldescuento( )
 	{
 		context = new GxContext( );
 		DataStoreUtil.LoadDataStores( context);
@@ -26,7 +27,7 @@ public class CfdiPdfXmlDiscountPage : GXDataArea, System.Web.SessionState.IRequi
 		context.SetTheme("K2B3");
 	}
 
-	public CfdiPdfXmlDiscountPage( IGxContext context )
+	public cfdipdfxmldescuento( IGxContext context )
 	{
 		this.context = context;
 		IsMain = false;
@@ -1315,4 +1316,5 @@ public class CfdiPdfXmlDiscountPage : GXDataArea, System.Web.SessionState.IRequi
 	private GXWebForm Form ;
 	private GXWindow AV37VentanaAviso ;
 	private SdtGuardaParametrosFacturas AV25GuardaParametrosFacturas ;
+}
 }

@@ -39,7 +39,7 @@ namespace GeneXus
 
       /// The request's messages, errors (type 1) apart from notices. The first viewer of the page
       /// shows them (a master page's, when the page has one also); later ones stay empty.
-      public static void gx_msg_list( IGxContext context, string name, short displayMode, string style, string cssClass, string prefix, string forceDisplay )
+      public static void gx_msg_list( IGxContext context, string name, int displayMode, string style, string cssClass, string prefix, string forceDisplay )
       {
          msglist messages = context.GX_msglist;
          context.WriteHtmlTextNl("<div class=\"" + Enc(cssClass) + "\" id=\"" + Enc(prefix) + "gxErrorViewer\">");
