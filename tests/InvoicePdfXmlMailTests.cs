@@ -65,7 +65,8 @@ namespace Facturacion.Tests
       public const string DiscountXml = "<cfdi:Comprobante TipoDeComprobante=\"E\" Serie=\"NC\" Folio=\"1\"/>";
 
       /// An emitter with its mail settings (the sink), a customer, two goods and invoice 1 (series
-      /// A, folio 15, two lines); invoice 2 has no address.
+      /// A, folio 15, two lines); invoice 2 has no address; invoice 3 is the discount (egresos)
+      /// invoice of invoice 1.
       public static void Seed( WebHost host, int smtpPort )
       {
          host.NewBrowser().Open("temailconfig.aspx").Submit("EFIRST.");  // makes the database
