@@ -108,14 +108,15 @@ namespace GeneXus.Data.NTier.ADO
       {
       }
 
-      // Binding for definitions without setParameters: a nullable ParDef takes a flag, then the value.
+      // Binding for definitions without setParameters: a nullable ParDef takes a flag, then the value
+      // (a caller that passes a variable for it passes the value alone).
       internal void SetFromDefinition( object[] parms )
       {
          int k = omitted != null ? omitted.Length : 0;
          int number = 0;
          for ( int i = 0; i < Definition.Params.Count && k < parms.Length; i++ )
          {
-            bool isNull = Definition.Params[i].Nullable && (bool)parms[k++];
+            bool isNull = Definition.Params[i].Nullable && parms[k] is bool && (bool)parms[k++];
             object v = parms[k++];
             if ( !IsOmitted(i) )
                values[++number] = isNull ? DBNull.Value : v;
