@@ -15,6 +15,7 @@ namespace GeneXus.Http
       protected bool IsMain;
       protected bool isStatic;
       string[] urlParms;
+      readonly System.Collections.Generic.Dictionary<string, string> changedPost = new System.Collections.Generic.Dictionary<string, string>();
       int nextParm;
       bool ajaxCallMode;
       bool ajaxEventMode;
@@ -68,6 +69,9 @@ namespace GeneXus.Http
       /// the hidden field of that name, so the last non-empty value wins.
       protected string cgiGet( string name )
       {
+         string changed;
+         if ( changedPost.TryGetValue(name, out changed) )
+            return changed;
          if ( context.HttpContext == null )
             return "";
          string[] values = context.HttpContext.Request.Form.GetValues(name);
@@ -110,6 +114,18 @@ namespace GeneXus.Http
                args[i] = Convert.ChangeType(NumberUtil.Val(parm, "."), type);
          }
          method.Invoke(this, args);
+      }
+
+      /// Replaces the value posted for a control, for what reads it later in the request.
+      protected void ChangePostValue( string name, string value )
+      {
+         changedPost[name] = value;
+      }
+
+      /// The request's Ajax answer (values and properties assigned).
+      protected HttpAjaxContext httpContext
+      {
+         get { return context.httpAjaxContext; }
       }
 
       protected string UrlEncode( string s )

@@ -1,6 +1,7 @@
 // Stand-in for the generator's runtime library: one row of a grid, its cells written as HTML
-// table cells. A read-only cell shows its (formatted) value, as a link when it has one; an image
-// cell shows its image (or, with none, its tooltip) as a link; a hidden cell is not displayed.
+// table cells. A read-only cell shows its (formatted) value, as a link when it has one, and posts
+// its value in a hidden field; an image cell shows its image (or, with none, its tooltip) as a
+// link; a hidden cell is not displayed.
 using System.Text;
 using System.Web;
 using GeneXus.Application;
@@ -60,6 +61,8 @@ namespace GeneXus.WebControls
          {
             string shown = System.Convert.ToString(props[2]);
             html.Append("<span id=\"" + Enc(id) + "\" style=\"text-align:" + Enc(props[props.Length - 1]) + "\">" + Link(System.Convert.ToString(props[4]), HttpUtility.HtmlEncode(shown.Length > 0 ? shown : System.Convert.ToString(props[1]))) + "</span>");
+            // A read-only cell still posts its value, as a disabled field of a form does.
+            html.Append("<input type=\"hidden\" name=\"" + Enc(id) + "\" value=\"" + Enc(props[1]) + "\"/>");
          }
          html.Append("</td>");
       }

@@ -33,6 +33,11 @@ namespace GeneXus.Http
          attributes[name] = grid.ToJavascriptSource();
       }
 
+      /// Marks the grid row whose values follow (null ends it); the plain pages write rows as HTML.
+      public void ajax_sending_grid_row( object row )
+      {
+      }
+
       /// Marks the start and end of a component's fragment in an answer.
       public void ajax_rspStartCmp( string prefix )
       {

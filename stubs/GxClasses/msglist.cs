@@ -38,6 +38,11 @@ namespace GeneXus.Application
          addItem(text, type, att);
       }
 
+      public void addItem( string text, int type )
+      {
+         addItem(text, type, "");
+      }
+
       public void addItem( string text, int type, string att )
       {
          items.Add(new Message { Text = text, Type = type, Att = att });
