@@ -128,6 +128,12 @@ namespace GeneXus.Http
          get { return context.httpAjaxContext; }
       }
 
+      /// A value of the page as the browser's copy of it gets it (the Ajax response).
+      protected void AssignAttri( string prefix, bool sendAjax, string name, string value )
+      {
+         context.httpAjaxContext.ajax_rsp_assign_attri(prefix, sendAjax, name, value);
+      }
+
       protected string UrlEncode( string s )
       {
          return HttpUtility.UrlEncode(s);
