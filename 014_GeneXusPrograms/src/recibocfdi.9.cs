@@ -539,6 +539,7 @@ namespace GeneXus.Programs {
                while ( nGXsfl_85_idx < nRC_Gridrecibocfdi_conceptos )
                {
                   ReadRow1B62( ) ;
+                  // AddRow numbers the row itself, with the number ReadRow took.
                   nGXsfl_85_idx = (short)(nGXsfl_85_idx-1);
                   AddRow1B62( ) ;
                }

@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
                            out string aP2_XMLCadena )
 		{
 			P00AX2_A170FacturasXMLCadena = new string[] {""} ;
-			pr_default = new DataStoreProvider(context, new retornaxmlfactura__default(), new Object[][] {new Object[] {P00AX2_A170FacturasXMLCadena}});
+			pr_default = new DataStoreProvider(context, Cursors( ), new Object[][] {new Object[] {P00AX2_A170FacturasXMLCadena}});
 			aP2_XMLCadena = "";
 			/* Using cursor P00AX2 */
 			pr_default.execute(0, new Object[] {aP0_CveFteMT, aP1_FacturasId});
@@ -42,6 +42,11 @@ namespace GeneXus.Programs {
 			{
 				context.CloseConnections();
 			}
+		}
+
+		protected virtual IDataStoreHelper Cursors( )
+		{
+			return new retornaxmlfactura__default() ;
 		}
 
 		private string[] P00AX2_A170FacturasXMLCadena ;
