@@ -29,7 +29,7 @@ namespace Facturacion.Tests
          Browser page = host.NewBrowser(false).Open("cfdipdfxmldescuento.aspx?EMP1,1,A15,Facturas Generadas,3,N");
          Assert.Equal(Invoices.Uuid, page.Field("FACTURASUUID"));
          page.Submit("E'ENVIAR CORREO'.");
-         Assert.StartsWith("/arabrirarchivoxml.aspx?", page.Location);
+         Assert.Contains("Aviso - Se envió las facturas al correo ana@cliente.test", Uri.UnescapeDataString(page.Location.Replace('+', ' ')));
          Mail mail = Assert.Single(sink.Messages());
          Assert.Equal("ana@cliente.test", mail.Header("To"));
          Assert.Equal(new[] { "Factura_Ingresos_1_.pdf", "A15_.xml", "Factura_Egresos_3_.pdf", "A15_Descuento.xml" }, mail.Attachments.Keys.ToArray());

@@ -31,7 +31,9 @@ namespace Facturacion.Tests
          Browser page = host.NewBrowser(false).Open("cfdipdfxml.aspx?EMP1,1,A15,Factura,N");
          Assert.Equal("ana@cliente.test", page.Field("vEDITABLEFACTURASCORREOELECTRONICO"));
          page.Submit("E'ENVIAR'.", "vEDITABLEFACTURASCORREOELECTRONICO", "pagos@cliente.test");
-         Assert.StartsWith("/arabrirarchivoxml.aspx?", page.Location);
+         // The page then shows its notice (the window it opens comes as the next page).
+         Assert.StartsWith("/mensajeskipan.aspx?", page.Location);
+         Assert.Contains("Aviso - Se envió la factura al correo pagos@cliente.test", Uri.UnescapeDataString(page.Location.Replace('+', ' ')));
          Mail mail = Assert.Single(sink.Messages());
          Assert.Equal("pagos@cliente.test", mail.Header("To"));
          Assert.Equal("Factura (CFDI)", mail.Header("Subject"));

@@ -5,8 +5,8 @@ using Xunit;
 
 namespace Facturacion.Tests
 {
-   /// Part 048: agenerararchivoxmlfacturaversion3.aspx writes an invoice of the older invoice
-   /// tables as a CFDI 3.2 document and hands it to the browser.
+   /// Part 048: agenerararchivoxmlfacturaversion3.aspx writes an invoice (read through the views of
+   /// the older table names) as a CFDI 3.2 document and hands it to the browser.
    public class InvoiceXmlVersion3Tests : IDisposable
    {
       static readonly XNamespace Cfdi = "http://www.sat.gob.mx/cfd/3";
@@ -14,15 +14,13 @@ namespace Facturacion.Tests
 
       public InvoiceXmlVersion3Tests( )
       {
-         host.NewBrowser().Open("temailconfig.aspx").Submit("EFIRST.");  // makes the database
-         host.Sql("INSERT INTO FACTURAS VALUES ('EMP1', 1, '2015-03-24', '10:20:30', 1, 'SELLO==', 15, 'A', 7)");
-         host.Sql("INSERT INTO FACTURADETALLE VALUES ('EMP1', 1, 1, 'PREDIAL', 100, 2, 10, 'Predio 12'), ('EMP1', 1, 2, 'AGUA', 50, 1, 0, 'Toma 3')");
-         host.Sql("INSERT INTO BIENESSERVICIOS VALUES ('EMP1', 'PREDIAL'), ('EMP1', 'AGUA')");
-         host.Sql("INSERT INTO IMPUESTOS VALUES ('EMP1', 1, 'TRA', 'IVA')");
-         host.Sql("INSERT INTO FACTURADETALLEIMPUESTO VALUES ('EMP1', 1, 2, 1, 1, 50, 1, 16)");
-         host.Sql("INSERT INTO DATOSFUENTE VALUES ('EMP1', 1, 1, 'CERTIFICADO', '00001000000', 'EUN010101AAA', 'MEX', 'GRO', 'Chilpancingo', 'Centro', '39000', 'Juarez', '5', '', 'Empresa Uno', 'M', '', '', '')");
-         host.Sql("INSERT INTO CLIENTE VALUES ('EMP1', 7, 'LORA800101AB1', 'MEX', 'GRO', 'Chilpancingo', 'Centro', '39000', 'Hidalgo', '10', '', '', 'F', 'Ruiz', 'Lopez', 'Ana')");
-         host.Sql("INSERT INTO SERIES VALUES ('EMP1', 'A', 123, 2015)");
+         Invoices.Seed(host, 25);
+         host.Sql("UPDATE FEFacturas SET DatosFuenteId = 1 WHERE FacturasId = 1");
+         host.Sql("INSERT INTO FEDatosFuente (CveFteMT, DatosFuenteId, DatosFuenteNombre, DatosFuenteApellidoPaterno, DatosFuenteApellidoMaterno, DatosFuenteRazonSocial, DatosFuenteRFC, DatosFuenteCedulaFiscal, DatosFuenteCURP, DatosFuenteCalle, DatosFuenteNumExt, DatosFuenteNumInt, DatosFuenteCodigoPostal, DatosFuenteColonia, DatosFuenteCiudad, DatosFuenteEstado, DatosFuentePais, DatosFuenteTipoPersona, DatosFuenteRegimenFiscal, DatosFuenteIndicacionFactura, DatosFuenteLogoTipoArchivo, DatosFuenteImagenCedulaFiscalTipoArchivo, DatosFuenteLogoNombreArchivo, DatosFuenteImagenCedulaFiscalNombreArchivo) "
+            + "VALUES ('EMP1', 1, '', '', '', 'Empresa Uno', 'EUN010101AAA', '', '', 'Juarez', '5', '', '39000', 'Centro', 'Chilpancingo', 'GRO', 'MEX', 'M', '601', '', '', '', '', '')");
+         host.Sql("INSERT INTO FEDatosFuenteCertificadoLlave VALUES ('EMP1', 1, 1, '2015-01-01', '2030-01-01', '00001000000', 'CERTIFICADO')");
+         host.Sql("INSERT INTO FEImpuestos (CveFteMT, ImpuestosId, ImpuestosDescripcion, ImpuestosPefijos, ImpuestosTasa, ImpuestosTipo) VALUES ('EMP1', 1, 'IVA', 'IVA', 16, 'TRA')");
+         host.Sql("INSERT INTO FEFacturaDetalleImpuesto (CveFteMT, FacturasId, FacturaDetalleId, FacturaDetalleImpuestoId, ImpuestosId, FacturaDetalleImpuestoTasa, FacturaDetalleImpuestoTipo, FacturaDetalleImpuestoCantidad, FacturaDetalleImpuestoPrecioBien, FacturaDetalleImpuestoDescuento) VALUES ('EMP1', 1, 2, 1, 1, 16, 'T', 1, 50, 0)");
       }
 
       public void Dispose( )
@@ -37,7 +35,7 @@ namespace Facturacion.Tests
          Assert.StartsWith("arabrirarchivoxml.aspx?", browser.Url);
          XElement comprobante = XDocument.Parse(browser.Html).Root;
          Assert.Equal(Cfdi + "Comprobante", comprobante.Name);
-         Assert.Equal(new[] { "3.2", "A", "15", "2015-03-24T10:20:30", "250.00", "248.00", "00001000000" },
+         Assert.Equal(new[] { "3.2", "A", "15", "2024-05-03T10:00:00", "250.00", "248.00", "00001000000" },
                       new[] { "version", "serie", "folio", "fecha", "subTotal", "total", "noCertificado" }.Select(a => (string)comprobante.Attribute(a)));
          Assert.Equal("EUN010101AAA", (string)comprobante.Element(Cfdi + "Emisor").Attribute("rfc"));
          Assert.Equal("Chilpancingo", (string)comprobante.Element(Cfdi + "Emisor").Element(Cfdi + "DomicilioFiscal").Attribute("municipio"));

@@ -22,13 +22,15 @@ namespace GeneXus.Metadata
          return Activator.CreateInstance(FindType(assemblyName, className), args);
       }
 
-      /// Creates the object with ctorArgs and calls its method with args; ref/out values come back in args.
-      public static void Execute( string assemblyName, string className, object[] ctorArgs, string method, object[] args )
+      /// Runs a method of a new instance (built with ctorArgs) with the given arguments: the public
+      /// method of that name (any case) and as many parameters; ref/out values come back in args.
+      public static void Execute( string assemblyName, string className, object[] ctorArgs, string methodName, object[] args )
       {
-         object o = GetInstance(assemblyName, className, ctorArgs);
+         object instance = GetInstance(assemblyName, className, ctorArgs);
+         MethodInfo method = Array.Find(instance.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance), m => string.Equals(m.Name, methodName, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == args.Length);
          try
          {
-            o.GetType().GetMethod(method, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase).Invoke(o, args);
+            method.Invoke(instance, args);
          }
          catch ( TargetInvocationException e )
          {

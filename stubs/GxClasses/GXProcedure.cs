@@ -1,7 +1,5 @@
-// Stand-in for the generator's runtime library: the base of procedures. A procedure's messages
-// go to its context's list (the calling page's, when a page calls it).
+// Stand-in for the generator's runtime library: the base of procedures.
 using GeneXus.Application;
-using GeneXus.Utils;
 
 namespace GeneXus.Procedure
 {
@@ -15,13 +13,14 @@ namespace GeneXus.Procedure
          return context;
       }
 
+      public virtual void initialize( )
+      {
+      }
+
+      /// The messages a procedure gives go to its context's list (shown by the calling page).
       protected msglist GX_msglist
       {
          get { return context.GX_msglist; }
-      }
-
-      public virtual void initialize( )
-      {
       }
 
       protected void exitApplication( )

@@ -46,11 +46,6 @@ namespace GeneXus.Http
          return false;
       }
 
-      protected object getParm( Object[] obj, int index )
-      {
-         return obj != null && index < obj.Length ? obj[index] : null;
-      }
-
       protected void AddComponentObject( string prefix, string name )
       {
       }

@@ -1,4 +1,5 @@
-// Stand-in for the generator's runtime library: a window (popup) a page asks to open, by URL.
+// Stand-in for the generator's runtime library: a window a page opens (context.NewWindow) on a
+// URL. Pages here are plain HTML, so the window opens as the next page (see GxContext.NewWindow).
 namespace GeneXus.Utils
 {
    public class GXWindow
@@ -10,10 +11,9 @@ namespace GeneXus.Utils
       public int Autoresize;
       public object[] ReturnParms = new object[0];
 
-      /// The variables the opened page hands back on close (the plain pages hand back none).
       public void SetReturnParms( object[] parms )
       {
-         ReturnParms = parms;
+         ReturnParms = parms ?? new object[0];
       }
    }
 }

@@ -121,6 +121,28 @@ namespace GeneXus.Application
          }
       }
 
+      /// The application's folder (web/), with a final separator; program files are relative to it.
+      public string GetPhysicalPath( )
+      {
+         string path = HttpContext != null ? HttpContext.Request.PhysicalApplicationPath : AppDomain.CurrentDomain.BaseDirectory;
+         return path.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) ? path : path + System.IO.Path.DirectorySeparatorChar;
+      }
+
+      /// A page rendered inside another (getresponse) writes no form of its own while wrapped.
+      public bool Wrapped { get; private set; }
+
+      public void SetWrapped( bool wrapped )
+      {
+         Wrapped = wrapped;
+      }
+
+      /// Pages are plain HTML here: a window the page opens is shown as the next page.
+      public void NewWindow( GXWindow window )
+      {
+         if ( window != null && !string.IsNullOrEmpty(window.Url) )
+            wjLoc = window.Url;
+      }
+
       public void SetTheme( string theme )
       {
          Theme = theme;
@@ -262,28 +284,6 @@ namespace GeneXus.Application
       public string GetCssProperty( string property, string value )
       {
          return value;
-      }
-
-      /// The application's folder (the web root when serving, else the program's folder).
-      public string GetPhysicalPath( )
-      {
-         return HttpContext != null ? HttpRuntime.AppDomainAppPath : AppDomain.CurrentDomain.BaseDirectory;
-      }
-
-      /// A page drawn inside another writes no head or form of its own (nothing to switch here).
-      public void SetWrapped( bool wrapped )
-      {
-      }
-
-      /// A window the page asks to open; the request's message viewer offers it as a link.
-      public void NewWindow( GXWindow window )
-      {
-         if ( HttpContext == null )
-            return;
-         List<GXWindow> windows = HttpContext.Items["GX_windows"] as List<GXWindow>;
-         if ( windows == null )
-            HttpContext.Items["GX_windows"] = windows = new List<GXWindow>();
-         windows.Add(window);
       }
 
       public string GetButtonType( )
