@@ -15,6 +15,19 @@ namespace Facturacion.Tests
    /// of its own) on a free port of 127.0.0.1.
    public sealed class WebHost : IDisposable
    {
+      // Hosts still running when the test run ends (a test class whose constructor failed is not
+      // disposed) are stopped then.
+      static readonly List<Process> running = new List<Process>();
+
+      static WebHost( )
+      {
+         AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+         {
+            foreach ( Process p in running.ToArray() )
+               if ( !p.HasExited ) p.Kill();
+         };
+      }
+
       public static readonly string WebFolder = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web"));
       public readonly string Root = Path.Combine(Path.GetTempPath(), "facturacion-" + Guid.NewGuid().ToString("N"));
       public int Port { get; private set; }
@@ -61,6 +74,7 @@ namespace Facturacion.Tests
          };
          info.EnvironmentVariables["MONO_IOMAP"] = "all";
          process = Process.Start(info);
+         lock ( running ) running.Add(process);
          process.OutputDataReceived += (s, e) => { };
          process.ErrorDataReceived += (s, e) => { if ( e.Data != null ) Console.Error.WriteLine(e.Data); };
          process.BeginOutputReadLine();
