@@ -59,7 +59,7 @@ namespace Facturacion.Tests
       public void RevenueSourceIsDeletedUnlessAReceiptUsesIt( )
       {
          Add("10");
-         host.Sql("INSERT INTO COQReciboDetalle VALUES ('EMP1', 1, '2024-01-01', 'A', 1, 1, 10)");
+         host.Sql("INSERT INTO COQReciboDetalle (CveFteMT, CveCaja, CveFecAsi, CveSerFol, CveFolio, CveDetFolio, CveFteIng, EjeEdoCta, PerEdoCta, ReciboDetImpAntesDev) VALUES ('EMP1', 1, '2024-01-01', 'A', 1, 1, 10, 2024, 1, 0)");
          Browser page = Form().Submit("EGET.", "CVEFTEMT", "EMP1", "CVEFTEING", "10").Submit("EDELETE.");
          Assert.Equal(new[] { "No se puede eliminar: hay registros de Conceptos que lo usan" }, page.Messages());
          host.Sql("DELETE FROM COQReciboDetalle");

@@ -22,22 +22,20 @@ namespace GeneXus.Metadata
          return Activator.CreateInstance(FindType(assemblyName, className), args);
       }
 
-      /// Runs a method of a new instance (built with ctorArgs) with the given arguments; the method's
-      /// out and ref parameters come back in args. Of overloaded methods, the one of the arguments'
-      /// types is taken.
+      /// Runs a method of a new instance (built with ctorArgs) with the given arguments: the public
+      /// method of that name (any case) and as many parameters; ref/out values come back in args.
       public static void Execute( string assemblyName, string className, object[] ctorArgs, string methodName, object[] args )
       {
          object instance = GetInstance(assemblyName, className, ctorArgs);
-         MethodInfo method;
+         MethodInfo method = Array.Find(instance.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance), m => string.Equals(m.Name, methodName, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == args.Length);
          try
          {
-            method = instance.GetType().GetMethod(methodName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+            method.Invoke(instance, args);
          }
-         catch ( AmbiguousMatchException )
+         catch ( TargetInvocationException e )
          {
-            method = instance.GetType().GetMethod(methodName, Array.ConvertAll(args, a => a == null ? typeof(object) : a.GetType()));
+            throw e.InnerException;
          }
-         method.Invoke(instance, args);
       }
    }
 }
