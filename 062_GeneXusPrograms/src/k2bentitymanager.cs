@@ -66,6 +66,14 @@ namespace GeneXus.Programs {
          get { return "T"+EntityName; }
       }
 
+      /// <summary>
+      /// Whether the transaction has an upload field: its form then posts files (multipart).
+      /// </summary>
+      protected virtual bool HasUpload
+      {
+         get { return false; }
+      }
+
       public override void webExecute( )
       {
          if ( initialized == 0 )

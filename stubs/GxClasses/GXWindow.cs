@@ -1,6 +1,6 @@
 // Stand-in for the generator's runtime library: a window a page opens (context.NewWindow) on a
 // URL. Pages here are plain HTML, so the window opens as the next page (see GxContext.NewWindow).
-namespace GeneXus.Utils
+namespace GeneXus.WebControls
 {
    public class GXWindow
    {

@@ -8,6 +8,7 @@ using System.Web;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Application
 {
@@ -82,6 +83,8 @@ namespace GeneXus.Application
       public HttpAjaxContext httpAjaxContext { get { return ajaxContext; } }
       public LocalUtil localUtil { get { return localUtilObj; } }
       public string wjLoc { get; set; } = "";
+      /// The delimited-file reader of the programs run in this context.
+      public GxFileIO FileIOInstance { get; } = new GxFileIO();
       public short nUserReturn { get; set; }
       public short wbHandled { get; set; }
       public short wbGlbDoneStart { get; set; }

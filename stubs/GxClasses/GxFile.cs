@@ -1,16 +1,21 @@
-// Stand-in for the generator's runtime library: a file of the application, named relative to a
-// base folder (the pages keep one for their uploaded files).
+// Stand-in for the generator's runtime library: a file of the program, given by its path (or the
+// folder that relative names are taken in).
 using System.IO;
 
 namespace GeneXus.Utils
 {
    public class GxFile
    {
-      readonly string baseDirectory;
-
-      public GxFile( string baseDirectory )
+      public GxFile( string path )
       {
-         this.baseDirectory = baseDirectory;
+         Source = path ?? "";
+      }
+
+      public string Source { get; set; }
+
+      public bool Exists( )
+      {
+         return File.Exists(Source);
       }
    }
 }

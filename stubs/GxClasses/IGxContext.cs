@@ -5,6 +5,7 @@ using System.Web;
 using GeneXus.Data;
 using GeneXus.Http;
 using GeneXus.Utils;
+using GeneXus.WebControls;
 
 namespace GeneXus.Application
 {
@@ -38,6 +39,7 @@ namespace GeneXus.Application
       bool isSmartDevice( );
       short ResponseContentType( string contentType );
       void Redirect( string url );
+      GxFileIO FileIOInstance { get; }
       void DispatchAjaxCommands( );
       string getJSONResponse( );
       void WriteHtmlText( string text );
