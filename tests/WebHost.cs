@@ -15,6 +15,19 @@ namespace Facturacion.Tests
    /// of its own) on a free port of 127.0.0.1.
    public sealed class WebHost : IDisposable
    {
+      // Hosts still running when the test run ends (a test class whose constructor failed is not
+      // disposed) are stopped then.
+      static readonly List<Process> running = new List<Process>();
+
+      static WebHost( )
+      {
+         AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+         {
+            foreach ( Process p in running.ToArray() )
+               if ( !p.HasExited ) p.Kill();
+         };
+      }
+
       public static readonly string WebFolder = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../web"));
       public readonly string Root = Path.Combine(Path.GetTempPath(), "facturacion-" + Guid.NewGuid().ToString("N"));
       public int Port { get; private set; }
@@ -61,6 +74,7 @@ namespace Facturacion.Tests
          };
          info.EnvironmentVariables["MONO_IOMAP"] = "all";
          process = Process.Start(info);
+         lock ( running ) running.Add(process);
          process.OutputDataReceived += (s, e) => { };
          process.ErrorDataReceived += (s, e) => { if ( e.Data != null ) Console.Error.WriteLine(e.Data); };
          process.BeginOutputReadLine();
@@ -199,16 +213,18 @@ namespace Facturacion.Tests
          return this;
       }
 
-      /// Submits the form as a browser does when it has a file field: multipart, with the file.
+      /// Submits the form as a browser does when a file is chosen (multipart), with the file in its
+      /// field.
       public Browser SubmitFile( string eventName, string fileField, string fileName, byte[] content, params string[] fieldValues )
       {
          Dictionary<string, string> fields = FormFields();
          for ( int i = 0; i + 1 < fieldValues.Length; i += 2 )
             fields[fieldValues[i]] = fieldValues[i + 1];
          fields["_EventName"] = eventName;
+         fields.Remove(fileField);
          MultipartFormDataContent form = new MultipartFormDataContent();
-         foreach ( KeyValuePair<string, string> f in fields )
-            form.Add(new StringContent(f.Value), f.Key);
+         foreach ( KeyValuePair<string, string> field in fields )
+            form.Add(new StringContent(field.Value), field.Key);
          form.Add(new ByteArrayContent(content), fileField, fileName);
          Html = Check(client.PostAsync(url, form).Result);
          return this;
@@ -230,8 +246,8 @@ namespace Facturacion.Tests
          foreach ( Match m in Regex.Matches(Html, "<input([^>]*)>") )
          {
             string name = Attr(m.Groups[1].Value, "name"), type = Attr(m.Groups[1].Value, "type");
-            // A browser posts no submit button but the one pressed, and no unchecked box.
-            if ( name != null && type != "submit" && ( type != "checkbox" || Regex.IsMatch(m.Groups[1].Value, "\\bchecked\\b") ) )
+            // A browser posts no submit button but the one pressed, and no unchecked box or radio button.
+            if ( name != null && type != "submit" && ( ( type != "checkbox" && type != "radio" ) || Regex.IsMatch(m.Groups[1].Value, "\\bchecked\\b") ) )
                fields[name] = Attr(m.Groups[1].Value, "value") ?? "";
          }
          foreach ( Match m in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>([^<]*)</textarea>") )

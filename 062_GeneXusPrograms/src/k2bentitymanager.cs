@@ -36,14 +36,26 @@ namespace GeneXus.Programs {
       /// <summary>
       /// The record's key as the transaction's parameter takes it.
       /// </summary>
-      protected abstract object KeyParm( long id );
+      protected virtual object KeyParm( long id )
+      {
+         return id;
+      }
 
       /// <summary>
-      /// How many key values follow the data source in the URL (and go to the transaction).
+      /// How many parts the record's key has after the data source (the URL carries them in turn).
       /// </summary>
       protected virtual int KeyCount
       {
          get { return 1; }
+      }
+
+      /// <summary>
+      /// The key's parts, as the URL gives them, as the transaction's parameters take them: by
+      /// default each a number, as KeyParm takes it.
+      /// </summary>
+      protected virtual object[] KeyParms( string[] keys )
+      {
+         return Array.ConvertAll(keys, key => KeyParm( (long)(NumberUtil.Val( key, "."))));
       }
 
       /// <summary>
@@ -88,17 +100,17 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The URL parameters, in the order the links write them: mode, data source, record key and
-      /// tab code.
+      /// The URL parameters, in the order the links write them: mode, data source, the record key's
+      /// parts and tab code.
       /// </summary>
       protected void INITPAR( )
       {
          AV8Mode = GetNextPar( );
          AV9CveFteMT = GetNextPar( );
-         AV10Id = new long[KeyCount];
+         AV10Keys = new string[KeyCount];
          for ( int i = 0; i < KeyCount; i++ )
          {
-            AV10Id[i] = (long)(NumberUtil.Val( GetNextPar( ), "."));
+            AV10Keys[i] = GetNextPar( );
          }
          AV11TabCode = GetNextPar( );
       }
@@ -139,21 +151,21 @@ namespace GeneXus.Programs {
          {
             WebComp_W0002.setjustcreated();
          }
-         Object[] parms = new Object[4+KeyCount];
-         parms[0] = "W0002";
-         parms[1] = "";
-         parms[2] = AV8Mode;
-         parms[3] = AV9CveFteMT;
-         for ( int i = 0; i < KeyCount; i++ )
-         {
-            parms[4+i] = KeyParm( AV10Id[i]);
-         }
-         WebComp_W0002.componentprepare(parms);
+         Object[] parms = new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT};
+         WebComp_W0002.componentprepare(ConcatParms( parms, KeyParms( AV10Keys)));
          WebComp_W0002.componentbind(new Object[] {(string)"",(string)"",(string)""});
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
          {
             WebComp_W0002.componentstart();
          }
+      }
+
+      static Object[] ConcatParms( Object[] first, Object[] second )
+      {
+         Object[] all = new Object[first.Length+second.Length];
+         first.CopyTo( all, 0);
+         second.CopyTo( all, first.Length);
+         return all;
       }
 
       /// <summary>
@@ -184,7 +196,7 @@ namespace GeneXus.Programs {
          context.CloseHtmlHeader();
          context.WriteHtmlText( "<body class=\"Form\">") ;
          context.skipLines(1);
-         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\""+(HasUpload ? " enctype=\"multipart/form-data\"" : "")+" action=\""+GetSelfLink( )+"\" class=\"Form\">") ;
+         context.WriteHtmlTextNl( "<form id=\"MAINFORM\" name=\"MAINFORM\" method=\"post\" enctype=\"multipart/form-data\" action=\""+GetSelfLink( )+"\" class=\"Form\">") ;
          GxWebStd.gx_hidden_field( context, "_EventName", "");
          GxWebStd.gx_hidden_field( context, "_EventGridId", "");
          GxWebStd.gx_hidden_field( context, "_EventRowId", "");
@@ -217,7 +229,12 @@ namespace GeneXus.Programs {
 
       public override string GetSelfLink( )
       {
-         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + "," + String.Join(",", Array.ConvertAll(AV10Id, id => UrlEncode("" +id))) + "," + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
+         string keys = "";
+         foreach ( string key in AV10Keys )
+         {
+            keys = keys + "," + UrlEncode(StringUtil.RTrim(key));
+         }
+         return formatLink("entitymanager"+EntityName.ToLower()+".aspx") + "?" + UrlEncode(StringUtil.RTrim(AV8Mode)) + "," + UrlEncode(StringUtil.RTrim(AV9CveFteMT)) + keys + "," + UrlEncode(StringUtil.RTrim(AV11TabCode)) ;
       }
 
       public override string GetPgmname( )
@@ -257,7 +274,7 @@ namespace GeneXus.Programs {
 
       private short initialized ;
       private short GxWebError ;
-      private long[] AV10Id ;
+      private string[] AV10Keys = new string[0] ;
       private string AV8Mode ;
       private string AV9CveFteMT ;
       private string AV11TabCode ;

@@ -22,11 +22,20 @@ namespace GeneXus.Metadata
          return Activator.CreateInstance(FindType(assemblyName, className), args);
       }
 
-      /// Runs a method of a new instance (built with ctorArgs) with the given arguments.
+      /// Runs a method of a new instance (built with ctorArgs) with the given arguments: the public
+      /// method of that name (any case) and as many parameters; ref/out values come back in args.
       public static void Execute( string assemblyName, string className, object[] ctorArgs, string methodName, object[] args )
       {
          object instance = GetInstance(assemblyName, className, ctorArgs);
-         instance.GetType().GetMethod(methodName, Array.ConvertAll(args, a => a.GetType())).Invoke(instance, args);
+         MethodInfo method = Array.Find(instance.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance), m => string.Equals(m.Name, methodName, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length == args.Length);
+         try
+         {
+            method.Invoke(instance, args);
+         }
+         catch ( TargetInvocationException e )
+         {
+            throw e.InnerException;
+         }
       }
    }
 }

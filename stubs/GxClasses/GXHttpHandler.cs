@@ -15,6 +15,7 @@ namespace GeneXus.Http
       protected bool IsMain;
       protected bool isStatic;
       string[] urlParms;
+      readonly System.Collections.Generic.Dictionary<string, string> changedPost = new System.Collections.Generic.Dictionary<string, string>();
       int nextParm;
       bool ajaxCallMode;
       bool ajaxEventMode;
@@ -68,11 +69,13 @@ namespace GeneXus.Http
       /// the hidden field of that name, so the last non-empty value wins.
       protected string cgiGet( string name )
       {
+         string changed;
+         if ( changedPost.TryGetValue(name, out changed) )
+            return changed;
          if ( context.HttpContext == null )
             return "";
-         string upload = Upload(name);
-         if ( upload != null )
-            return upload;
+         if ( PostedFile(name) != null )
+            return SavedFile(name);
          string[] values = context.HttpContext.Request.Form.GetValues(name);
          if ( values == null )
             values = context.HttpContext.Request.QueryString.GetValues(name);
@@ -88,37 +91,47 @@ namespace GeneXus.Http
          return result;
       }
 
-      /// A file posted in an upload field (a multipart form): kept in a file of the server for the
-      /// request, whose path is the field's value.
-      string Upload( string name )
+      /// A file posted in the field (a multipart form), or null.
+      System.Web.HttpPostedFile PostedFile( string name )
       {
-         HttpPostedFile file = context.HttpContext.Request.ContentType.StartsWith("multipart/", StringComparison.OrdinalIgnoreCase) ? context.HttpContext.Request.Files[name] : null;
-         if ( file == null || file.ContentLength == 0 )
-            return null;
-         string key = "gxupload:" + name;
-         if ( context.HttpContext.Items[key] == null )
+         System.Web.HttpPostedFile file = context.HttpContext.Request.Files[name];
+         return file != null && file.ContentLength > 0 ? file : null;
+      }
+
+      /// A posted file is kept in a temporary file of the same extension; its path is the value.
+      string SavedFile( string name )
+      {
+         string key = "GX_upload_" + name;
+         string path = context.HttpContext.Items[key] as string;
+         if ( path == null )
          {
             string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "gxupload", Guid.NewGuid().ToString("N"));
             System.IO.Directory.CreateDirectory(dir);
-            string path = System.IO.Path.Combine(dir, System.IO.Path.GetFileName(file.FileName.Replace('\\', '/')));
-            file.SaveAs(path);
+            path = System.IO.Path.Combine(dir, System.IO.Path.GetFileName(PostedFile(name).FileName));
+            PostedFile(name).SaveAs(path);
             context.HttpContext.Items[key] = path;
          }
-         return (string)context.HttpContext.Items[key];
+         return path;
       }
 
-      /// The name (without extension) of the file posted in an upload field.
+      /// The name, without its extension, of the file posted in the field.
       protected string CGIGetFileName( string name )
       {
-         string path = Upload(name);
-         return path == null ? "" : System.IO.Path.GetFileNameWithoutExtension(path);
+         System.Web.HttpPostedFile file = context.HttpContext == null ? null : PostedFile(name);
+         return file == null ? "" : System.IO.Path.GetFileNameWithoutExtension(file.FileName);
       }
 
-      /// The extension (without the dot) of the file posted in an upload field.
+      /// The extension, without its dot, of the file posted in the field.
       protected string CGIGetFileType( string name )
       {
-         string path = Upload(name);
-         return path == null ? "" : System.IO.Path.GetExtension(path).TrimStart('.');
+         System.Web.HttpPostedFile file = context.HttpContext == null ? null : PostedFile(name);
+         return file == null ? "" : System.IO.Path.GetExtension(file.FileName).TrimStart('.');
+      }
+
+      /// A control's property assigned for the Ajax answer.
+      protected void AssignProp( string prefix, bool sendAjax, string control, string property, string value, bool sendAlways )
+      {
+         context.httpAjaxContext.ajax_rsp_assign_prop(prefix, sendAjax, control, property, value);
       }
 
       /// A field validation call ("dyncall"): runs the page's public method of that name, its
@@ -146,6 +159,18 @@ namespace GeneXus.Http
                args[i] = Convert.ChangeType(NumberUtil.Val(parm, "."), type);
          }
          method.Invoke(this, args);
+      }
+
+      /// Replaces the value posted for a control, for what reads it later in the request.
+      protected void ChangePostValue( string name, string value )
+      {
+         changedPost[name] = value;
+      }
+
+      /// The request's Ajax answer (values and properties assigned).
+      protected HttpAjaxContext httpContext
+      {
+         get { return context.httpAjaxContext; }
       }
 
       /// A value of the page as the browser's copy of it gets it (the Ajax response).

@@ -39,7 +39,7 @@ namespace GeneXus
 
       /// The request's messages, errors (type 1) apart from notices. The first viewer of the page
       /// shows them (a master page's, when the page has one also); later ones stay empty.
-      public static void gx_msg_list( IGxContext context, string name, short displayMode, string style, string cssClass, string prefix, string forceDisplay )
+      public static void gx_msg_list( IGxContext context, string name, int displayMode, string style, string cssClass, string prefix, string forceDisplay )
       {
          msglist messages = context.GX_msglist;
          context.WriteHtmlTextNl("<div class=\"" + Enc(cssClass) + "\" id=\"" + Enc(prefix) + "gxErrorViewer\">");
@@ -106,7 +106,7 @@ namespace GeneXus
             gx_hidden_field(context, id, value);
             return;
          }
-         context.WriteHtmlText("<input type=\"text\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(enabled == 0 ? formattedValue : value) + "\" size=\"" + size + "\" maxlength=\"" + maxLength + "\" class=\"" + Enc(cssClass) + "\" style=\"text-align:" + Enc(align) + "\"" + (enabled == 0 ? " readonly=\"readonly\"" : "") + "/>");
+         context.WriteHtmlText("<input type=\"" + (isPassword == 1 ? "password" : "text") + "\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(enabled == 0 ? formattedValue : value) + "\" size=\"" + size + "\" maxlength=\"" + maxLength + "\" class=\"" + Enc(cssClass) + "\" style=\"text-align:" + Enc(align) + "\"" + (enabled == 0 ? " readonly=\"readonly\"" : "") + "/>");
       }
 
       /// An upload field with the name of the file it holds; a disabled one shows the name only.
@@ -124,6 +124,14 @@ namespace GeneXus
          context.WriteHtmlText("<textarea name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" cols=\"" + cols + "\" rows=\"" + rows + "\" class=\"" + Enc(cssClass) + "\"" + (enabled == 0 ? " readonly=\"readonly\"" : "") + ">" + HttpUtility.HtmlEncode(value ?? "") + "</textarea>");
       }
 
+      /// A check box that posts checkedValue when ticked (an unticked box posts nothing).
+      public static void gx_checkbox_ctrl( IGxContext context, string id, string value, string tooltip, string link, int visible, int enabled, string checkedValue, string caption, string style, string cssClass, string tags )
+      {
+         if ( visible == 0 )
+            return;
+         context.WriteHtmlText("<input type=\"checkbox\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(checkedValue) + "\" class=\"" + Enc(cssClass) + "\"" + (StringUtil.StrCmp(StringUtil.Trim(value), checkedValue) == 0 ? " checked=\"checked\"" : "") + (enabled == 0 ? " disabled=\"disabled\"" : "") + "/>" + HttpUtility.HtmlEncode(caption));
+      }
+
       /// A select of the combo's items; a disabled one posts its value through a hidden field.
       public static void gx_combobox_ctrl1( IGxContext context, GXCombobox combo, string id, string value, int size, string jsonclick, int format, string tooltip, string type, string role, int visible, int enabled, int readOnlyFlag, int autoComplete, int width, string widthUnit, int height, string heightUnit, string style, string cssClass, string tags, string placeholder, bool ajax, string help )
       {
@@ -133,6 +141,17 @@ namespace GeneXus
          for ( int i = 1; i <= combo.ItemCount; i++ )
             context.WriteHtmlText("<option value=\"" + Enc(combo.getItemValue(i)) + "\"" + (StringUtil.StrCmp(combo.getItemValue(i), value) == 0 ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(combo.getItemText(i)) + "</option>");
          context.WriteHtmlText("</select>");
+         if ( enabled == 0 )
+            gx_hidden_field(context, id, value);
+      }
+
+      /// A radio group: one button an item, the one of the value checked.
+      public static void gx_radio_ctrl( IGxContext context, GXRadio radio, string id, string value, string tooltip, int visible, int enabled, string style, string cssClass, string tags, string help )
+      {
+         if ( visible == 0 )
+            return;
+         for ( int i = 1; i <= radio.ItemCount; i++ )
+            context.WriteHtmlText("<label><input type=\"radio\" name=\"" + Enc(id) + "\" value=\"" + Enc(radio.getItemValue(i)) + "\" class=\"" + Enc(cssClass) + "\"" + (StringUtil.StrCmp(radio.getItemValue(i), value) == 0 ? " checked=\"checked\"" : "") + (enabled == 0 ? " disabled=\"disabled\"" : "") + "/>" + HttpUtility.HtmlEncode(radio.getItemText(i)) + "</label> ");
          if ( enabled == 0 )
             gx_hidden_field(context, id, value);
       }
