@@ -19,6 +19,65 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public partial class tconftimcfdinominaperiodo : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
+#if false // a second copy of members the part declares elsewhere: one copy is built
+      /// <summary>
+      /// A-prefixed fields hold the values on screen, and Z-prefixed fields hold them as last
+      /// loaded. The n-prefixed flags mark the matching key field as null.
+      /// </summary>
+      protected short AnyError ;
+      protected short nKeyPressed ;
+      protected short A181ConfTimCFDINominaPeriodoEje ;
+      protected short A182ConfTimCFDINominaPeriodo ;
+      protected short Z181ConfTimCFDINominaPeriodoEje ;
+      protected short Z182ConfTimCFDINominaPeriodo ;
+      protected short RcdFound22 ;
+      protected int A178ConfTimCFDINominaId ;
+      protected int Z178ConfTimCFDINominaId ;
+      protected string sPrefix ;
+      protected string A1CveFteMT ;
+      protected string GX_FocusControl ;
+      protected string edtCveFteMT_Internalname ;
+      protected string Gx_mode ;
+      protected string this_Class ;
+      protected string A183ConfTimCFDINominaPeriodoNombre ;
+      protected string Z1CveFteMT ;
+      protected string Z183ConfTimCFDINominaPeriodoNombre ;
+      protected string Z187ConfTimCFDINominaPeriodoEstado ;
+      protected string A187ConfTimCFDINominaPeriodoEstado ;
+      protected string sMode22 ;
+      protected DateTime A184ConfTimCFDINominaPeriodoFecIni ;
+      protected DateTime A185ConfTimCFDINominaPeriodoFecFin ;
+      protected DateTime A186ConfTimCFDINominaPeriodoFecVen ;
+      protected DateTime Z184ConfTimCFDINominaPeriodoFecIni ;
+      protected DateTime Z185ConfTimCFDINominaPeriodoFecFin ;
+      protected DateTime Z186ConfTimCFDINominaPeriodoFecVen ;
+      protected bool n178ConfTimCFDINominaId ;
+      protected bool n181ConfTimCFDINominaPeriodoEje ;
+      protected bool n182ConfTimCFDINominaPeriodo ;
+      protected IDataStoreProvider pr_default ;
+      /// <summary>
+      /// These are row buffers filled by the cursors. Index 0 holds the current row.
+      /// </summary>
+      protected string[] T000O8_A1CveFteMT ;
+      protected int[] T000O8_A178ConfTimCFDINominaId ;
+      protected bool[] T000O8_n178ConfTimCFDINominaId ;
+      protected short[] T000O8_A181ConfTimCFDINominaPeriodoEje ;
+      protected bool[] T000O8_n181ConfTimCFDINominaPeriodoEje ;
+      protected short[] T000O8_A182ConfTimCFDINominaPeriodo ;
+      protected bool[] T000O8_n182ConfTimCFDINominaPeriodo ;
+      protected string[] T000O9_A1CveFteMT ;
+      protected int[] T000O9_A178ConfTimCFDINominaId ;
+      protected bool[] T000O9_n178ConfTimCFDINominaId ;
+      protected short[] T000O9_A181ConfTimCFDINominaPeriodoEje ;
+      protected bool[] T000O9_n181ConfTimCFDINominaPeriodoEje ;
+      protected short[] T000O9_A182ConfTimCFDINominaPeriodo ;
+      protected bool[] T000O9_n182ConfTimCFDINominaPeriodo ;
+      protected string[] T000O10_A183ConfTimCFDINominaPeriodoNombre ;
+      protected DateTime[] T000O10_A184ConfTimCFDINominaPeriodoFecIni ;
+      protected DateTime[] T000O10_A185ConfTimCFDINominaPeriodoFecFin ;
+      protected DateTime[] T000O10_A186ConfTimCFDINominaPeriodoFecVen ;
+      protected string[] T000O10_A187ConfTimCFDINominaPeriodoEstado ;
+#endif
       /// <summary>
       /// Moves to the first record whose key sorts after the current one. RcdFound22 is 1 only when
       /// such a row was found and copied into the A fields.
