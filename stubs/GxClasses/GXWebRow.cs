@@ -24,19 +24,14 @@ namespace GeneXus.WebControls
          get { return html.ToString(); }
       }
 
-      static string Enc( object s )
-      {
-         return HttpUtility.HtmlAttributeEncode(System.Convert.ToString(s) ?? "");
-      }
-
       static string Link( string link, string content )
       {
-         return string.IsNullOrEmpty(link) ? content : "<a href=\"" + Enc(link) + "\">" + content + "</a>";
+         return string.IsNullOrEmpty(link) ? content : "<a href=\"" + GxWebStd.Enc(link) + "\">" + content + "</a>";
       }
 
       static string Hidden( string id, object value )
       {
-         return "<input type=\"hidden\" name=\"" + Enc(id) + "\" value=\"" + Enc(value) + "\"/>";
+         return "<input type=\"hidden\" name=\"" + GxWebStd.Enc(id) + "\" value=\"" + GxWebStd.Enc(value) + "\"/>";
       }
 
       /// The cell of a control of the given type ("edit", "bitmap", "combobox", "checkbox") with the
@@ -49,8 +44,8 @@ namespace GeneXus.WebControls
          if ( type == "bitmap" )
          {
             string url = System.Convert.ToString(props[1]), tooltip = System.Convert.ToString(props[9]);
-            string content = string.IsNullOrEmpty(url) ? HttpUtility.HtmlEncode(tooltip) : "<img src=\"" + Enc(url) + "\" alt=\"" + Enc(tooltip) + "\"/>";
-            html.Append("<span id=\"" + Enc(id) + "\" title=\"" + Enc(tooltip) + "\">" + Link(System.Convert.ToString(props[2]), content) + "</span>");
+            string content = string.IsNullOrEmpty(url) ? HttpUtility.HtmlEncode(tooltip) : "<img src=\"" + GxWebStd.Enc(url) + "\" alt=\"" + GxWebStd.Enc(tooltip) + "\"/>";
+            html.Append("<span id=\"" + GxWebStd.Enc(id) + "\" title=\"" + GxWebStd.Enc(tooltip) + "\">" + Link(System.Convert.ToString(props[2]), content) + "</span>");
          }
          else if ( type == "combobox" )
          {
@@ -59,19 +54,19 @@ namespace GeneXus.WebControls
             for ( int i = 1; i <= combo.ItemCount; i++ )
                if ( StringUtil.StrCmp(combo.getItemValue(i), value) == 0 )
                   text = combo.getItemText(i);
-            html.Append("<span id=\"" + Enc(id) + "\">" + HttpUtility.HtmlEncode(text) + "</span>" + Hidden(id, value));
+            html.Append("<span id=\"" + GxWebStd.Enc(id) + "\">" + HttpUtility.HtmlEncode(text) + "</span>" + Hidden(id, value));
          }
          else if ( type == "checkbox" )
          {
             string on = System.Convert.ToString(props[6]);
-            html.Append("<input type=\"checkbox\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(on) + "\"" + (StringUtil.StrCmp(System.Convert.ToString(props[1]), on) == 0 ? " checked" : "") + (System.Convert.ToInt32(props[5]) == 0 ? " disabled" : "") + "/>");
+            html.Append("<input type=\"checkbox\" name=\"" + GxWebStd.Enc(id) + "\" id=\"" + GxWebStd.Enc(id) + "\" value=\"" + GxWebStd.Enc(on) + "\"" + (StringUtil.StrCmp(System.Convert.ToString(props[1]), on) == 0 ? " checked" : "") + (System.Convert.ToInt32(props[5]) == 0 ? " disabled" : "") + "/>");
          }
          else if ( System.Convert.ToInt32(props[14]) != 0 )
-            html.Append("<input type=\"text\" name=\"" + Enc(id) + "\" id=\"" + Enc(id) + "\" value=\"" + Enc(props[1]) + "\"/>");
+            html.Append("<input type=\"text\" name=\"" + GxWebStd.Enc(id) + "\" id=\"" + GxWebStd.Enc(id) + "\" value=\"" + GxWebStd.Enc(props[1]) + "\"/>");
          else
          {
             string shown = System.Convert.ToString(props[2]);
-            html.Append("<span id=\"" + Enc(id) + "\" style=\"text-align:" + Enc(props[props.Length - 1]) + "\">" + Link(System.Convert.ToString(props[4]), HttpUtility.HtmlEncode(shown.Length > 0 ? shown : System.Convert.ToString(props[1]))) + "</span>" + Hidden(id, props[1]));
+            html.Append("<span id=\"" + GxWebStd.Enc(id) + "\" style=\"text-align:" + GxWebStd.Enc(props[props.Length - 1]) + "\">" + Link(System.Convert.ToString(props[4]), HttpUtility.HtmlEncode(shown.Length > 0 ? shown : System.Convert.ToString(props[1]))) + "</span>" + Hidden(id, props[1]));
          }
          html.Append("</td>");
       }

@@ -10,9 +10,10 @@ namespace GeneXus
 {
    public class GxWebStd
    {
-      static string Enc( string s )
+      /// A value as an HTML attribute's text.
+      internal static string Enc( object s )
       {
-         return HttpUtility.HtmlAttributeEncode(s ?? "");
+         return HttpUtility.HtmlAttributeEncode(System.Convert.ToString(s) ?? "");
       }
 
       public static void gx_hidden_field( IGxContext context, string name, string value )
