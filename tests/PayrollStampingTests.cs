@@ -15,7 +15,7 @@ namespace Facturacion.Tests
    /// stand-in and stores the UUID, through the running host.
    public class PayrollStampingTests : IDisposable
    {
-      readonly PacServer pac = new PacServer(Stamping.FreePort());
+      readonly PacServer pac = new PacServer(Stamping.FreePort(), "ACCESO-PRUEBAS");
       readonly WebHost host;
       readonly string certificate;
       readonly string page = "atimbradonomina.aspx?EMP1,1," + DateTime.Today.Year + ",23";

@@ -48,7 +48,7 @@ namespace Facturacion.Tests
       [Fact]
       public void TheProviderStampsASealedCfdiOnceAndRefusesTheRest( )
       {
-         using ( PacServer pac = new PacServer(Stamping.FreePort()) )
+         using ( PacServer pac = new PacServer(Stamping.FreePort(), "ACCESO") )
          {
             string seal = new FacturaElectronica().GenerarSello(key, Stamping.Password, "||3.2|x||");
             string stamped = pac.Stamp(Cfdi(seal), "ACCESO");

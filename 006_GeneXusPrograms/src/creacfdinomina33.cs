@@ -586,12 +586,12 @@ namespace GeneXus.Programs {
 				new reemplazacaracteresxml(context ).execute(  AV91XMLCadena, out  AV92CadenaXML) ;
 				// Each offset adds the length of the attribute prefix it searched for: UUID=" is
 				// 6, SelloSAT=" is 10, FechaTimbrado=" is 15. The values are then cut at fixed
-				// widths of 36, 345 and 19 characters.
+				// widths of 36, 344 (a SAT seal) and 19 characters.
 				AV38N_UUID = (long)(StringUtil.StringSearch( AV92CadenaXML, "UUID=\"", 1)+6);
 				AV37N_selloSAT = (long)(StringUtil.StringSearch( AV92CadenaXML, "SelloSAT=\"", 1)+10);
 				AV36N_FechaTimbrado = (long)(StringUtil.StringSearch( AV92CadenaXML, "FechaTimbrado=\"", 1)+15);
 				AV61UUID = StringUtil.Substring( AV92CadenaXML, (int)(AV38N_UUID), 36);
-				AV53selloSAT = StringUtil.Substring( AV92CadenaXML, (int)(AV37N_selloSAT), 345);
+				AV53selloSAT = StringUtil.Substring( AV92CadenaXML, (int)(AV37N_selloSAT), 344);
 				AV25Fecha = StringUtil.Substring( AV92CadenaXML, (int)(AV36N_FechaTimbrado), 19);
 				// The 19-character timestamp is split by position: year at 1–4, month at 6–7, day
 				// at 9–10 and time at 12–19. It is rebuilt in day/month/year order before CToD.

@@ -609,7 +609,7 @@ namespace GeneXus.Programs {
                AV42N_selloSAT = (long)(StringUtil.StringSearch( AV10CadenaXML, "SelloSAT=\"", 1)+10);
                AV41N_FechaTimbrado = (long)(StringUtil.StringSearch( AV10CadenaXML, "FechaTimbrado=\"", 1)+15);
                AV66UUID = StringUtil.Substring( AV10CadenaXML, (int)(AV43N_UUID), 36);
-               AV60selloSAT = StringUtil.Substring( AV10CadenaXML, (int)(AV42N_selloSAT), 345);
+               AV60selloSAT = StringUtil.Substring( AV10CadenaXML, (int)(AV42N_selloSAT), 344);
                AV26Fecha = StringUtil.Substring( AV10CadenaXML, (int)(AV41N_FechaTimbrado), 19);
                AV5AnioTimbrado = StringUtil.Substring( AV26Fecha, 1, 4);
                AV40MesTimbrado = StringUtil.Substring( AV26Fecha, 6, 2);
