@@ -24,7 +24,7 @@ namespace Facturacion.Tests
       {
          host = new WebHost("WSTimbreVirtual.Pruebas.Url", pac.Url);
          host.NewBrowser().Open(page);  // the first read makes the database
-         certificate = Stamping.MakeKey(Path.Combine(host.Root, "certificados_llaves", "EMP1.pfx"));
+         certificate = Stamping.MakeKey(Path.Combine(host.Root, "certificados_llaves", "EMP1.key"));
          foreach ( string sql in Stamping.Setup(certificate) )
             host.Sql(sql);
       }
@@ -104,7 +104,7 @@ namespace Facturacion.Tests
       [Fact]
       public void AReceiptTheProviderRefusesIsListedWithItsAnswer( )
       {
-         File.Delete(Path.Combine(host.Root, "certificados_llaves", "EMP1.pfx"));  // no key: no seal
+         File.Delete(Path.Combine(host.Root, "certificados_llaves", "EMP1.key"));  // no key: no seal
          Receipt(1, "LOPA800101AB1", "ANA");
          Browser assistant = host.NewBrowser().Open(page).Submit("E'GENERA CFDI'.");
          Assert.StartsWith("panelmuestraerrortimbrado.aspx", assistant.Url);

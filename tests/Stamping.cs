@@ -2,13 +2,18 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
-using System.Security.Cryptography;
-using Mono.Security.X509;
+using Org.BouncyCastle.Asn1.X509;
+using Org.BouncyCastle.Crypto;
+using Org.BouncyCastle.Crypto.Generators;
+using Org.BouncyCastle.Crypto.Operators;
+using Org.BouncyCastle.Math;
+using Org.BouncyCastle.Security;
+using Org.BouncyCastle.X509;
 
 namespace Facturacion.Tests
 {
-   /// Test data of the stamping parts: an issuer's key and certificate (a password-protected
-   /// PKCS#12 file, as the seal library reads it) and the rows of a payroll period with receipts.
+   /// Test data of the stamping parts: an issuer's key and certificate (the key as the SAT issues
+   /// it, a password-protected PKCS#8 file in DER) and the rows of a payroll period with receipts.
    public static class Stamping
    {
       public const string Password = "<KEY_PASSWORD_TEST>";
@@ -17,20 +22,19 @@ namespace Facturacion.Tests
       /// Writes the key file and gives the certificate in base64.
       public static string MakeKey( string file, string password = Password )
       {
-         RSA rsa = new RSACryptoServiceProvider(2048);
-         X509CertificateBuilder b = new X509CertificateBuilder(3);
-         b.SerialNumber = System.Text.Encoding.ASCII.GetBytes(NoCertificado);
-         b.IssuerName = b.SubjectName = "CN=EMP1 Pruebas";
-         b.NotBefore = DateTime.Now.AddDays(-1);
-         b.NotAfter = DateTime.Now.AddYears(2);
-         b.SubjectPublicKey = rsa;
-         b.Hash = "SHA256";
-         byte[] certificate = b.Sign(rsa);
-         PKCS12 p12 = new PKCS12 { Password = password };
-         p12.AddCertificate(new X509Certificate(certificate));
-         p12.AddPkcs8ShroudedKeyBag(rsa);
+         RsaKeyPairGenerator g = new RsaKeyPairGenerator();
+         g.Init(new KeyGenerationParameters(new SecureRandom(), 2048));
+         AsymmetricCipherKeyPair pair = g.GenerateKeyPair();
+         X509V3CertificateGenerator b = new X509V3CertificateGenerator();
+         b.SetSerialNumber(new BigInteger(1, System.Text.Encoding.ASCII.GetBytes(NoCertificado)));
+         b.SetIssuerDN(new X509Name("CN=EMP1 Pruebas"));
+         b.SetSubjectDN(new X509Name("CN=EMP1 Pruebas"));
+         b.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+         b.SetNotAfter(DateTime.UtcNow.AddYears(2));
+         b.SetPublicKey(pair.Public);
+         byte[] certificate = b.Generate(new Asn1SignatureFactory("SHA256WITHRSA", pair.Private)).GetEncoded();
          Directory.CreateDirectory(Path.GetDirectoryName(file));
-         File.WriteAllBytes(file, p12.GetBytes());
+         File.WriteAllBytes(file, PrivateKeyFactory.EncryptKey("PBEwithSHA-1and3-keyTripleDES-CBC", password.ToCharArray(), new byte[8], 2048, pair.Private));
          return Convert.ToBase64String(certificate);
       }
 
@@ -59,7 +63,7 @@ namespace Facturacion.Tests
                "VALUES ('EMP1', 1, '', '', '', 'Empresa Uno SA de CV', 'EUN010101AAA', '', '', '', '', '', '06000', '', '', '', 'MEXICO', 'M', '601', '', '', '', '', '')",
             $"INSERT INTO FEDatosFuenteCertificadoLlave VALUES ('EMP1', 1, 1, '{year}-01-01', '{year + 2}-01-01', '{NoCertificado}', '{certificate}')",
             "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ExpDetPref, ValTexPref, ValNumPref, ValOpcPref, ValTLaPref, FHAltPref, UsuAltPref, FHMantPref, UsuMantPre, DesCrePref, FecCrePref) VALUES "
-               + string.Join(", ", Preference("FACTURA", "SATARCKEYD", "certificados_llaves/EMP1.pfx"), Preference("FACTURA", "IDACCPAC", "ACCESO-PRUEBAS"),
+               + string.Join(", ", Preference("FACTURA", "SATARCKEYD", "certificados_llaves/EMP1.key"), Preference("FACTURA", "IDACCPAC", "ACCESO-PRUEBAS"),
                  Preference("FACTURA", "WSTIPOCFDI", "", 2), Preference("FACTURA", "SERIENOMIN", "NOM"), Preference("FACTURA", "FACTURALUG", "06000")),
             "INSERT INTO FEConfTimCFDINomina VALUES ('EMP1', 1, 'QUINCENAL', 'T', 0)",
             "INSERT INTO FEConfTimCFDINominaTipoNomina VALUES ('EMP1', 1, 'ORD', 'Ordinaria')",

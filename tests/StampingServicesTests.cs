@@ -21,7 +21,7 @@ namespace Facturacion.Tests
 
       public StampingServicesTests( )
       {
-         key = Path.Combine(dir, "EMP1.pfx");
+         key = Path.Combine(dir, "EMP1.key");
          certificate = Stamping.MakeKey(key);
       }
 
@@ -42,7 +42,7 @@ namespace Facturacion.Tests
          RSA issuer = new X509Certificate2(Convert.FromBase64String(certificate)).GetRSAPublicKey();
          Assert.True(issuer.VerifyData(Encoding.UTF8.GetBytes("||3.2|2026-12-01T10:00:00|egreso||"), Convert.FromBase64String(seal), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
          Assert.Equal("", new FacturaElectronica().GenerarSello(key, "otra", "||3.2||"));
-         Assert.Equal("", new FacturaElectronica().GenerarSello(Path.Combine(dir, "no.pfx"), Stamping.Password, "||3.2||"));
+         Assert.Equal("", new FacturaElectronica().GenerarSello(Path.Combine(dir, "no.key"), Stamping.Password, "||3.2||"));
       }
 
       [Fact]
@@ -50,7 +50,7 @@ namespace Facturacion.Tests
       {
          using ( PacServer pac = new PacServer(Stamping.FreePort(), "ACCESO") )
          {
-            string seal = new FacturaElectronica().GenerarSello(key, Stamping.Password, "||3.2|x||");
+            string seal = new FacturaElectronica().GenerarSello(key, Stamping.Password, PacServer.CadenaOriginal(System.Xml.Linq.XElement.Parse(Cfdi(""))));
             string stamped = pac.Stamp(Cfdi(seal), "ACCESO");
             Match tfd = Regex.Match(stamped, "version=\"1.0\" UUID=\"([^\"]{36})\" FechaTimbrado=\"([^\"]{19})\" selloCFD=\"([^\"]*)\" noCertificadoSAT=\"(\\d{20})\" selloSAT=\"([^\"]{172})\"");
             Assert.True(tfd.Success, stamped);
@@ -58,6 +58,8 @@ namespace Facturacion.Tests
             Assert.True(pac.SatKey.VerifyData(Encoding.UTF8.GetBytes(chain), Convert.FromBase64String(tfd.Groups[5].Value), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
             Assert.Contains("UUID=\"" + tfd.Groups[1].Value + "\"", pac.Stamp(Cfdi(seal), "ACCESO"));
             Assert.StartsWith("Error 100", pac.Stamp(Cfdi(seal), ""));
+            Assert.StartsWith("Error 100", pac.Stamp(Cfdi(seal), "OTRO"));
+            Assert.StartsWith("Error 302", pac.Stamp(Cfdi(seal).Replace("EUN010101AAA", "EUN010101AAB"), "ACCESO"));  // changed after sealing
             Assert.StartsWith("Error 301", pac.Stamp("<Comprobante", "ACCESO"));
             Assert.StartsWith("Error 302", pac.Stamp(Cfdi(""), "ACCESO"));
             Assert.StartsWith("Error 307", pac.Stamp(stamped, "ACCESO"));

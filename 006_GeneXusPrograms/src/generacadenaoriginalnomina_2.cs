@@ -258,19 +258,29 @@ namespace GeneXus.Programs {
             AV17Total = (decimal)(AV16Subtotal-AV27Descuentos+AV22TotalImpuestoTrasladado-AV21TotalImpuestoRetenido);
             // This assignment starts the string again from "||" plus the version. Everything after
             // it is appended with a single "|" separator.
+            // The XML's serie and folio are the receipt's plaza and folio, and its noCertificado the
+            // emitter's certificate number: the chain holds them where the SAT puts them.
+            /* Using cursor P003N11 */
+            pr_default.execute(9, new Object[] {A1CveFteMT, AV43TimNominaId});
+            if ( pr_default.getStatus(9) != 101 )
+            {
+               AV42TimbradoNominaPlaza = P003N11_A310TimbradoNominaPlaza[0];
+               AV90TimbradoNominaFolioRecibo = P003N11_A369TimbradoNominaFolioRecibo[0];
+            }
+            pr_default.close(9);
+            /* Using cursor P003N12 */
+            pr_default.execute(10, new Object[] {A1CveFteMT, AV37DatosFuenteId});
+            AV91NoCertificado = (pr_default.getStatus(10) != 101) ? P003N12_A91DatosFuenteCertificadoLlaveNoCertificado[0] : "";
+            pr_default.close(10);
             AV9CadenaOriginal = "||" + StringUtil.Trim( AV10Version);
+            AV9CadenaOriginal = AV9CadenaOriginal + "|" + StringUtil.Trim( StringUtil.Str( (decimal)(AV42TimbradoNominaPlaza), 10, 0));
+            if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV90TimbradoNominaFolioRecibo)) )
+            {
+               AV9CadenaOriginal = AV9CadenaOriginal + "|" + StringUtil.Trim( AV90TimbradoNominaFolioRecibo);
+            }
             AV9CadenaOriginal = AV9CadenaOriginal + "|" + StringUtil.Trim( StringUtil.Str( (decimal)(AV12Ejercicio), 10, 0)) + "-" + StringUtil.Trim( AV19StringMes) + "-" + StringUtil.Trim( AV20StringDia) + "T" + StringUtil.Trim( AV15Hora);
-            // Only "E" produces "egreso". Any other value, including an empty or null type,
-            // produces "ingreso".
-            if ( StringUtil.StrCmp(A236FacturasTipoComprobante, "E") == 0 )
-            {
-               AV9CadenaOriginal += "|egreso";
-            }
-            else
-            {
-               AV9CadenaOriginal += "|ingreso";
-            }
             AV9CadenaOriginal += "|PAGO EN UNA SOLA EXHIBICIÓN";
+            AV9CadenaOriginal = AV9CadenaOriginal + "|" + StringUtil.Trim( AV91NoCertificado);
             // Str(x, 14, 2) formats with two decimals and Trim removes the padding, so 1234.5
             // becomes "1234.50". Every amount in the string uses this format.
             AV9CadenaOriginal = AV9CadenaOriginal + "|" + StringUtil.Trim( StringUtil.Str( AV16Subtotal, 14, 2));
@@ -283,6 +293,16 @@ namespace GeneXus.Programs {
             }
             AV9CadenaOriginal += "|MXN";
             AV9CadenaOriginal = AV9CadenaOriginal + "|" + StringUtil.Trim( StringUtil.Str( AV17Total, 14, 2));
+            // Only "E" produces "egreso". Any other value, including an empty or null type,
+            // produces "ingreso".
+            if ( StringUtil.StrCmp(A236FacturasTipoComprobante, "E") == 0 )
+            {
+               AV9CadenaOriginal += "|egreso";
+            }
+            else
+            {
+               AV9CadenaOriginal += "|ingreso";
+            }
             AV9CadenaOriginal = AV9CadenaOriginal + "|" + StringUtil.Trim( AV41FacturasFormaDePago);
             // Free-text values such as the place of issue go through ppasautf8 before they are
             // appended. The RFC and issuer name in S12203 are appended without that step.
@@ -639,6 +659,11 @@ namespace GeneXus.Programs {
          P003N10_A104FacturaDetalleImpuestoTasa = new decimal[1] ;
          P003N10_A111FacturaDetalleImpuestoId = new int[1] ;
          P003N10_A94FacturaDetalleId = new int[1] ;
+         P003N11_A310TimbradoNominaPlaza = new int[1] ;
+         P003N11_A369TimbradoNominaFolioRecibo = new string[] {""} ;
+         P003N12_A91DatosFuenteCertificadoLlaveNoCertificado = new string[] {""} ;
+         AV90TimbradoNominaFolioRecibo = "";
+         AV91NoCertificado = "";
          AV29Preferen = "";
          AV30ValTexto = "";
          AV32ValOpcio = "";
@@ -675,6 +700,12 @@ namespace GeneXus.Programs {
                , new Object[] {
                P003N10_A1CveFteMT, P003N10_A26ImpuestosId, P003N10_A93FacturasId, P003N10_A107FacturaDetalleImpuestoPrecioBien, P003N10_A104FacturaDetalleImpuestoTasa, P003N10_A111FacturaDetalleImpuestoId, P003N10_A94FacturaDetalleId
                }
+               , new Object[] {
+               P003N11_A310TimbradoNominaPlaza, P003N11_A369TimbradoNominaFolioRecibo
+               }
+               , new Object[] {
+               P003N12_A91DatosFuenteCertificadoLlaveNoCertificado
+               }
             }
          );
          // The context error code is reset so that a value left by an earlier call is not read as
@@ -690,6 +721,11 @@ namespace GeneXus.Programs {
       private int AV8FacturasId ;
       private int A310TimbradoNominaPlaza ;
       private int AV42TimbradoNominaPlaza ;
+      private string AV90TimbradoNominaFolioRecibo ;
+      private string AV91NoCertificado ;
+      private int[] P003N11_A310TimbradoNominaPlaza ;
+      private string[] P003N11_A369TimbradoNominaFolioRecibo ;
+      private string[] P003N12_A91DatosFuenteCertificadoLlaveNoCertificado ;
       private int A93FacturasId ;
       private int A63DatosFuenteId ;
       private int AV37DatosFuenteId ;
@@ -846,6 +882,8 @@ namespace GeneXus.Programs {
          ,new ForEachCursor(def[6])
          ,new ForEachCursor(def[7])
          ,new ForEachCursor(def[8])
+         ,new ForEachCursor(def[9])
+         ,new ForEachCursor(def[10])
        };
     }
 
@@ -904,6 +942,16 @@ namespace GeneXus.Programs {
        // All reads use NOLOCK, so rows being changed by other transactions can be seen. In P003N3
        // the customer comes through a LEFT JOIN, so its fields can come back blank when the client
        // row is missing.
+       Object[] prmP003N11;
+       prmP003N11 = new Object[] {
+       new ParDef("@CveFteMT",GXType.NChar,2,0) ,
+       new ParDef("@AV43TimNominaId",GXType.Int64,10,0)
+       };
+       Object[] prmP003N12;
+       prmP003N12 = new Object[] {
+       new ParDef("@CveFteMT",GXType.NChar,2,0) ,
+       new ParDef("@AV37DatosFuenteId",GXType.Int32,9,0)
+       };
        def= new CursorDef[] {
            new CursorDef("P003N2", "SELECT t1.[CveFteMT], t1.[TimNominaId], t1.[TimbradoNominaPlaza] FROM ([TimbradoNomina] t1 WITH (NOLOCK) INNER JOIN [Sucursal] t2 WITH (NOLOCK) ON t2.[SucursalId] = t1.[SucursalId]) WHERE (t1.[TimNominaId] = @AV43TimNominaId) AND (t2.[CveFteMT] = @CveFteMT) ORDER BY t1.[TimNominaId]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP003N2,1, GxCacheFrequency.OFF ,true,false )
           ,new CursorDef("P003N3", "SELECT T1.[ClienteId], T1.[CveFteMT], T1.[FacturasId], T1.[FacturasFechaImpresion], T1.[FacturasFechaHoraImpresion], T1.[DatosFuenteId], T1.[FacturasFormaDePago], T1.[SerieId], T1.[FacturasTipoComprobante], T2.[ClienteRFC], T2.[ClienteRazonSocial], T2.[ClienteTipoPersona], T2.[ClienteApellidoMaterno], T2.[ClienteApellidoPaterno], T2.[ClienteNombre] FROM ([Facturas] T1 WITH (NOLOCK) LEFT JOIN [Cliente] T2 WITH (NOLOCK) ON T2.[ClienteId] = T1.[ClienteId]) WHERE (T1.[CveFteMT] = @CveFteMT) AND (T1.[FacturasId] = @AV8FacturasId) ORDER BY T1.[CveFteMT], T1.[FacturasId]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP003N3,1, GxCacheFrequency.OFF ,true,true )
@@ -914,6 +962,8 @@ namespace GeneXus.Programs {
           ,new CursorDef("P003N8", "SELECT [CveFteMT], [ImpuestosTipo], [ImpuestosId] FROM [Impuestos] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [ImpuestosTipo] = 'R' ORDER BY [CveFteMT], [ImpuestosTipo], [ImpuestosId]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP003N8,0, GxCacheFrequency.OFF ,true,false )
           ,new CursorDef("P003N9", "SELECT [CveFteMT], [ImpuestosTipo], [ImpuestosId] FROM [Impuestos] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [ImpuestosTipo] = 'T' ORDER BY [CveFteMT], [ImpuestosTipo], [ImpuestosId]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP003N9,0, GxCacheFrequency.OFF ,true,false )
           ,new CursorDef("P003N10", "SELECT [CveFteMT], [ImpuestosId], [FacturasId], [FacturaDetalleImpuestoPrecioBien], [FacturaDetalleImpuestoTasa], [FacturaDetalleImpuestoId], [FacturaDetalleId] FROM [FacturaDetalleImpuesto] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [FacturasId] = @AV8FacturasId and [ImpuestosId] = @AV26ImpuestosId ORDER BY [CveFteMT], [FacturasId], [FacturaDetalleId], [FacturaDetalleImpuestoId], [ImpuestosId] ,[CveFteMT], [FacturasId], [FacturaDetalleId], [FacturaDetalleImpuestoId], [ImpuestosId] ,[CveFteMT], [FacturasId], [FacturaDetalleId], [FacturaDetalleImpuestoId], [ImpuestosId]  OPTION (FAST 1)",true, GxErrorMask.GX_NOMASK, false, this,prmP003N10,1, GxCacheFrequency.OFF ,true,false )
+          ,new CursorDef("P003N11", "SELECT [TimbradoNominaPlaza], [TimbradoNominaFolioRecibo] FROM [FETimbradoNomina] WHERE [CveFteMT] = @CveFteMT AND [TimNominaId] = @AV43TimNominaId",false, GxErrorMask.GX_NOMASK, false, this,prmP003N11,1, GxCacheFrequency.OFF ,true,false )
+          ,new CursorDef("P003N12", "SELECT TOP 1 [DatosFuenteCertificadoLlaveNoCertificado] FROM [DatosFuente] WHERE [CveFteMT] = @CveFteMT AND [DatosFuenteId] = @AV37DatosFuenteId ORDER BY [CveFteMT], [DatosFuenteId]",false, GxErrorMask.GX_NOMASK, false, this,prmP003N12,1, GxCacheFrequency.OFF ,true,false )
        };
     }
 
@@ -1011,6 +1061,13 @@ namespace GeneXus.Programs {
                 ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
                 ((int[]) buf[5])[0] = rslt.getInt(6);
                 ((int[]) buf[6])[0] = rslt.getInt(7);
+                return;
+             case 9 :
+                ((int[]) buf[0])[0] = rslt.getInt(1);
+                ((string[]) buf[1])[0] = rslt.getString(2, 30);
+                return;
+             case 10 :
+                ((string[]) buf[0])[0] = rslt.getString(1, 20);
                 return;
        }
     }

@@ -342,10 +342,10 @@ namespace GeneXus.Programs {
             AV78Xml.WriteAttribute("version", "3.2");
             AV78Xml.WriteAttribute("fecha", StringUtil.Trim( AV25FechaHora));
             AV78Xml.WriteAttribute("tipoDeComprobante", "egreso");
-            // serie carries the plaza number formatted to width 10 with no decimals, and folio
+            // serie carries the plaza number with no decimals, and folio
             // carries the receipt folio from the payroll row, not the invoice series and folio.
-            AV78Xml.WriteAttribute("serie", StringUtil.Str( (decimal)(AV84TimbradoNominaPlaza), 10, 0));
-            AV78Xml.WriteAttribute("folio", AV94TimbradoNominaFolioRecibo);
+            AV78Xml.WriteAttribute("serie", StringUtil.Trim( StringUtil.Str( (decimal)(AV84TimbradoNominaPlaza), 10, 0)));
+            AV78Xml.WriteAttribute("folio", StringUtil.Trim( AV94TimbradoNominaFolioRecibo));
             // formaDePago is fixed text. The invoice's FormaDePago field feeds metodoDePago below
             // instead.
             AV78Xml.WriteAttribute("formaDePago", "PAGO EN UNA SOLA EXHIBICIÓN");
@@ -741,7 +741,7 @@ namespace GeneXus.Programs {
          }
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV45TimNominaBanco)) )
          {
-            AV78Xml.WriteAttribute("Banco", AV45TimNominaBanco);
+            AV78Xml.WriteAttribute("Banco", StringUtil.Trim( AV45TimNominaBanco));
          }
          // DateTime.MinValue is the empty marker left by the reader and by initialize. A missing
          // start of employment falls back to the initial pay date, so FechaInicioRelLaboral is

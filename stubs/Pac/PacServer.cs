@@ -158,37 +158,6 @@ namespace Pac
          return null;
       }
 
-      /// Why the emitter's seal does not hold, or null when it does.
-      static string CheckSeal( XElement root )
-      {
-         if ( Attribute(root, "NoCertificado").Length == 0 )
-            return "Error 303 - Falta el número de certificado del emisor";
-         X509Certificate2 certificate;
-         try
-         {
-            certificate = new X509Certificate2(Convert.FromBase64String(Attribute(root, "Certificado")));
-         }
-         catch ( Exception e ) when ( e is FormatException || e is CryptographicException )
-         {
-            return "Error 308 - Certificado no válido";
-         }
-         byte[] seal;
-         try
-         {
-            seal = Convert.FromBase64String(Attribute(root, "Sello"));
-         }
-         catch ( FormatException )
-         {
-            seal = new byte[0];
-         }
-         using ( RSA key = certificate.GetRSAPublicKey() )
-         {
-            if ( seal.Length == 0 || key == null || seal.Length * 8 != key.KeySize )
-               return "Error 302 - Sello mal formado o inválido";
-         }
-         return null;
-      }
-
       /// The CFDI with the provider's stamp added: UUID, stamp date, the emitter's seal and the
       /// provider's seal over the stamp's original chain.
       string AddStamp( XElement root )
