@@ -47,10 +47,12 @@ namespace Facturacion.Tests
          return port;
       }
 
-      static string Preference( string module, string key, string text, int number = 0 )
+      public static string Preference( string module, string key, string text, int number = 0, string option = "", string longText = "" )
       {
-         return $"('EMP1', {DateTime.Today.Year}, '{module}', '{key}', '', '{text}', {number}, '', '', '2026-01-01', 'ADMIN', '2026-01-01', 'ADMIN', '', '2026-01-01')";
+         return $"('EMP1', {DateTime.Today.Year}, '{module}', '{key}', '', '{text}', {number}, '{option}', '{longText}', '2026-01-01', 'ADMIN', '2026-01-01', 'ADMIN', '', '2026-01-01')";
       }
+
+      public const string Preferences = "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ExpDetPref, ValTexPref, ValNumPref, ValOpcPref, ValTLaPref, FHAltPref, UsuAltPref, FHMantPref, UsuMantPre, DesCrePref, FecCrePref) VALUES ";
 
       /// Issuer EMP1 with its certificate and stamping settings, payroll 1 (a type ORD) with period
       /// 23 (1 to 15 December of this year).
@@ -62,8 +64,7 @@ namespace Facturacion.Tests
             "INSERT INTO FEDatosFuente (CveFteMT, DatosFuenteId, DatosFuenteNombre, DatosFuenteApellidoPaterno, DatosFuenteApellidoMaterno, DatosFuenteRazonSocial, DatosFuenteRFC, DatosFuenteCedulaFiscal, DatosFuenteCURP, DatosFuenteCalle, DatosFuenteNumExt, DatosFuenteNumInt, DatosFuenteCodigoPostal, DatosFuenteColonia, DatosFuenteCiudad, DatosFuenteEstado, DatosFuentePais, DatosFuenteTipoPersona, DatosFuenteRegimenFiscal, DatosFuenteIndicacionFactura, DatosFuenteLogoTipoArchivo, DatosFuenteImagenCedulaFiscalTipoArchivo, DatosFuenteLogoNombreArchivo, DatosFuenteImagenCedulaFiscalNombreArchivo) " +
                "VALUES ('EMP1', 1, '', '', '', 'Empresa Uno SA de CV', 'EUN010101AAA', '', '', '', '', '', '06000', '', '', '', 'MEXICO', 'M', '601', '', '', '', '', '')",
             $"INSERT INTO FEDatosFuenteCertificadoLlave VALUES ('EMP1', 1, 1, '{year}-01-01', '{year + 2}-01-01', '{NoCertificado}', '{certificate}')",
-            "INSERT INTO XI000005 (CveFteMT, CveEjeMT, CveModApl, CvePref, ExpDetPref, ValTexPref, ValNumPref, ValOpcPref, ValTLaPref, FHAltPref, UsuAltPref, FHMantPref, UsuMantPre, DesCrePref, FecCrePref) VALUES "
-               + string.Join(", ", Preference("FACTURA", "SATARCKEYD", "certificados_llaves/EMP1.key"), Preference("FACTURA", "IDACCPAC", "ACCESO-PRUEBAS"),
+            Preferences + string.Join(", ", Preference("FACTURA", "SATARCKEYD", "certificados_llaves/EMP1.key"), Preference("FACTURA", "IDACCPAC", "ACCESO-PRUEBAS"),
                  Preference("FACTURA", "WSTIPOCFDI", "", 2), Preference("FACTURA", "SERIENOMIN", "NOM"), Preference("FACTURA", "FACTURALUG", "06000")),
             "INSERT INTO FEConfTimCFDINomina VALUES ('EMP1', 1, 'QUINCENAL', 'T', 0)",
             "INSERT INTO FEConfTimCFDINominaTipoNomina VALUES ('EMP1', 1, 'ORD', 'Ordinaria')",

@@ -3,13 +3,16 @@
 // knows; POST /ws/rest/comprobante (header Authorization: that token) takes the CFDI as JSON (the
 // program's FacturaSDT2 / FacturaSDTNomina), makes the CFDI 3.3 of its values (no seal of the
 // emitter) and stamps it; POST /cfdi33/issue/v3 (Authorization: a configured or issued token)
-// takes a sealed CFDI 3.3 in the multipart part "xml", checks it and stamps it.
+// takes a CFDI 3.3 in the multipart part "xml", checks its seal and stamps it; one that comes
+// without a seal (Sello, NoCertificado and Certificado blank, as the program sends it) is sealed
+// first with the emitter's certificate and key that the provider holds (AddCsd, --csd).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Web.Script.Serialization;
 using System.Xml.Linq;
@@ -20,6 +23,34 @@ namespace Pac
    {
       static readonly XNamespace Nomina12 = "http://www.sat.gob.mx/nomina12";
       readonly Dictionary<string, string> users = new Dictionary<string, string>();
+      readonly Dictionary<string, string[]> csds = new Dictionary<string, string[]>();
+
+      /// The certificate (base64 of the .cer) and key (.key file and its password) of an emitter
+      /// that has the provider seal its CFDI.
+      public void AddCsd( string rfc, string keyFile, string password, string certificate )
+      {
+         lock ( accessIds )
+            csds[rfc] = new[] {keyFile, password, certificate};
+      }
+
+      /// Seals a CFDI that came without a seal with its emitter's certificate and key, or says why not.
+      string Seal( XElement root )
+      {
+         string rfc = (string)root.Element(Cfd3 + "Emisor")?.Attribute("Rfc") ?? "";
+         string[] csd;
+         lock ( accessIds )
+            if ( !csds.TryGetValue(rfc.Trim(), out csd) )
+               return "Error 303 - El emisor " + rfc + " no tiene certificado con el proveedor";
+         X509Certificate2 certificate = new X509Certificate2(Convert.FromBase64String(csd[2]));
+         string serial = certificate.SerialNumber;
+         string number = "";
+         for ( int i = 0; i + 1 < serial.Length; i += 2 )
+            number += (char)Convert.ToByte(serial.Substring(i, 2), 16);
+         root.SetAttributeValue("NoCertificado", number);
+         root.SetAttributeValue("Certificado", csd[2]);
+         root.SetAttributeValue("Sello", new ElectronicInvoice.FacturaElectronica().GenerarSello(csd[0], csd[1], CadenaOriginal(root)));
+         return null;
+      }
 
       /// A user of the REST service and its password.
       public void AddUser( string user, string password )
@@ -74,6 +105,8 @@ namespace Pac
          string refused = Read(Part(request.ContentType, body, "xml"), out root);
          if ( refused == null && Attribute(root, "Version") != "3.3" )
             refused = "Error 301 - El comprobante no es CFDI 3.3";
+         if ( refused == null && Attribute(root, "Sello").Length == 0 && Attribute(root, "NoCertificado").Length == 0 )
+            refused = Seal(root);
          refused = refused ?? CheckSeal(root);
          if ( refused != null )
             return Json(400, "{\"message\":\"" + Escape(refused) + "\",\"status\":\"error\"}");
@@ -120,7 +153,7 @@ namespace Pac
          {
             XNamespace ns = member.Key == "Nomina" ? Nomina12 : e.Name.Namespace;
             if ( member.Value is IDictionary<string, object> )
-               e.Add(ToXml(ns + member.Key, (IDictionary<string, object>)member.Value));
+               AddElement(e, ToXml(ns + member.Key, (IDictionary<string, object>)member.Value));
             else if ( member.Value is IEnumerable && !(member.Value is string) )
             {
                foreach ( IDictionary<string, object> item in ((IEnumerable)member.Value).OfType<IDictionary<string, object>>() )
@@ -128,7 +161,7 @@ namespace Pac
                   if ( member.Key == "any" )
                      AddContent(e, item);
                   else
-                     e.Add(ToXml(ns + member.Key, item));
+                     AddElement(e, ToXml(ns + member.Key, item));
                }
             }
             else
@@ -138,6 +171,13 @@ namespace Pac
                   e.SetAttributeValue(member.Key, value);
             }
          }
+      }
+
+      /// An element that holds something (an empty one is left out).
+      static void AddElement( XElement parent, XElement e )
+      {
+         if ( e.HasAttributes || e.HasElements )
+            parent.Add(e);
       }
 
       /// The content of a multipart body's part of that name ("" when there is none).

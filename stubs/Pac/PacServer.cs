@@ -211,6 +211,7 @@ namespace Pac
          int port = 8091;
          List<string> access = new List<string>();
          List<string[]> users = new List<string[]>();
+         List<string[]> csds = new List<string[]>();
          for ( int i = 0; i + 1 < args.Length; i += 2 )
          {
             if ( args[i] == "--port" )
@@ -219,18 +220,22 @@ namespace Pac
                access.Add(args[i + 1]);
             else if ( args[i] == "--user" && args[i + 1].Contains(":") )
                users.Add(args[i + 1].Split(new[] {':'}, 2));
+            else if ( args[i] == "--csd" && args[i + 1].Split(':').Length == 4 )
+               csds.Add(args[i + 1].Split(':'));
             else
                args = new string[1];
          }
          if ( args.Length % 2 != 0 )
          {
-            Console.Error.WriteLine("usage: Pac.exe [--port N] [--access ID-OR-TOKEN]... [--user USER:PASSWORD]...");
+            Console.Error.WriteLine("usage: Pac.exe [--port N] [--access ID-OR-TOKEN]... [--user USER:PASSWORD]... [--csd RFC:KEY-FILE:CER-FILE:PASSWORD]...");
             return 2;
          }
          using ( PacServer pac = new PacServer(port, access.ToArray()) )
          {
             foreach ( string[] u in users )
                pac.AddUser(u[0], u[1]);
+            foreach ( string[] c in csds )
+               pac.AddCsd(c[0], c[1], c[3], Convert.ToBase64String(File.ReadAllBytes(c[2])));
             Console.WriteLine("Stamping services (stand-in) on http://127.0.0.1:" + port + "/");
             Thread.Sleep(Timeout.Infinite);
          }
