@@ -149,6 +149,12 @@ namespace GeneXus.Programs
 				// A46UnidadMedidaId already held.
 				A46UnidadMedidaId = T00094_A46UnidadMedidaId[0];
 				context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A46UnidadMedidaId", A46UnidadMedidaId);
+				// The line keeps its good's unit when the form's hidden field comes back empty.
+				if ( String.IsNullOrEmpty(StringUtil.RTrim( A418FacturaDetalleUnidadMedida)) )
+				{
+					A418FacturaDetalleUnidadMedida = A46UnidadMedidaId;
+					n418FacturaDetalleUnidadMedida = false;
+				}
 			}
 			// The cursor is closed as soon as its row is read, so the next lookup starts from a
 			// clean state.

@@ -1,4 +1,5 @@
 using System;
+using System.Xml.Serialization;
 using GeneXus.Application;
 using GeneXus.Utils;
 namespace GeneXus.Programs
@@ -20,96 +21,112 @@ namespace GeneXus.Programs
          initialize();
       }
 
+      [XmlElement(ElementName="Version")]
       public string gxTpr_Version
       {
          get { return gxTv_SdtFacturaSDT2_Version ; }
          set { gxTv_SdtFacturaSDT2_Version = value; }
       }
 
+      [XmlElement(ElementName="Serie")]
       public string gxTpr_Serie
       {
          get { return gxTv_SdtFacturaSDT2_Serie ; }
          set { gxTv_SdtFacturaSDT2_Serie = value; }
       }
 
+      [XmlElement(ElementName="Folio")]
       public string gxTpr_Folio
       {
          get { return gxTv_SdtFacturaSDT2_Folio ; }
          set { gxTv_SdtFacturaSDT2_Folio = value; }
       }
 
+      [XmlElement(ElementName="Fecha")]
       public string gxTpr_Fecha
       {
          get { return gxTv_SdtFacturaSDT2_Fecha ; }
          set { gxTv_SdtFacturaSDT2_Fecha = value; }
       }
 
+      [XmlElement(ElementName="FormaPago")]
       public string gxTpr_Formapago
       {
          get { return gxTv_SdtFacturaSDT2_Formapago ; }
          set { gxTv_SdtFacturaSDT2_Formapago = value; }
       }
 
+      [XmlElement(ElementName="SubTotal")]
       public string gxTpr_Subtotal
       {
          get { return gxTv_SdtFacturaSDT2_Subtotal ; }
          set { gxTv_SdtFacturaSDT2_Subtotal = value; }
       }
 
+      [XmlElement(ElementName="Descuento")]
       public string gxTpr_Descuento
       {
          get { return gxTv_SdtFacturaSDT2_Descuento ; }
          set { gxTv_SdtFacturaSDT2_Descuento = value; }
       }
 
+      [XmlElement(ElementName="Moneda")]
       public string gxTpr_Moneda
       {
          get { return gxTv_SdtFacturaSDT2_Moneda ; }
          set { gxTv_SdtFacturaSDT2_Moneda = value; }
       }
 
+      [XmlElement(ElementName="Total")]
       public string gxTpr_Total
       {
          get { return gxTv_SdtFacturaSDT2_Total ; }
          set { gxTv_SdtFacturaSDT2_Total = value; }
       }
 
+      [XmlElement(ElementName="TipoDeComprobante")]
       public string gxTpr_Tipodecomprobante
       {
          get { return gxTv_SdtFacturaSDT2_Tipodecomprobante ; }
          set { gxTv_SdtFacturaSDT2_Tipodecomprobante = value; }
       }
 
+      [XmlElement(ElementName="MetodoPago")]
       public string gxTpr_Metodopago
       {
          get { return gxTv_SdtFacturaSDT2_Metodopago ; }
          set { gxTv_SdtFacturaSDT2_Metodopago = value; }
       }
 
+      [XmlElement(ElementName="LugarExpedicion")]
       public string gxTpr_Lugarexpedicion
       {
          get { return gxTv_SdtFacturaSDT2_Lugarexpedicion ; }
          set { gxTv_SdtFacturaSDT2_Lugarexpedicion = value; }
       }
 
+      [XmlElement(ElementName="Emisor")]
       public SdtFacturaSDT2_Emisor gxTpr_Emisor
       {
          get { return gxTv_SdtFacturaSDT2_Emisor ; }
          set { gxTv_SdtFacturaSDT2_Emisor = value; }
       }
 
+      [XmlElement(ElementName="Receptor")]
       public SdtFacturaSDT2_Receptor gxTpr_Receptor
       {
          get { return gxTv_SdtFacturaSDT2_Receptor ; }
          set { gxTv_SdtFacturaSDT2_Receptor = value; }
       }
 
+      [XmlElement(ElementName="Conceptos")]
       public SdtFacturaSDT2_Conceptos gxTpr_Conceptos
       {
          get { return gxTv_SdtFacturaSDT2_Conceptos ; }
          set { gxTv_SdtFacturaSDT2_Conceptos = value; }
       }
 
+      [XmlElement(ElementName="Impuestos")]
       public SdtFacturaSDT2_Impuestos gxTpr_Impuestos
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos ; }
@@ -171,18 +188,21 @@ namespace GeneXus.Programs
          initialize();
       }
 
+      [XmlElement(ElementName="Rfc")]
       public string gxTpr_Rfc
       {
          get { return gxTv_SdtFacturaSDT2_Emisor_Rfc ; }
          set { gxTv_SdtFacturaSDT2_Emisor_Rfc = value; }
       }
 
+      [XmlElement(ElementName="Nombre")]
       public string gxTpr_Nombre
       {
          get { return gxTv_SdtFacturaSDT2_Emisor_Nombre ; }
          set { gxTv_SdtFacturaSDT2_Emisor_Nombre = value; }
       }
 
+      [XmlElement(ElementName="RegimenFiscal")]
       public string gxTpr_Regimenfiscal
       {
          get { return gxTv_SdtFacturaSDT2_Emisor_Regimenfiscal ; }
@@ -218,18 +238,21 @@ namespace GeneXus.Programs
          initialize();
       }
 
+      [XmlElement(ElementName="Rfc")]
       public string gxTpr_Rfc
       {
          get { return gxTv_SdtFacturaSDT2_Receptor_Rfc ; }
          set { gxTv_SdtFacturaSDT2_Receptor_Rfc = value; }
       }
 
+      [XmlElement(ElementName="Nombre")]
       public string gxTpr_Nombre
       {
          get { return gxTv_SdtFacturaSDT2_Receptor_Nombre ; }
          set { gxTv_SdtFacturaSDT2_Receptor_Nombre = value; }
       }
 
+      [XmlElement(ElementName="UsoCFDI")]
       public string gxTpr_Usocfdi
       {
          get { return gxTv_SdtFacturaSDT2_Receptor_Usocfdi ; }
@@ -265,6 +288,7 @@ namespace GeneXus.Programs
          initialize();
       }
 
+      [XmlElement(ElementName="Concepto")]
       public GXBaseCollection<SdtFacturaSDT2_Conceptos_ConceptoItem> gxTpr_Concepto
       {
          get { return gxTv_SdtFacturaSDT2_Conceptos_Concepto ; }
@@ -296,54 +320,63 @@ namespace GeneXus.Programs
          initialize();
       }
 
+      [XmlElement(ElementName="ClaveProdServ")]
       public string gxTpr_Claveprodserv
       {
          get { return gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Claveprodserv ; }
          set { gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Claveprodserv = value; }
       }
 
+      [XmlElement(ElementName="NoIdentificacion")]
       public string gxTpr_Noidentificacion
       {
          get { return gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Noidentificacion ; }
          set { gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Noidentificacion = value; }
       }
 
+      [XmlElement(ElementName="Cantidad")]
       public decimal gxTpr_Cantidad
       {
          get { return gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Cantidad ; }
          set { gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Cantidad = value; }
       }
 
+      [XmlElement(ElementName="ClaveUnidad")]
       public string gxTpr_Claveunidad
       {
          get { return gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Claveunidad ; }
          set { gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Claveunidad = value; }
       }
 
+      [XmlElement(ElementName="Unidad")]
       public string gxTpr_Unidad
       {
          get { return gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Unidad ; }
          set { gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Unidad = value; }
       }
 
+      [XmlElement(ElementName="Descripcion")]
       public string gxTpr_Descripcion
       {
          get { return gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Descripcion ; }
          set { gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Descripcion = value; }
       }
 
+      [XmlElement(ElementName="ValorUnitario")]
       public string gxTpr_Valorunitario
       {
          get { return gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Valorunitario ; }
          set { gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Valorunitario = value; }
       }
 
+      [XmlElement(ElementName="Importe")]
       public string gxTpr_Importe
       {
          get { return gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Importe ; }
          set { gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Importe = value; }
       }
 
+      [XmlElement(ElementName="Descuento")]
       public string gxTpr_Descuento
       {
          get { return gxTv_SdtFacturaSDT2_Conceptos_ConceptoItem_Descuento ; }
@@ -390,24 +423,28 @@ namespace GeneXus.Programs
          initialize();
       }
 
+      [XmlElement(ElementName="TotalImpuestosRetenidos")]
       public string gxTpr_Totalimpuestosretenidos
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Totalimpuestosretenidos ; }
          set { gxTv_SdtFacturaSDT2_Impuestos_Totalimpuestosretenidos = value; }
       }
 
+      [XmlElement(ElementName="TotalImpuestosTrasladados")]
       public string gxTpr_Totalimpuestostrasladados
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Totalimpuestostrasladados ; }
          set { gxTv_SdtFacturaSDT2_Impuestos_Totalimpuestostrasladados = value; }
       }
 
+      [XmlElement(ElementName="Retenciones")]
       public SdtFacturaSDT2_Impuestos_Retenciones gxTpr_Retenciones
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Retenciones ; }
          set { gxTv_SdtFacturaSDT2_Impuestos_Retenciones = value; }
       }
 
+      [XmlElement(ElementName="Traslados")]
       public SdtFacturaSDT2_Impuestos_Traslados gxTpr_Traslados
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Traslados ; }
@@ -445,6 +482,7 @@ namespace GeneXus.Programs
          initialize();
       }
 
+      [XmlElement(ElementName="Retencion")]
       public GXBaseCollection<SdtFacturaSDT2_Impuestos_Retenciones_RetencionItem> gxTpr_Retencion
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Retenciones_Retencion ; }
@@ -476,24 +514,28 @@ namespace GeneXus.Programs
          initialize();
       }
 
+      [XmlElement(ElementName="Impuesto")]
       public string gxTpr_Impuesto
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Retenciones_RetencionItem_Impuesto ; }
          set { gxTv_SdtFacturaSDT2_Impuestos_Retenciones_RetencionItem_Impuesto = value; }
       }
 
+      [XmlElement(ElementName="TipoFactor")]
       public string gxTpr_Tipofactor
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Retenciones_RetencionItem_Tipofactor ; }
          set { gxTv_SdtFacturaSDT2_Impuestos_Retenciones_RetencionItem_Tipofactor = value; }
       }
 
+      [XmlElement(ElementName="TasaOCuota")]
       public decimal gxTpr_Tasaocuota
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Retenciones_RetencionItem_Tasaocuota ; }
          set { gxTv_SdtFacturaSDT2_Impuestos_Retenciones_RetencionItem_Tasaocuota = value; }
       }
 
+      [XmlElement(ElementName="Importe")]
       public string gxTpr_Importe
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Retenciones_RetencionItem_Importe ; }
@@ -530,6 +572,7 @@ namespace GeneXus.Programs
          initialize();
       }
 
+      [XmlElement(ElementName="Traslado")]
       public GXBaseCollection<SdtFacturaSDT2_Impuestos_Traslados_TrasladoItem> gxTpr_Traslado
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Traslados_Traslado ; }
@@ -561,24 +604,28 @@ namespace GeneXus.Programs
          initialize();
       }
 
+      [XmlElement(ElementName="Impuesto")]
       public string gxTpr_Impuesto
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Traslados_TrasladoItem_Impuesto ; }
          set { gxTv_SdtFacturaSDT2_Impuestos_Traslados_TrasladoItem_Impuesto = value; }
       }
 
+      [XmlElement(ElementName="TipoFactor")]
       public string gxTpr_Tipofactor
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Traslados_TrasladoItem_Tipofactor ; }
          set { gxTv_SdtFacturaSDT2_Impuestos_Traslados_TrasladoItem_Tipofactor = value; }
       }
 
+      [XmlElement(ElementName="TasaOCuota")]
       public decimal gxTpr_Tasaocuota
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Traslados_TrasladoItem_Tasaocuota ; }
          set { gxTv_SdtFacturaSDT2_Impuestos_Traslados_TrasladoItem_Tasaocuota = value; }
       }
 
+      [XmlElement(ElementName="Importe")]
       public string gxTpr_Importe
       {
          get { return gxTv_SdtFacturaSDT2_Impuestos_Traslados_TrasladoItem_Importe ; }

@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using Mono.Data.Sqlite;
+using Pac;
+using Xunit;
+
+namespace Facturacion.Tests
+{
+   /// Invoices stamped as CFDI 3.3 through the provider's REST service (the stand-in stubs/Pac):
+   /// invoice 1 entered with the pages (InvoiceLinesTests), its lines of CUA001 with VAT at 16%.
+   public class InvoiceCfdi33StampingTests : IDisposable
+   {
+      readonly PacServer pac = new PacServer(Stamping.FreePort(), "TOKEN-INFINITO");
+      // The sink holds its port before the host looks for a free one.
+      readonly MailSink sink = new MailSink();
+      readonly WebHost host = new WebHost();
+      readonly string certificate;
+
+      public InvoiceCfdi33StampingTests( )
+      {
+         pac.AddUser("USR33", "PWD33");
+         InvoiceLinesTests.Seed(host);
+         host.Sql("UPDATE FEFacturas SET FacturasCorreoElectronico = 'ana@cliente.test', FacturasTipoComprobante = 'I', FacturaReferenciaPago = '01', FacturasMetodoPago = 'PUE', FacturasUsoCFDI = 'G03'");
+         host.Sql("INSERT INTO TNEMAILCONFIGURACION (CveFteMT, EmailConfigId, EmailConfigTrabajar, EmailConfigDe, EmailConfigDeNombre, EmailConfigServidorSMTP, EmailConfigServidorSMTPPuerto, EmailConfigAutenticacion, EmailConfigLogin, EmailConfigPassword) VALUES ('EMP1', 1, 'S', 'facturas@emp1.test', 'Facturas', '127.0.0.1', " + sink.Port + ", 1, 'facturas', 'secreto')");
+         certificate = Stamping.MakeKey(Path.Combine(host.Root, "certificados_llaves", "EMP1.key"));
+         pac.AddCsd("EUN010101AAA", Path.Combine(host.Root, "certificados_llaves", "EMP1.key"), Stamping.Password, certificate);
+         int year = DateTime.Today.Year;
+         host.Sql($"INSERT INTO FEDatosFuenteCertificadoLlave VALUES ('EMP1', 1, 1, '{year}-01-01', '{year + 2}-01-01', '{Stamping.NoCertificado}', '{certificate}')");
+         string url = "http://127.0.0.1:" + pac.Port;
+         host.Sql(Stamping.Preferences + string.Join(", ", Stamping.Preference("COATL", "DIRURLPAC3", url), Stamping.Preference("COATL", "IDACCPAC", "USR33"), Stamping.Preference("COATL", "PASSIDPAC", "PWD33"),
+            Stamping.Preference("COATL", "KEYPWDPAC3", "KEY1"), Stamping.Preference("COATL", "CERPWDPAC3", "CER1"), Stamping.Preference("COATL", "CONSMARFAC", url, 0, "", "TOKEN-INFINITO"),
+            Stamping.Preference("FACTURA", "FACTURALUG", "06600")));
+      }
+
+      public void Dispose( )
+      {
+         host.Dispose();
+         pac.Dispose();
+         sink.Dispose();
+      }
+
+      List<object[]> Rows( string sql )
+      {
+         List<object[]> rows = new List<object[]>();
+         using ( SqliteConnection c = new SqliteConnection("Data Source=" + Path.Combine(host.Root, "App_Data", "facturacion.db")) )
+         {
+            c.Open();
+            using ( SqliteDataReader r = new SqliteCommand(sql, c).ExecuteReader() )
+               while ( r.Read() )
+               {
+                  object[] row = new object[r.FieldCount];
+                  r.GetValues(row);
+                  rows.Add(row);
+               }
+         }
+         return rows;
+      }
+
+      /// A line of 3 CUA001 at 25.50 with its description, entered with the invoice lines' page.
+      void AddLine( )
+      {
+         host.NewBrowser().Open("entitymanagerfacturadetalle.aspx?INS,EMP1,1,0,").Submit("W0002EENTER.", "W0002BIENESSERVICIOSID", "CUA001", "W0002FACTURADETALLECANTIDAD", "3",
+            "W0002FACTURADETALLEBIENSERVICIOPRECIO", "25.50", "W0002FACTURADETALLEDESCUENTOBIENSERVICIO", "0", "W0002FACTURADETALLEDESCRIPCIONEXT", "Cuaderno profesional");
+      }
+
+      [Fact]
+      public void AListOfInvoicesIsStampedFromItsJsonAndSentByMail( )
+      {
+         AddLine();
+         string list = "<SdtFacturas xmlns=\"Facturacion\"><SdtFacturasItem><FacturasId>1</FacturasId></SdtFacturasItem></SdtFacturas>";
+         Browser page = host.NewBrowser().Open("genererxmljsonmultiple.aspx?EMP1," + WebUtility.UrlEncode(list) + ",N,N");
+         Assert.StartsWith("cfdipdfxmlmultiple.aspx?EMP1,N", page.Url);
+         object[] invoice = Rows("SELECT FacturasEstado, FacturasUUID, FacturasXMLCadena, FacturasSelloSAT FROM FEFacturas WHERE FacturasId = 1")[0];
+         Assert.Equal("F", invoice[0]);
+         string xml = (string)invoice[2];
+         Assert.Contains("UUID=\"" + ((string)invoice[1]).Trim() + "\"", xml);
+         Assert.Contains("SelloSAT=\"" + ((string)invoice[3]).Trim() + "\"", xml);
+         foreach ( string value in new[] {"SubTotal=\"76.50\"", "Total=\"88.74\"", "TipoDeComprobante=\"I\"", "Rfc=\"EUN010101AAA\" Nombre=\"Empresa Uno SA\"", "Rfc=\"RUDA800101AB1\" Nombre=\"Ana Ruiz Diaz\"",
+                                           "ClaveProdServ=\"CUA001\"", "ClaveUnidad=\"H87\"", "Descripcion=\"Cuaderno profesional\"", "TotalImpuestosTrasladados=\"12.24\""} )
+            Assert.Contains(value, xml);
+         Mail mail = Assert.Single(sink.Messages());
+         Assert.Equal("ana@cliente.test", mail.Header("To"));
+         Assert.Equal(new[] { ((string)invoice[1]).Trim() + "_.pdf", ((string)invoice[1]).Trim() + "_.xml" }, mail.Attachments.Keys.ToArray());
+      }
+   }
+}
