@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Xml.Linq;
 using System.Linq;
 using System.Net;
 using Mono.Data.Sqlite;
@@ -84,6 +88,46 @@ namespace Facturacion.Tests
          Mail mail = Assert.Single(sink.Messages());
          Assert.Equal("ana@cliente.test", mail.Header("To"));
          Assert.Equal(new[] { ((string)invoice[1]).Trim() + "_.pdf", ((string)invoice[1]).Trim() + "_.xml" }, mail.Attachments.Keys.ToArray());
+      }
+
+      /// The stamped XML of an invoice, which must hold its UUID and the emitter's seal over its
+      /// original chain (the provider sealed it).
+      string Sealed( int facturasId )
+      {
+         object[] invoice = Rows("SELECT FacturasEstado, FacturasUUID, FacturasXMLCadena FROM FEFacturas WHERE FacturasId = " + facturasId)[0];
+         Assert.Equal("F", invoice[0]);
+         XElement cfdi = XElement.Parse((string)invoice[2]);
+         Assert.Contains("UUID=\"" + ((string)invoice[1]).Trim() + "\"", (string)invoice[2]);
+         RSA issuer = new X509Certificate2(Convert.FromBase64String(certificate)).GetRSAPublicKey();
+         Assert.True(issuer.VerifyData(Encoding.UTF8.GetBytes(PacServer.CadenaOriginal(cfdi)), Convert.FromBase64String((string)cfdi.Attribute("Sello")), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
+         return (string)invoice[2];
+      }
+
+      [Fact]
+      public void TheInvoicesOfAMassInvoicingProcessAreSealedAndStamped( )
+      {
+         AddLine();
+         host.Sql("INSERT INTO ProcesoFacturacionMasiva (CveFteMT, ProcesoFacturacionMasivaId, ProcesoFacturacionMasivaCaja, ProcesoFacturacionMasivaCajaFec, ProcesoFacturacionMasivaSerie, ProcesoFacturacionMasivaFolio, ProcesoFacturacionMasivaEstatus, ProcesoFacturacionMasivaImpDesc, ProcesoFacturacionMasivaFact) VALUES ('EMP1', 7, 1, '2026-12-01', 'R', 101, 'I', 0, 1)");
+         Browser page = host.NewBrowser().Open("generarxmlmultiple.aspx?EMP1,7,N,N");
+         Assert.StartsWith("cfdipdfxmlmultiple.aspx?EMP1,N", page.Url);
+         string xml = Sealed(1);
+         foreach ( string value in new[] {"Total=\"88.74\"", "Rfc=\"RUDA800101AB1\" Nombre=\"Ana Ruiz Diaz\"", "ClaveUnidad=\"H87\"", "Descripcion=\"Cuaderno profesional\""} )
+            Assert.Contains(value, xml);
+         Assert.Equal("T", Rows("SELECT ProcesoFacturacionMasivaEstatus FROM ProcesoFacturacionMasiva")[0][0]);
+         Assert.Single(sink.Messages());
+      }
+
+      [Fact]
+      public void ADiscountInvoiceIsStampedWithItsInvoice( )
+      {
+         AddLine();
+         Browser page = host.NewBrowser().Open("generarxmldescuento.aspx?EMP1,1,01/12/2026,R,101,1,10.00,Descuento,0,N,N");
+         Assert.StartsWith("cfdipdfxmldescuento.aspx?EMP1,1,A1,Facturas+Generadas,2,N", page.Url);
+         Assert.Contains("Total=\"88.74\"", Sealed(1));
+         string discount = Sealed(2);
+         Assert.Contains("TipoDeComprobante=\"E\"", discount);
+         Assert.Contains("Total=\"10.00\"", discount);
+         Assert.Contains("UUID=\"" + ((string)Rows("SELECT FacturasUUID FROM FEFacturas WHERE FacturasId = 1")[0][0]).Trim() + "\"", discount);  // related to its invoice
       }
    }
 }

@@ -96,3 +96,14 @@ CREATE TABLE [ProcesoFacturacionMasiva] ([CveFteMT] char(10) NOT NULL , [Proceso
 CREATE TABLE [FERecibosCaja] ([CveFteMT] char(10) NOT NULL , [CveCaja] smallint NOT NULL , [CveFecAsi] datetime NOT NULL , [CveSerFol] char(5) NOT NULL , [CveFolio] decimal( 10) NOT NULL , [CveCajero] char(8) NOT NULL , [FacturasId] int NULL , PRIMARY KEY([CveFteMT], [CveCaja], [CveFecAsi], [CveSerFol], [CveFolio]));
 -- Payroll stamping (part 006): the invoice of each person's payroll period (creacfdinomina33smarter, setting ACTSISDELI).
 CREATE TABLE [FEPersonaNominaPeriodo] ([CveFteMT] char(10) NOT NULL , [PersonaNominaPeriodoEjercicio] smallint NOT NULL , [PersonaNominaPeriodoTipoNomina] char(10) NOT NULL , [PersonaNominaPeriodoPeriodo] smallint NOT NULL , [PersonaNominaPeriodoSubPeriodo] smallint NOT NULL , [PersonaNominaPeriodoNumEmpleado] char(15) NOT NULL , [PersonaNominaPeriodoFacturaId] int NULL , PRIMARY KEY([CveFteMT], [PersonaNominaPeriodoEjercicio], [PersonaNominaPeriodoTipoNomina], [PersonaNominaPeriodoPeriodo], [PersonaNominaPeriodoSubPeriodo], [PersonaNominaPeriodoNumEmpleado]));
+-- CFDI 3.3 stamping of invoices (issue 7: parts 024, 042): the cursors of creaxmlfactura and
+-- creaxmlfacturadescuentos name the invoice tables by these names; the generic receivers' RFC of
+-- mass invoicing has no table of its own.
+CREATE VIEW [FacturasValores] AS SELECT * FROM [FEFacturas];
+CREATE VIEW [Clientes] AS SELECT * FROM [FECliente];
+CREATE VIEW [SeriesFolios] AS SELECT * FROM [FEFolio];
+CREATE VIEW [FacturasDetalle] AS SELECT * FROM [FEFacturaDetalle];
+CREATE VIEW [FacturasDetalleImpuestos] AS SELECT * FROM [FEFacturaDetalleImpuesto];
+CREATE VIEW [FteIngresosSAT] AS SELECT [CveFteMT], [CveFteIng] AS [FteIngresosIdSAT], [FteIngresosObjetoIVA] FROM [COQFTEINGRESOS];
+CREATE TABLE [FERFCRECEPTORMASIVO] ([CveFteMT] char(10) NOT NULL , [RFCReceptorMasivoId] int NOT NULL , [RFCReceptorMasivoRFC] char(13) NOT NULL , PRIMARY KEY([CveFteMT], [RFCReceptorMasivoId]));
+CREATE VIEW [RFCReceptorMasivo] AS SELECT * FROM [FERFCRECEPTORMASIVO];

@@ -1259,14 +1259,14 @@ namespace GeneXus.Programs
 		{
 			switch ( cursor )
 			{
-					// This case fills the 36 invoice, client, issuer and series buffers in the
-					// column order of the P005P2 SELECT.
+					// This case fills the 36 invoice, client, issuer and series buffers from the
+					// columns of the P005P2 SELECT (its third column is CveFteMT, its fourth FacturasId).
 					case 0 :
 						((long[]) buf[0])[0] = rslt.getLong(1);
 						((int[]) buf[1])[0] = rslt.getInt(2);
 						((bool[]) buf[2])[0] = rslt.wasNull(2);
-						((int[]) buf[3])[0] = rslt.getInt(3);
-						((string[]) buf[4])[0] = rslt.getString(4, 3);
+						((int[]) buf[3])[0] = rslt.getInt(4);
+						((string[]) buf[4])[0] = rslt.getString(3, 10);
 						((DateTime[]) buf[5])[0] = rslt.getGXDateTime(5);
 						((string[]) buf[6])[0] = rslt.getString(6, 5);
 						((string[]) buf[7])[0] = rslt.getString(7, 2);
