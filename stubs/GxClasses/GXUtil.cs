@@ -36,9 +36,12 @@ namespace GeneXus.Utils
          return quoted.Substring(1, quoted.Length - 2);
       }
 
+      /// Spaces as "+", as the web's encoding does; through System.Net, since HttpUtility outside a
+      /// web request installs the web's configuration in place of the program's (procedures run
+      /// in-process lose their settings).
       public static string UrlEncode( string s )
       {
-         return System.Web.HttpUtility.UrlEncode(s ?? "");
+         return System.Net.WebUtility.UrlEncode(s ?? "");
       }
 
       public static void SaveToEventLog( string source, Exception e )

@@ -63,10 +63,9 @@ namespace Pac
 
       public int Port { get; }
       public string Url { get { return "http://127.0.0.1:" + Port + "/WSTimbreVirtual.asmx"; } }
-      /// The provider's public keys, to check its seals: of CFDI 3.2 stamps (1024 bits, as the SAT's
-      /// seals of those were) and of CFDI 3.3 stamps (2048 bits).
+      /// The provider's public key of CFDI 3.2 stamps (1024 bits, as the SAT's seals of those were;
+      /// CFDI 3.3 stamps are sealed with a key of 2048 bits), to check its seals.
       public RSA SatKey { get { return satKey; } }
-      public RSA SatKey33 { get { return satKey33; } }
 
       void Serve( )
       {
