@@ -96,3 +96,15 @@ CREATE TABLE [ProcesoFacturacionMasiva] ([CveFteMT] char(10) NOT NULL , [Proceso
 CREATE TABLE [FERecibosCaja] ([CveFteMT] char(10) NOT NULL , [CveCaja] smallint NOT NULL , [CveFecAsi] datetime NOT NULL , [CveSerFol] char(5) NOT NULL , [CveFolio] decimal( 10) NOT NULL , [CveCajero] char(8) NOT NULL , [FacturasId] int NULL , PRIMARY KEY([CveFteMT], [CveCaja], [CveFecAsi], [CveSerFol], [CveFolio]));
 -- Payroll stamping (part 006): the invoice of each person's payroll period (creacfdinomina33smarter, setting ACTSISDELI).
 CREATE TABLE [FEPersonaNominaPeriodo] ([CveFteMT] char(10) NOT NULL , [PersonaNominaPeriodoEjercicio] smallint NOT NULL , [PersonaNominaPeriodoTipoNomina] char(10) NOT NULL , [PersonaNominaPeriodoPeriodo] smallint NOT NULL , [PersonaNominaPeriodoSubPeriodo] smallint NOT NULL , [PersonaNominaPeriodoNumEmpleado] char(15) NOT NULL , [PersonaNominaPeriodoFacturaId] int NULL , PRIMARY KEY([CveFteMT], [PersonaNominaPeriodoEjercicio], [PersonaNominaPeriodoTipoNomina], [PersonaNominaPeriodoPeriodo], [PersonaNominaPeriodoSubPeriodo], [PersonaNominaPeriodoNumEmpleado]));
+-- Payroll stamping run (part 021 generaxmlnominacfdi, through creacfdinominasubmit): the names its cursors read. A goods'
+-- internal key is its id; the taxes' Tipo is stored nowhere here (NULL, as [SucursalId] above).
+CREATE VIEW [TimNominaConcepto] AS SELECT * FROM [FETimbradoNominaConceptos];
+CREATE VIEW [TimNominaIncapacidad] AS SELECT * FROM [FETimbradoNominaIncapacidad];
+CREATE VIEW [TimNominaHoraExtraList] AS SELECT * FROM [FeTimbradoNominaHorasExtras];
+CREATE VIEW [DatosFuenteCertificadoLlave] AS SELECT * FROM [FEDatosFuenteCertificadoLlave];
+DROP VIEW [Impuestos];
+CREATE VIEW [Impuestos] AS SELECT *, NULL AS [Tipo] FROM [FEImpuestos];
+DROP VIEW [FacturaDetalle];
+CREATE VIEW [FacturaDetalle] AS SELECT *, [BienesServiciosId] AS [BienesServiciosClaveInterna] FROM [FEFacturaDetalle];
+DROP VIEW [BienesServicios];
+CREATE VIEW [BienesServicios] AS SELECT *, [BienesServiciosId] AS [BienesServiciosClaveInterna] FROM [FEBienesServicios];

@@ -402,6 +402,18 @@ namespace GeneXus.Programs {
             break;
          }
          pr_default.close(11);
+         // The count of the period's receipts of any type is mode "U"'s progress total.
+         /* Using cursor P004J18 */
+         pr_default.execute(14, new Object[] {AV20FecIni, AV19FecFin, AV44CveFteMT});
+         if ( (pr_default.getStatus(14) != 101) )
+         {
+            A40001GXC1 = P004J18_A40001GXC1[0];
+         }
+         else
+         {
+            A40001GXC1 = 0;
+         }
+         pr_default.close(14);
          // Mode "T" works per payroll type of the configuration. Here only the first type row is
          // used to count receipts for the progress total.
          if ( StringUtil.StrCmp(AV24NominaAplicacion, "T") == 0 )
@@ -430,17 +442,6 @@ namespace GeneXus.Programs {
                A40000GXC1 = 0;
             }
             pr_default.close(13);
-            /* Using cursor P004J18 */
-            pr_default.execute(14, new Object[] {AV20FecIni, AV19FecFin, AV44CveFteMT});
-            if ( (pr_default.getStatus(14) != 101) )
-            {
-               A40001GXC1 = P004J18_A40001GXC1[0];
-            }
-            else
-            {
-               A40001GXC1 = 0;
-            }
-            pr_default.close(14);
             // In mode "T" the type-filtered count becomes the total for the progress record.
             AV48NumeroDocumentos = A40000GXC1;
             new GeneXus.Programs.creaprocesoavance(context ).execute(  AV43PorcentajeAvanceProcesosId,  "Verifica timbrado de nomina submit",  AV63Pgmname,  AV48NumeroDocumentos,  AV50pUsuario) ;

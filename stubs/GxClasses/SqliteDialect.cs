@@ -1,6 +1,7 @@
 // Part of the SQLite stand-in for the generator's runtime data layer: turns the T-SQL the
 // program's cursors hold into SQLite's at run time (the program's SQL text is never changed).
-// Drops table hints WITH (NOLOCK|UPDLOCK|...), OPTION (...) and the schema dbo. before names,
+// Drops table hints WITH (NOLOCK|UPDLOCK|...), OPTION (...) and the schema before names (dbo. and
+// the schemas TimbradoNomina., Factura., Persona., Negocio., Indirectos., Catalogos.: one database here),
 // turns TOP n into LIMIT n, SCOPE_IDENTITY()/@@IDENTITY into last_insert_rowid(), text + ' ' +
 // text into ||, convert(type, x) into CAST or a date literal, and @name / ? parameters into
 // positional ?; the names are kept in order (null for ?).
@@ -26,7 +27,7 @@ namespace GeneXus.Data.NTier.ADO
       static readonly Regex hints = new Regex(@"\s+WITH\s*\(\s*(?:NOLOCK|UPDLOCK|ROWLOCK|HOLDLOCK|READPAST|XLOCK|PAGLOCK|TABLOCKX?|NOWAIT|READUNCOMMITTED|READCOMMITTED|REPEATABLEREAD|SERIALIZABLE)(?:\s*,\s*\w+)*\s*\)", IC);
       static readonly Regex option = new Regex(@"\s*\bOPTION\s*\(", IC);
       static readonly Regex top = new Regex(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s+", IC);
-      static readonly Regex dbo = new Regex(@"\bdbo\.(?=\[|\w)", IC);
+      static readonly Regex dbo = new Regex(@"\b(?:dbo|TimbradoNomina|Factura|Persona|Negocio|Indirectos|Catalogos)\.(?=\[|\w)", IC);
       // A + between a text literal and another text joins text in T-SQL; SQLite joins with ||.
       static readonly Regex concat = new Regex(@"(?<=')\s+\+\s+|\s+\+\s+(?=')", RegexOptions.Compiled);
       static readonly Regex identity = new Regex(@"SCOPE_IDENTITY\s*\(\s*\)|@@IDENTITY", IC);
