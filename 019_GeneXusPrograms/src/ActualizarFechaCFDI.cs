@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
 				if (true) break;
 			}
 			pr_default.close(0);
-			// Counts updated receipts across all payroll types; S1127 adds at most one per type.
+			// Counts updated receipts across all payroll types.
 			AV18n = 0;
 			/* Using cursor P004T3 */
 			pr_default.execute(1, new Object[] {A1CveFteMT, AV9ConfTimCFDINominaId});
@@ -155,9 +155,8 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Finds the first receipt of the current payroll type whose final payment date lies within
-		/// the period, inclusive at both ends, and sets its payment date to the period due date.
-		/// Because of the break, at most one receipt per type is updated.
+		/// Finds the receipts of the current payroll type whose final payment date lies within the
+		/// period, inclusive at both ends, and sets their payment date to the period due date.
 		/// </summary>
 		protected void S1127( )
 		{
@@ -177,8 +176,7 @@ namespace GeneXus.Programs {
 				pr_default.execute(3, new Object[] {A197TimNominaFechaPago, A1CveFteMT, A191TimNominaId});
 				// The update cursor returns no rows, so it is closed right after it runs.
 				pr_default.close(3);
-				/* Exiting from a For First loop. */
-				if (true) break;
+				pr_default.readNext(2);
 			}
 			pr_default.close(2);
 		}
@@ -347,7 +345,7 @@ namespace GeneXus.Programs {
 				def= new CursorDef[] {
 					new CursorDef("P004T2", "SELECT [CveFteMT], [ConfTimCFDINominaPeriodo], [ConfTimCFDINominaPeriodoEje], [ConfTimCFDINominaId], [ConfTimCFDINominaPeriodoFecIni], [ConfTimCFDINominaPeriodoFecFin], [ConfTimCFDINominaPeriodoFecVen] FROM [FEConfTimCFDINominaPeriodo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [ConfTimCFDINominaId] = @AV9ConfTimCFDINominaId and [ConfTimCFDINominaPeriodoEje] = @AV10ConfTimCFDINominaPeriodoEje and [ConfTimCFDINominaPeriodo] = @AV11ConfTimCFDINominaPeriodo ORDER BY [CveFteMT], [ConfTimCFDINominaId], [ConfTimCFDINominaPeriodoEje], [ConfTimCFDINominaPeriodo] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004T2,1,0,false,true )
 					,new CursorDef("P004T3", "SELECT [CveFteMT], [ConfTimCFDINominaId], [ConfTimCFDINominaTipoNomina] FROM [FEConfTimCFDINominaTipoNomina] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [ConfTimCFDINominaId] = @AV9ConfTimCFDINominaId ORDER BY [CveFteMT], [ConfTimCFDINominaId], [ConfTimCFDINominaTipoNomina] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004T3,100,0,true,false )
-					,new CursorDef("P004T4", "SELECT [CveFteMT], [TimNominaFechaFinalPago], [TimNominaTipoNomina], [TimNominaId], [TimNominaFechaPago] FROM [FETimbradoNomina] WITH (UPDLOCK) WHERE ([CveFteMT] = @CveFteMT and [TimNominaId] = @AV9ConfTimCFDINominaId) AND ([TimNominaFechaFinalPago] >= @AV16ConfTimCFDINominaPeriodoFecIni and [TimNominaFechaFinalPago] <= @AV17ConfTimCFDINominaPeriodoFecFin) AND ([TimNominaTipoNomina] = @AV15ConfTimCFDINominaTipoNomina) ORDER BY [CveFteMT], [TimNominaId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004T4,1,0,true,true )
+					,new CursorDef("P004T4", "SELECT [CveFteMT], [TimNominaFechaFinalPago], [TimNominaTipoNomina], [TimNominaId], [TimNominaFechaPago] FROM [FETimbradoNomina] WITH (UPDLOCK) WHERE ([CveFteMT] = @CveFteMT) AND ([TimNominaFechaFinalPago] >= @AV16ConfTimCFDINominaPeriodoFecIni and [TimNominaFechaFinalPago] <= @AV17ConfTimCFDINominaPeriodoFecFin) AND ([TimNominaTipoNomina] = @AV15ConfTimCFDINominaTipoNomina) ORDER BY [CveFteMT], [TimNominaId] ",true, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004T4,1,0,true,false )
 					,new CursorDef("P004T5", "UPDATE [FETimbradoNomina] SET [TimNominaFechaPago]=@TimNominaFechaPago  WHERE [CveFteMT] = @CveFteMT AND [TimNominaId] = @TimNominaId", GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,prmP004T5)
 				};
 				return;

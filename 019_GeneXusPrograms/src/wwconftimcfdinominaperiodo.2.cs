@@ -250,17 +250,17 @@ namespace GeneXus.Programs {
          Draw();
       }
 
+      /// <summary>
+      /// The refresh comes first (RF2I2: the Refresh event fills the task list, the rows are
+      /// loaded), then its WB2I0 draws the form with the rows.
+      /// </summary>
       protected void Draw( )
       {
          if ( GxWebStd.gx_redirect( context) )
          {
             return  ;
          }
-         WB2I0( ) ;
-         if ( ! GxWebStd.gx_redirect( context) )
-         {
-            RF2I2( ) ;
-         }
+         RF2I2( ) ;
       }
 
       public override bool HasEnterEvent( )
@@ -289,8 +289,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The first call writes the page down to the grid's header; the call after the rows
-      /// (wbEnd = 53) writes what follows the grid.
+      /// Called by RF2I2 after the rows are loaded (wbEnd = 53): writes the form, the grid with its
+      /// rows and what follows it.
       /// </summary>
       protected void WB2I0( )
       {
@@ -373,8 +373,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The grid: its header before the rows; the rows follow from RF2I2, and the second pass
-      /// (wbEnd = 53) closes it and goes on with paging.
+      /// The grid: its header, the rows RF2I2 loaded (wbEnd = 53), then paging.
       /// </summary>
       protected void wb_table4_38_2I2e( bool wbgen )
       {
@@ -408,6 +407,7 @@ namespace GeneXus.Programs {
          {
             wbEnd = 0;
             nRC_Grid = (short)(nGXsfl_53_idx-1);
+            context.WriteHtmlText( sGridRows.ToString()) ;
             context.WriteHtmlText( "</table>") ;
             context.WriteHtmlText( "</div>") ;
             context.WriteHtmlText( "</div>") ;
@@ -471,7 +471,7 @@ namespace GeneXus.Programs {
          AddGridEdit( edtCveFteMT_Internalname, StringUtil.RTrim( A1CveFteMT), 10, "left", 0) ;
          AddGridEdit( edtConfTimCFDINominaPeriodoNoTimbrados_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A244ConfTimCFDINominaPeriodoNoTimbrados), 4, 0, ".", "")), 4, "right", -1) ;
          AddGridEdit( edtConfTimCFDINominaPeriodoTimbrados_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A245ConfTimCFDINominaPeriodoTimbrados), 4, 0, ".", "")), 4, "right", -1) ;
-         GridContainer.AddRow(GridRow);
+         sGridRows.Append( "<tr>"+GridRow.Html+"</tr>\n") ;
          nGXsfl_53_idx = (short)(((subGrid_Islastpage==1)&&(nGXsfl_53_idx+1>subGrid_Recordsperpage( )) ? 1 : nGXsfl_53_idx+1));
          sGXsfl_53_idx = StringUtil.PadL( StringUtil.LTrim( StringUtil.Str( (decimal)(nGXsfl_53_idx), 4, 0)), 4, "0");
          chkavSelected_Internalname = "vSELECTED_"+sGXsfl_53_idx;
@@ -791,6 +791,10 @@ namespace GeneXus.Programs {
       private GXWebForm Form ;
       private GXMasterPage MasterPageObj ;
       private GXWebGrid GridContainer ;
+      /// <summary>
+      /// The rows loaded, drawn with the grid.
+      /// </summary>
+      private System.Text.StringBuilder sGridRows = new System.Text.StringBuilder() ;
       private GXWebRow GridRow ;
       private GeneXus.Data.IGxDataStore dsDefault ;
       private GeneXus.Data.IGxDataStore dsTimbradoNomina ;

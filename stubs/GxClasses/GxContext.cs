@@ -82,7 +82,15 @@ namespace GeneXus.Application
       public HttpContext HttpContext { get; set; }
       public HttpAjaxContext httpAjaxContext { get { return ajaxContext; } }
       public LocalUtil localUtil { get { return localUtilObj; } }
-      public string wjLoc { get; set; } = "";
+      /// Where the page goes next. A window the page opened (NewWindow) stays the next page whatever
+      /// place the page sets afterwards (as cierrapantalla sends it back): the window would open
+      /// over it.
+      public string wjLoc
+      {
+         get { return window.Length > 0 ? window : location; }
+         set { location = value ?? ""; }
+      }
+      string location = "", window = "";
       /// The delimited-file reader of the programs run in this context.
       public GxFileIO FileIOInstance { get; } = new GxFileIO();
       public short nUserReturn { get; set; }
@@ -143,7 +151,7 @@ namespace GeneXus.Application
       public void NewWindow( GXWindow window )
       {
          if ( window != null && !string.IsNullOrEmpty(window.Url) )
-            wjLoc = window.Url;
+            this.window = window.Url;
       }
 
       public void SetTheme( string theme )
