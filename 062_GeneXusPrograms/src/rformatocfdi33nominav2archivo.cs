@@ -9,8 +9,9 @@ using System.IO;
 using System.Text;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The printed form of a stamped payroll receipt (CFDI 3.3 with the payroll complement),
-   /// written as a PDF file: issuer, receiver, series and folio, the payment line with its
+   /// The printed form of a stamped payroll receipt (a CFDI with the payroll complement),
+   /// written as a PDF file, headed by the CFDI version of its XML: issuer, receiver (the employee's
+   /// name), series and folio, the payment line with its
    /// amounts, UUID, stamp date, digital and SAT seals. The file name is relative to the
    /// application folder.
    /// </summary>
@@ -56,9 +57,11 @@ namespace GeneXus.Programs {
          pr_default.execute(0, new Object[] {A1CveFteMT, A93FacturasId});
          while ( (pr_default.getStatus(0) != 101) )
          {
-            AV9Lineas.Add("Recibo de nomina - CFDI 3.3");
+            // The version is the stamped XML's (the Comprobante's version attribute, not the XML
+            // declaration's).
+            AV9Lineas.Add("Recibo de nomina - CFDI " + System.Text.RegularExpressions.Regex.Match( P00RF2_A174FacturasXMLCadena[0], "<(?:\\w+:)?Comprobante\\b[^>]*?\\s[Vv]ersion=\"([^\"]*)\"").Groups[1].Value);
             AV9Lineas.Add("Emisor: " + StringUtil.Trim( P00RF2_A156DatosFuenteRazonSocial[0]) + "  RFC " + StringUtil.Trim( P00RF2_A155DatosFuenteRFC[0]));
-            AV9Lineas.Add("Receptor: " + StringUtil.Trim( P00RF2_A6ClienteRazonSocial[0]) + "  RFC " + StringUtil.Trim( P00RF2_A7ClienteRFC[0]));
+            AV9Lineas.Add("Receptor: " + StringUtil.Trim( P00RF2_A3ClienteNombre[0]) + " " + StringUtil.Trim( P00RF2_A4ClienteApellidoPaterno[0]) + " " + StringUtil.Trim( P00RF2_A5ClienteApellidoMaterno[0]) + "  RFC " + StringUtil.Trim( P00RF2_A7ClienteRFC[0]));
             AV9Lineas.Add("Serie " + StringUtil.Trim( P00RF2_A95SerieId[0]) + "  Folio " + StringUtil.Trim( StringUtil.Str( (decimal)(P00RF2_A96SerieFolioId[0]), 10, 0)) + "  Fecha " + context.localUtil.DToC( P00RF2_A120FacturasFechaImpresion[0], 2, "/"));
             AV9Lineas.Add("Folio fiscal (UUID): " + StringUtil.Trim( P00RF2_A167FacturasUUID[0]));
             AV9Lineas.Add("Fecha de timbrado: " + context.localUtil.DToC( P00RF2_A168FacturasFechaTimbrado[0], 2, "/") + " " + StringUtil.Trim( P00RF2_A169FacturasHoraTimbrado[0]));
@@ -147,6 +150,10 @@ namespace GeneXus.Programs {
          P00RF2_A173FacturasSelloSAT = new string[] {""} ;
          P00RF2_A7ClienteRFC = new string[] {""} ;
          P00RF2_A6ClienteRazonSocial = new string[] {""} ;
+         P00RF2_A3ClienteNombre = new string[] {""} ;
+         P00RF2_A4ClienteApellidoPaterno = new string[] {""} ;
+         P00RF2_A5ClienteApellidoMaterno = new string[] {""} ;
+         P00RF2_A174FacturasXMLCadena = new string[] {""} ;
          P00RF2_A155DatosFuenteRFC = new string[] {""} ;
          P00RF2_A156DatosFuenteRazonSocial = new string[] {""} ;
          P00RF3_A1CveFteMT = new string[] {""} ;
@@ -159,7 +166,7 @@ namespace GeneXus.Programs {
          pr_default = new DataStoreProvider(context, new rformatocfdi33nominav2archivo__default(),
             new Object[][] {
                 new Object[] {
-               P00RF2_A1CveFteMT, P00RF2_A93FacturasId, P00RF2_A95SerieId, P00RF2_A96SerieFolioId, P00RF2_A120FacturasFechaImpresion, P00RF2_A167FacturasUUID, P00RF2_A168FacturasFechaTimbrado, P00RF2_A169FacturasHoraTimbrado, P00RF2_A122FacturasSelloDigital, P00RF2_A173FacturasSelloSAT, P00RF2_A7ClienteRFC, P00RF2_A6ClienteRazonSocial, P00RF2_A155DatosFuenteRFC, P00RF2_A156DatosFuenteRazonSocial
+               P00RF2_A1CveFteMT, P00RF2_A93FacturasId, P00RF2_A95SerieId, P00RF2_A96SerieFolioId, P00RF2_A120FacturasFechaImpresion, P00RF2_A167FacturasUUID, P00RF2_A168FacturasFechaTimbrado, P00RF2_A169FacturasHoraTimbrado, P00RF2_A122FacturasSelloDigital, P00RF2_A173FacturasSelloSAT, P00RF2_A7ClienteRFC, P00RF2_A6ClienteRazonSocial, P00RF2_A155DatosFuenteRFC, P00RF2_A156DatosFuenteRazonSocial, P00RF2_A3ClienteNombre, P00RF2_A4ClienteApellidoPaterno, P00RF2_A5ClienteApellidoMaterno, P00RF2_A174FacturasXMLCadena
                 }
                 , new Object[] {
                P00RF3_A1CveFteMT, P00RF3_A93FacturasId, P00RF3_A94FacturaDetalleId, P00RF3_A110FacturaDetalleDescripcionExt, P00RF3_A98FacturaDetalleCantidad, P00RF3_A97FacturaDetalleBienServicioPrecio, P00RF3_A99FacturaDetalleDescuentoBienServicio
@@ -189,6 +196,10 @@ namespace GeneXus.Programs {
       private string[] P00RF2_A173FacturasSelloSAT ;
       private string[] P00RF2_A7ClienteRFC ;
       private string[] P00RF2_A6ClienteRazonSocial ;
+      private string[] P00RF2_A3ClienteNombre ;
+      private string[] P00RF2_A4ClienteApellidoPaterno ;
+      private string[] P00RF2_A5ClienteApellidoMaterno ;
+      private string[] P00RF2_A174FacturasXMLCadena ;
       private string[] P00RF2_A155DatosFuenteRFC ;
       private string[] P00RF2_A156DatosFuenteRazonSocial ;
       private string[] P00RF3_A1CveFteMT ;
@@ -227,7 +238,7 @@ namespace GeneXus.Programs {
             new ParDef("@FacturasId",GXType.Int32,6,0)
             };
             def= new CursorDef[] {
-                 new CursorDef("P00RF2", "SELECT T1.[CveFteMT], T1.[FacturasId], T1.[SerieId], T1.[SerieFolioId], T1.[FacturasFechaImpresion], T1.[FacturasUUID], T1.[FacturasFechaTimbrado], T1.[FacturasHoraTimbrado], T1.[FacturasSelloDigital], T1.[FacturasSelloSAT], T2.[ClienteRFC], T2.[ClienteRazonSocial], T3.[DatosFuenteRFC], T3.[DatosFuenteRazonSocial] FROM (([FEFacturas] T1 WITH (NOLOCK) LEFT JOIN [FECliente] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[ClienteId] = T1.[ClienteId]) LEFT JOIN [FEDATOSFUENTE] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[DatosFuenteId] = T1.[DatosFuenteId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[FacturasId] = @FacturasId ORDER BY T1.[CveFteMT], T1.[FacturasId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00RF2,1, GxCacheFrequency.OFF ,false,true )
+                 new CursorDef("P00RF2", "SELECT T1.[CveFteMT], T1.[FacturasId], T1.[SerieId], T1.[SerieFolioId], T1.[FacturasFechaImpresion], T1.[FacturasUUID], T1.[FacturasFechaTimbrado], T1.[FacturasHoraTimbrado], T1.[FacturasSelloDigital], T1.[FacturasSelloSAT], T2.[ClienteRFC], T2.[ClienteRazonSocial], T3.[DatosFuenteRFC], T3.[DatosFuenteRazonSocial], T2.[ClienteNombre], T2.[ClienteApellidoPaterno], T2.[ClienteApellidoMaterno], T1.[FacturasXMLCadena] FROM (([FEFacturas] T1 WITH (NOLOCK) LEFT JOIN [FECliente] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[ClienteId] = T1.[ClienteId]) LEFT JOIN [FEDATOSFUENTE] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[DatosFuenteId] = T1.[DatosFuenteId]) WHERE T1.[CveFteMT] = @CveFteMT and T1.[FacturasId] = @FacturasId ORDER BY T1.[CveFteMT], T1.[FacturasId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00RF2,1, GxCacheFrequency.OFF ,false,true )
                 ,new CursorDef("P00RF3", "SELECT [CveFteMT], [FacturasId], [FacturaDetalleId], [FacturaDetalleDescripcionExt], [FacturaDetalleCantidad], [FacturaDetalleBienServicioPrecio], [FacturaDetalleDescuentoBienServicio] FROM [FEFacturaDetalle] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [FacturasId] = @FacturasId ORDER BY [CveFteMT], [FacturasId], [FacturaDetalleId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00RF3,1, GxCacheFrequency.OFF ,false,false )
             };
          }
@@ -254,6 +265,10 @@ namespace GeneXus.Programs {
                   ((string[]) buf[11])[0] = rslt.getString(12, 120);
                   ((string[]) buf[12])[0] = rslt.getString(13, 15);
                   ((string[]) buf[13])[0] = rslt.getString(14, 120);
+                  ((string[]) buf[14])[0] = rslt.getString(15, 100);
+                  ((string[]) buf[15])[0] = rslt.getString(16, 100);
+                  ((string[]) buf[16])[0] = rslt.getString(17, 100);
+                  ((string[]) buf[17])[0] = rslt.getLongVarchar(18);
                   return;
                case 1 :
                   ((string[]) buf[0])[0] = rslt.getString(1, 10);
