@@ -75,7 +75,8 @@ namespace Facturacion.Tests
          string readme = File.ReadAllText(Path.Combine(WebHost.WebFolder, "..", "README.md"));
          string command = Regex.Match(readme, "cd web && (csharp .*averificatimbrado.*)").Groups[1].Value;
          File.WriteAllText(Path.Combine(host.Root, "verifica.sh"), command);
-         Process run = Process.Start(new ProcessStartInfo("bash", "verifica.sh") { WorkingDirectory = host.Root, UseShellExecute = false });
+         Process run = Process.Start(new ProcessStartInfo("bash", "verifica.sh") { WorkingDirectory = host.Root, UseShellExecute = false, RedirectStandardOutput = true });
+         run.StandardOutput.ReadToEnd();
          Assert.True(run.WaitForExit(60000));
          Assert.Equal("N", host.Query("SELECT ListaParametrosProcesosParametro_5 FROM FEListaParametrosProcesos"));
          Assert.Equal("2|2", host.Query("SELECT PorcentajeAvanceProcesosNoRegistros || '|' || PorcentajeAvanceProcesosTotalRegistros FROM FEProcesosSistema WHERE PorcentajeAvanceProcesosId = 'VerificaTimbrado'"));
