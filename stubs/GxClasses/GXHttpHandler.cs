@@ -135,7 +135,8 @@ namespace GeneXus.Http
       }
 
       /// A field validation call ("dyncall"): runs the page's public method of that name, its
-      /// parameters taken in order from the URL; combo boxes arrive as their current value.
+      /// parameters taken in order from the URL; combo boxes arrive as their current value, dates as
+      /// the page shows them.
       protected void dyncall( string methodName )
       {
          System.Reflection.MethodInfo method = GetType().GetMethod(methodName);
@@ -155,9 +156,13 @@ namespace GeneXus.Http
             }
             else if ( type == typeof(string) )
                args[i] = parm;
+            else if ( type == typeof(DateTime) )
+               args[i] = context.localUtil.CToD(parm, 2);
             else
                args[i] = Convert.ChangeType(NumberUtil.Val(parm, "."), type);
          }
+         // The answer is what the check adds to the response; a form it draws is not sent.
+         disableOutput();
          method.Invoke(this, args);
       }
 
