@@ -83,8 +83,10 @@ namespace Facturacion.Tests
          AddAna();
          Browser page = Page("DLT", 1);
          Assert.Equal(new[] { "Confirme la eliminación" }, page.Messages());
-         page.Submit("W0002EENTER.");
-         Assert.Contains("El registro no existe", Page("DSP", 1).Messages());
+         // Opened directly, it returns to itself: the record is gone, no longer to be confirmed.
+         page = page.Submit("W0002EENTER.");
+         Assert.Equal("entitymanagercliente.aspx?DLT,EMP1,1,", page.Url);
+         Assert.Equal(new[] { "El registro no existe" }, page.Messages());
       }
 
       [Fact]

@@ -58,9 +58,9 @@ namespace Facturacion.Tests
       {
          AddCompany(1);
          Page("UPD", 1).SubmitFile("W0002EENTER.", "W0002DATOSFUENTEARCHIVOCERTIFICADO", "emisor.cer", Encoding.ASCII.GetBytes("CERT-123"),
-                                   "W0002DATOSFUENTECLAVECERTIFICADO", "secreto");
+                                   "W0002DATOSFUENTECLAVECERTIFICADO", "sec<reto");
          Page("UPD", 1).Submit("W0002EENTER.", "W0002DATOSFUENTECOLONIA", "Centro");
-         Assert.Equal("CERT-123|emisor|cer|secreto|Centro", SerieEntityManagerTests.Scalar(host,
+         Assert.Equal("CERT-123|emisor|cer|sec<reto|Centro", SerieEntityManagerTests.Scalar(host,
             "SELECT CAST(DatosFuenteArchivoCertificado AS TEXT) || '|' || DatosFuenteNombreArchivoCer || '|' || DatosFuenteTipoArchivoCer || '|' || DatosFuenteClaveCertificado || '|' || DatosFuenteColonia FROM FEDatosFuente"));
          Assert.Contains("emisor.cer", Page("DSP", 1).Html);
       }

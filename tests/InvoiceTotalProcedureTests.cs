@@ -42,8 +42,8 @@ namespace Facturacion.Tests
          Sql("INSERT INTO FEFacturaDetalle VALUES ('EMP1', 1, 1, 'B1', 500, 2, 0, NULL, NULL, NULL), ('EMP1', 1, 2, 'B2', 99.99, 1, 9.99, NULL, NULL, NULL)");
          foreach ( int[] tax in new[] { new[] { 1, 1, 1 }, new[] { 1, 2, 2 }, new[] { 2, 1, 1 } } )
             WebHost.Insert(DbFile, "FEFacturaDetalleImpuesto", "CveFteMT,FacturasId,FacturaDetalleId,FacturaDetalleImpuestoId,ImpuestosId", "EMP1", 1, tax[0], tax[1], tax[2]);
-         // 1000 + 99.99 - 9.99 + IVA (160 + 16.00) - ISR 100
-         Assert.Equal(1166.00m, Total(1));
+         // 1000 + 99.99 - 9.99 + IVA on each line's subtotal (160 + 14.40) - ISR 100
+         Assert.Equal(1164.40m, Total(1));
          Assert.Equal(0m, Total(2));
       }
    }

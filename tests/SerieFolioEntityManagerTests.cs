@@ -40,14 +40,14 @@ namespace Facturacion.Tests
       {
          Browser page = Page("INS", "A", 0).Submit("W0002EENTER.", "W0002SERIEFOLIOID", "10");
          Assert.Equal("entitymanagerseriefolio.aspx?DSP,EMP1,A,10,", page.Url);
-         Page("UPD", "A", 10).Submit("W0002EENTER.", "W0002SERIEFOLIOESTADO", "I");
-         Assert.Equal("I", Page("DSP", "A", 10).Field("W0002SERIEFOLIOESTADO"));
+         Page("UPD", "A", 10).Submit("W0002EENTER.", "W0002SERIEFOLIOESTADO", "S");
+         Assert.Equal("S", Page("DSP", "A", 10).Field("W0002SERIEFOLIOESTADO"));
       }
 
       [Fact]
       public void StateOutOfRangeOrSerieMissingIsRefused( )
       {
-         Browser page = Page("UPD", "A", 3).Submit("W0002EENTER.", "W0002SERIEFOLIOESTADO", "S");
+         Browser page = Page("UPD", "A", 3).Submit("W0002EENTER.", "W0002SERIEFOLIOESTADO", "X");
          Assert.Equal(new[] { "Campo Serie Folio Estado fuera de rango" }, page.Messages());
          Assert.Equal("N", Page("DSP", "A", 3).Field("W0002SERIEFOLIOESTADO"));
          page = Page("INS", "", 0).Submit("W0002EENTER.", "W0002SERIEID", "Z", "W0002SERIEFOLIOID", "1");

@@ -1301,9 +1301,9 @@ namespace GeneXus.Programs {
          pr_default.close(2);
          A114SerieFolioFactura = StringUtil.Trim( A95SerieId) + StringUtil.Trim( StringUtil.Str( (decimal)(A96SerieFolioId), 10, 0));
          context.httpAjaxContext.ajax_rsp_assign_attri(sPrefix, false, "A114SerieFolioFactura", A114SerieFolioFactura);
-         // Only N, I, C and F pass. Any other value, the empty string included, adds an
-         // out-of-range error.
-         if ( ! ( ( StringUtil.StrCmp(A151SerieFolioEstado, "N") == 0 ) || ( StringUtil.StrCmp(A151SerieFolioEstado, "I") == 0 ) || ( StringUtil.StrCmp(A151SerieFolioEstado, "C") == 0 ) || ( StringUtil.StrCmp(A151SerieFolioEstado, "F") == 0 ) ) )
+         // Only the states the combo offers (N, I, C, F and S) pass. Any other value, the empty
+         // string included, adds an out-of-range error.
+         if ( ! ( ( StringUtil.StrCmp(A151SerieFolioEstado, "N") == 0 ) || ( StringUtil.StrCmp(A151SerieFolioEstado, "I") == 0 ) || ( StringUtil.StrCmp(A151SerieFolioEstado, "C") == 0 ) || ( StringUtil.StrCmp(A151SerieFolioEstado, "F") == 0 ) || ( StringUtil.StrCmp(A151SerieFolioEstado, "S") == 0 ) ) )
          {
             GX_msglist.addItem("Campo Serie Folio Estado fuera de rango", "OutOfRange", 1, "");
             AnyError = 1;

@@ -12,7 +12,8 @@ namespace GeneXus.Programs
    /// <summary>
    /// The total of an invoice, as its CFDI states it: the sum of quantity by price of its lines, less
    /// their discounts, plus the transferred taxes ("T") and less the withheld ones ("R"). A tax is its
-   /// rate (in percent) of the line's quantity by price, rounded to cents.
+   /// rate (in percent) of the line's subtotal (quantity by price less its discount), rounded to
+   /// cents, as rcalculaimpuestoporbienservicio computes a line's tax.
    /// </summary>
    public class totalimportefactura : GXProcedure
    {
@@ -79,7 +80,8 @@ namespace GeneXus.Programs
             A29ImpuestosTasa = P00TI3_A29ImpuestosTasa[0];
             A97FacturaDetalleBienServicioPrecio = P00TI3_A97FacturaDetalleBienServicioPrecio[0];
             A98FacturaDetalleCantidad = P00TI3_A98FacturaDetalleCantidad[0];
-            AV11Impuesto = NumberUtil.Round( A29ImpuestosTasa*(A98FacturaDetalleCantidad*A97FacturaDetalleBienServicioPrecio)/ (decimal)(100), 2);
+            A99FacturaDetalleDescuentoBienServicio = P00TI3_A99FacturaDetalleDescuentoBienServicio[0];
+            AV11Impuesto = NumberUtil.Round( A29ImpuestosTasa*(A98FacturaDetalleCantidad*A97FacturaDetalleBienServicioPrecio-A99FacturaDetalleDescuentoBienServicio)/ (decimal)(100), 2);
             if ( StringUtil.StrCmp(A112ImpuestosTipo, "R") == 0 )
             {
                AV10TotalImporteFactura = (decimal)(AV10TotalImporteFactura-AV11Impuesto);
@@ -119,6 +121,7 @@ namespace GeneXus.Programs
          P00TI3_A29ImpuestosTasa = new decimal[1] ;
          P00TI3_A97FacturaDetalleBienServicioPrecio = new decimal[1] ;
          P00TI3_A98FacturaDetalleCantidad = new decimal[1] ;
+         P00TI3_A99FacturaDetalleDescuentoBienServicio = new decimal[1] ;
          A112ImpuestosTipo = "";
          pr_default = new DataStoreProvider(context, new totalimportefactura__default(),
             new Object[][] {
@@ -126,7 +129,7 @@ namespace GeneXus.Programs
                P00TI2_A97FacturaDetalleBienServicioPrecio, P00TI2_A98FacturaDetalleCantidad, P00TI2_A99FacturaDetalleDescuentoBienServicio
                }
                , new Object[] {
-               P00TI3_A112ImpuestosTipo, P00TI3_A29ImpuestosTasa, P00TI3_A97FacturaDetalleBienServicioPrecio, P00TI3_A98FacturaDetalleCantidad
+               P00TI3_A112ImpuestosTipo, P00TI3_A29ImpuestosTasa, P00TI3_A97FacturaDetalleBienServicioPrecio, P00TI3_A98FacturaDetalleCantidad, P00TI3_A99FacturaDetalleDescuentoBienServicio
                }
             }
          );
@@ -155,6 +158,7 @@ namespace GeneXus.Programs
       private decimal[] P00TI3_A29ImpuestosTasa ;
       private decimal[] P00TI3_A97FacturaDetalleBienServicioPrecio ;
       private decimal[] P00TI3_A98FacturaDetalleCantidad ;
+      private decimal[] P00TI3_A99FacturaDetalleDescuentoBienServicio ;
    }
 
    public class totalimportefactura__default : DataStoreHelperBase, IDataStoreHelper
@@ -185,7 +189,7 @@ namespace GeneXus.Programs
             };
             def= new CursorDef[] {
                 new CursorDef("P00TI2", "SELECT [FacturaDetalleBienServicioPrecio], [FacturaDetalleCantidad], [FacturaDetalleDescuentoBienServicio], [CveFteMT], [FacturasId], [FacturaDetalleId] FROM [FEFacturaDetalle] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [FacturasId] = @AV9FacturasId ORDER BY [CveFteMT], [FacturasId], [FacturaDetalleId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00TI2,100, GxCacheFrequency.OFF ,false,false )
-               ,new CursorDef("P00TI3", "SELECT T2.[ImpuestosTipo], T2.[ImpuestosTasa], T3.[FacturaDetalleBienServicioPrecio], T3.[FacturaDetalleCantidad] FROM (([FEFacturaDetalleImpuesto] T1 WITH (NOLOCK) INNER JOIN [FEImpuestos] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[ImpuestosId] = T1.[ImpuestosId]) INNER JOIN [FEFacturaDetalle] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[FacturasId] = T1.[FacturasId] AND T3.[FacturaDetalleId] = T1.[FacturaDetalleId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[FacturasId] = @AV9FacturasId ORDER BY T1.[CveFteMT], T1.[FacturasId], T1.[FacturaDetalleId], T1.[FacturaDetalleImpuestoId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00TI3,100, GxCacheFrequency.OFF ,false,false )
+               ,new CursorDef("P00TI3", "SELECT T2.[ImpuestosTipo], T2.[ImpuestosTasa], T3.[FacturaDetalleBienServicioPrecio], T3.[FacturaDetalleCantidad], T3.[FacturaDetalleDescuentoBienServicio] FROM (([FEFacturaDetalleImpuesto] T1 WITH (NOLOCK) INNER JOIN [FEImpuestos] T2 WITH (NOLOCK) ON T2.[CveFteMT] = T1.[CveFteMT] AND T2.[ImpuestosId] = T1.[ImpuestosId]) INNER JOIN [FEFacturaDetalle] T3 WITH (NOLOCK) ON T3.[CveFteMT] = T1.[CveFteMT] AND T3.[FacturasId] = T1.[FacturasId] AND T3.[FacturaDetalleId] = T1.[FacturaDetalleId]) WHERE T1.[CveFteMT] = @AV8CveFteMT and T1.[FacturasId] = @AV9FacturasId ORDER BY T1.[CveFteMT], T1.[FacturasId], T1.[FacturaDetalleId], T1.[FacturaDetalleImpuestoId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00TI3,100, GxCacheFrequency.OFF ,false,false )
             };
          }
       }
@@ -206,6 +210,7 @@ namespace GeneXus.Programs
                ((decimal[]) buf[1])[0] = rslt.getDecimal(2);
                ((decimal[]) buf[2])[0] = rslt.getDecimal(3);
                ((decimal[]) buf[3])[0] = rslt.getDecimal(4);
+               ((decimal[]) buf[4])[0] = rslt.getDecimal(5);
                break;
          }
       }

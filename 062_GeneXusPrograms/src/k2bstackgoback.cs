@@ -9,7 +9,8 @@ namespace GeneXus.Programs
    /// <summary>
    /// Goes back one page on the navigation stack that k2bsetstack keeps in the web session: the top is
    /// the page being shown and is taken off; the URL returned is the one now on top, which stays (that
-   /// page is on the stack again when it shows). Empty when there is no page to go back to.
+   /// page is on the stack again when it shows). A page opened directly (none below it) returns to
+   /// itself, its own URL on top; empty only when the stack is empty.
    /// </summary>
    public class k2bstackgoback : GXProcedure
    {
@@ -50,7 +51,7 @@ namespace GeneXus.Programs
       void executePrivate( )
       {
          AV10Stack.FromXml(AV9WebSession.Get("Stack"), "");
-         if ( AV10Stack.Count > 0 )
+         if ( AV10Stack.Count > 1 )
          {
             AV10Stack.RemoveItem(AV10Stack.Count);
             new k2bsetstack(context ).execute( AV10Stack) ;

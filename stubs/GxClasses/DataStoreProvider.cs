@@ -1,5 +1,6 @@
 // Stand-in for the generator's runtime library: runs the cursors of one cursor-definition class
-// on the context's "Default" data store. Status: 0 a row, 101 no (more) rows, 1 duplicate key,
+// on the data store its class names (`<name>__default` the store "Default", `<name>__timbradonomina`
+// the store "TimbradoNomina"). Status: 0 a row, 101 no (more) rows, 1 duplicate key,
 // 103 locked. A dynamic cursor takes its SQL and omitted-parameter flags from dynParam; the flags
 // go before the values handed to setParameters.
 using System;
@@ -29,9 +30,11 @@ namespace GeneXus.Data.NTier
       {
          get
          {
-            if ( context.GetDataStore("Default") == null )
+            string name = helper.GetType().Name;
+            name = name.Substring(name.LastIndexOf("__", StringComparison.Ordinal) + 2);
+            if ( context.GetDataStore(name) == null )
                DataStoreUtil.LoadDataStores(context);
-            return (GxDataStore)context.GetDataStore("Default");
+            return (GxDataStore)context.GetDataStore(name);
          }
       }
 

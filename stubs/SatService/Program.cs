@@ -187,7 +187,7 @@ namespace SatService
 
       static int Main( string[] args )
       {
-         int port = 8091;
+         int port = 8092;
          double plazo = 72;
          for ( int i = 0; i + 1 < args.Length; i += 2 )
          {

@@ -12,6 +12,7 @@ namespace SmtpSink
 {
     public sealed class SmtpSink : IDisposable
     {
+        static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
         readonly TcpListener listener;
         public string Folder { get; }
         public int Port { get; }
@@ -46,7 +47,8 @@ namespace SmtpSink
             using (client)
             using (NetworkStream stream = client.GetStream())
             {
-                StreamReader reader = new StreamReader(stream, Encoding.ASCII);
+                // Bytes are kept as they come (8BITMIME): ISO-8859-1 maps each byte to one character and back.
+                StreamReader reader = new StreamReader(stream, Latin1);
                 StreamWriter writer = new StreamWriter(stream, Encoding.ASCII) { NewLine = "\r\n", AutoFlush = true };
                 writer.WriteLine("220 127.0.0.1 SMTP sink ready");
                 string line;
@@ -76,7 +78,7 @@ namespace SmtpSink
                         while ((line = reader.ReadLine()) != null && line != ".")
                             message.Append(line.StartsWith(".") ? line.Substring(1) : line).Append("\r\n");
                         string file = Path.Combine(Folder, DateTime.UtcNow.ToString("yyyyMMddHHmmssfff") + "-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".eml");
-                        File.WriteAllText(file, message.ToString(), Encoding.ASCII);
+                        File.WriteAllText(file, message.ToString(), Latin1);
                         writer.WriteLine("250 Stored");
                     }
                     else if (verb == "QUIT")
