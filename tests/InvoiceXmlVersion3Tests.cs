@@ -19,7 +19,8 @@ namespace Facturacion.Tests
          host.Sql("INSERT INTO FEDatosFuente (CveFteMT, DatosFuenteId, DatosFuenteNombre, DatosFuenteApellidoPaterno, DatosFuenteApellidoMaterno, DatosFuenteRazonSocial, DatosFuenteRFC, DatosFuenteCedulaFiscal, DatosFuenteCURP, DatosFuenteCalle, DatosFuenteNumExt, DatosFuenteNumInt, DatosFuenteCodigoPostal, DatosFuenteColonia, DatosFuenteCiudad, DatosFuenteEstado, DatosFuentePais, DatosFuenteTipoPersona, DatosFuenteRegimenFiscal, DatosFuenteIndicacionFactura, DatosFuenteLogoTipoArchivo, DatosFuenteImagenCedulaFiscalTipoArchivo, DatosFuenteLogoNombreArchivo, DatosFuenteImagenCedulaFiscalNombreArchivo) "
             + "VALUES ('EMP1', 1, '', '', '', 'Empresa Uno', 'EUN010101AAA', '', '', 'Juarez', '5', '', '39000', 'Centro', 'Chilpancingo', 'GRO', 'MEX', 'M', '601', '', '', '', '', '')");
          host.Sql("INSERT INTO FEDatosFuenteCertificadoLlave VALUES ('EMP1', 1, 1, '2015-01-01', '2030-01-01', '00001000000', 'CERTIFICADO')");
-         host.Sql("INSERT INTO FEImpuestos (CveFteMT, ImpuestosId, ImpuestosDescripcion, ImpuestosPefijos, ImpuestosTasa, ImpuestosTipo) VALUES ('EMP1', 1, 'IVA', 'IVA', 16, 'TRA')");
+         host.NewBrowser().Open("entitymanagerimpuestos.aspx?INS,EMP1,0,").Submit("W0002EENTER.", "W0002IMPUESTOSDESCRIPCION", "IVA", "W0002IMPUESTOSPEFIJOS", "IVA",
+                                                                             "W0002IMPUESTOSTASA", "16", "W0002IMPUESTOSTIPO", "T");
          host.Sql("INSERT INTO FEFacturaDetalleImpuesto (CveFteMT, FacturasId, FacturaDetalleId, FacturaDetalleImpuestoId, ImpuestosId, FacturaDetalleImpuestoTasa, FacturaDetalleImpuestoTipo, FacturaDetalleImpuestoCantidad, FacturaDetalleImpuestoPrecioBien, FacturaDetalleImpuestoDescuento) VALUES ('EMP1', 1, 2, 1, 1, 16, 'T', 1, 50, 0)");
       }
 
