@@ -15,13 +15,7 @@ namespace Facturacion.Tests
       public InvoiceXmlVersion3Tests( )
       {
          Invoices.Seed(host, 25);
-         host.Sql("UPDATE FEFacturas SET DatosFuenteId = 1 WHERE FacturasId = 1");
-         host.Sql("INSERT INTO FEDatosFuente (CveFteMT, DatosFuenteId, DatosFuenteNombre, DatosFuenteApellidoPaterno, DatosFuenteApellidoMaterno, DatosFuenteRazonSocial, DatosFuenteRFC, DatosFuenteCedulaFiscal, DatosFuenteCURP, DatosFuenteCalle, DatosFuenteNumExt, DatosFuenteNumInt, DatosFuenteCodigoPostal, DatosFuenteColonia, DatosFuenteCiudad, DatosFuenteEstado, DatosFuentePais, DatosFuenteTipoPersona, DatosFuenteRegimenFiscal, DatosFuenteIndicacionFactura, DatosFuenteLogoTipoArchivo, DatosFuenteImagenCedulaFiscalTipoArchivo, DatosFuenteLogoNombreArchivo, DatosFuenteImagenCedulaFiscalNombreArchivo) "
-            + "VALUES ('EMP1', 1, '', '', '', 'Empresa Uno', 'EUN010101AAA', '', '', 'Juarez', '5', '', '39000', 'Centro', 'Chilpancingo', 'GRO', 'MEX', 'M', '601', '', '', '', '', '')");
          host.Sql("INSERT INTO FEDatosFuenteCertificadoLlave VALUES ('EMP1', 1, 1, '2015-01-01', '2030-01-01', '00001000000', 'CERTIFICADO')");
-         host.NewBrowser().Open("entitymanagerimpuestos.aspx?INS,EMP1,0,").Submit("W0002EENTER.", "W0002IMPUESTOSDESCRIPCION", "IVA", "W0002IMPUESTOSPEFIJOS", "IVA",
-                                                                             "W0002IMPUESTOSTASA", "16", "W0002IMPUESTOSTIPO", "T");
-         host.Sql("INSERT INTO FEFacturaDetalleImpuesto (CveFteMT, FacturasId, FacturaDetalleId, FacturaDetalleImpuestoId, ImpuestosId, FacturaDetalleImpuestoTasa, FacturaDetalleImpuestoTipo, FacturaDetalleImpuestoCantidad, FacturaDetalleImpuestoPrecioBien, FacturaDetalleImpuestoDescuento) VALUES ('EMP1', 1, 2, 1, 1, 16, 'T', 1, 50, 0)");
       }
 
       public void Dispose( )
