@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using ClosedXML.Excel;
 using Xunit;
 
 namespace Facturacion.Tests
@@ -124,13 +123,12 @@ namespace Facturacion.Tests
          Customer("EMP2", 4, "Ana Otra");
          Browser page = List(false).Submit("EENTER.", "vCLIENTENOMBRE", "Ana").Submit("E'DOEXPORT'.");
          Assert.Matches("^/ExportWWCliente-\\d+\\.xlsx$", page.Location);
-         using ( XLWorkbook book = new XLWorkbook(new MemoryStream(page.Download(page.Location))) )
+         using ( Sheet sheet = new Sheet(new MemoryStream(page.Download(page.Location))) )
          {
-            IXLWorksheet sheet = book.Worksheet(1);
             Assert.Equal("Clientes", sheet.Cell(1, 1).GetString());
             Assert.Equal("Ana", sheet.Cell(5, 2).GetString());  // the filter
             Assert.Equal(new[] { "Cliente", "Nombre" }, new[] { sheet.Cell(9, 1).GetString(), sheet.Cell(9, 2).GetString() });
-            Assert.True(sheet.Cell(9, 1).Style.Font.Bold);
+            Assert.True(sheet.Cell(9, 1).Bold);
             Assert.Equal(1, sheet.Cell(10, 1).GetDouble());
             Assert.Equal("Ana", sheet.Cell(10, 2).GetString().Trim());
             Assert.Equal("01000", sheet.Cell(10, 17).GetString().Trim());  // text stays text

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using ClosedXML.Excel;
 using GeneXus.Programs;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -38,20 +37,19 @@ namespace Facturacion.Tests
          return file;
       }
 
-      static XLWorkbook Book( string file )
+      static Sheet Book( string file )
       {
          string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file);
          byte[] bytes = File.ReadAllBytes(path);
          File.Delete(path);
-         return new XLWorkbook(new MemoryStream(bytes));
+         return new Sheet(new MemoryStream(bytes));
       }
 
       [Fact]
       public void ExportsTheFamilysGroupsByKey( )
       {
-         using ( XLWorkbook book = Book(Export("", 0)) )
+         using ( Sheet sheet = Book(Export("", 0)) )
          {
-            IXLWorksheet sheet = book.Worksheet(1);
             Assert.Equal(new[] { "Descripción de familia", "Servicios" }, new[] { sheet.Cell(5, 1).GetString(), sheet.Cell(5, 2).GetString().Trim() });
             Assert.Equal("Descripción de grupo", sheet.Cell(9, 2).GetString());
             Assert.Equal(new[] { "G1", "G2", "G3" }, new[] { sheet.Cell(10, 1).GetString().Trim(), sheet.Cell(11, 1).GetString().Trim(), sheet.Cell(12, 1).GetString().Trim() });
@@ -63,9 +61,8 @@ namespace Facturacion.Tests
       [Fact]
       public void DescriptionFilterAndOrderByDescription( )
       {
-         using ( XLWorkbook book = Book(Export("Cu", 1)) )
+         using ( Sheet sheet = Book(Export("Cu", 1)) )
          {
-            IXLWorksheet sheet = book.Worksheet(1);
             Assert.Equal("Cu", sheet.Cell(6, 2).GetString());
             Assert.Equal(new[] { "Cuotas", "Cursos" }, new[] { sheet.Cell(11, 2).GetString().Trim(), sheet.Cell(12, 2).GetString().Trim() });
             Assert.True(sheet.Cell(13, 1).IsEmpty());

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using ClosedXML.Excel;
 using GeneXus.Programs;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -63,9 +62,8 @@ namespace Facturacion.Tests
          string file, error;
          new exportfacturasfacturadetallewc().execute("EMP1", 1, 0, out file, out error);
          Assert.Equal("", error);
-         using ( XLWorkbook book = new XLWorkbook(File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file))) )
+         using ( Sheet sheet = new Sheet(File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file))) )
          {
-            IXLWorksheet sheet = book.Worksheet(1);
             Assert.Equal("N", sheet.Cell(5, 2).GetString());
             Assert.Equal("Renglón", sheet.Cell(9, 1).GetString());
             Assert.Equal(new double[] { 1, 25.5, 3, 75, 1.5, 12, 0, 87 }, Row(sheet, 10));
@@ -94,7 +92,7 @@ namespace Facturacion.Tests
          Assert.Equal("12.24", voucher.gxTpr_Impuestos.gxTpr_Totalimpuestostrasladados);
       }
 
-      static double[] Row( IXLWorksheet sheet, int row )
+      static double[] Row( Sheet sheet, int row )
       {
          double[] values = new double[8];
          for ( int i = 0; i < 8; i++ )

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using ClosedXML.Excel;
 using Xunit;
 
 namespace Facturacion.Tests
@@ -55,13 +54,15 @@ namespace Facturacion.Tests
       {
          Browser page = host.NewBrowser(false).Open("wwfacturas.aspx").Submit("E'DOEXPORT'.");
          Assert.Matches("^/ExportWWFacturas-\\d+\\.xls$", page.Location);
-         using ( XLWorkbook book = new XLWorkbook(new MemoryStream(page.Download(page.Location))) )
+         byte[] file = page.Download(page.Location);
+         Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, file.Take(4).ToArray());  // the .xls format its name says
+         using ( Sheet sheet = new Sheet(new MemoryStream(file)) )
          {
-            IXLWorksheet sheet = book.Worksheet(1);
             Assert.Equal("Facturas", sheet.Cell(1, 1).GetString());
             Assert.Equal("Cliente Nombre Completo", sheet.Cell(8, 6).GetString());
             Assert.Equal(new object[] { 1.0, "A", 1.0, "N", "Ana Ruiz Diaz" }, new object[] { sheet.Cell(9, 1).GetDouble(), sheet.Cell(9, 2).GetString().Trim(), sheet.Cell(9, 3).GetDouble(), sheet.Cell(9, 4).GetString(), sheet.Cell(9, 6).GetString() });
             Assert.Equal(2, sheet.Cell(10, 3).GetDouble());
+            Assert.True(sheet.Cell(9, 8).IsEmpty());  // not printed yet: no print date
             Assert.True(sheet.Cell(11, 1).IsEmpty());
          }
       }

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using ClosedXML.Excel;
 using GeneXus.Programs;
 using Xunit;
 
@@ -88,9 +87,8 @@ namespace Facturacion.Tests
       {
          Browser page = List(false).Submit("E'EXPORTEXCEL'.");
          Assert.Matches("^/ExportWWConfTimCFDINominaPeriodo-\\d+\\.xls$", page.Location);
-         using ( XLWorkbook book = new XLWorkbook(new MemoryStream(page.Download(page.Location))) )
+         using ( Sheet sheet = new Sheet(new MemoryStream(page.Download(page.Location))) )
          {
-            IXLWorksheet sheet = book.Worksheet(1);
             Assert.Equal("Nombre del proceso", sheet.Cell(8, 1).GetString());
             Assert.Equal("Quincenal", sheet.Cell(9, 1).GetString().Trim());
             Assert.Equal(2, sheet.Cell(10, 4).GetDouble());
@@ -120,9 +118,8 @@ namespace Facturacion.Tests
          }
          new exportconftimcfdinominaconftimcfdinominaperiodowc().execute("EMP1", 1, "Enero d", 0, out file, out error);
          Assert.Equal("", error);
-         using ( XLWorkbook book = new XLWorkbook(File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file))) )
+         using ( Sheet sheet = new Sheet(File.OpenRead(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file))) )
          {
-            IXLWorksheet sheet = book.Worksheet(1);
             string[] cells = sheet.CellsUsed().Select(x => x.GetString().Trim()).ToArray();
             Assert.Contains("Enero dos", cells);
             Assert.DoesNotContain("Enero uno", cells);

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using ClosedXML.Excel;
 using GeneXus.Programs;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -35,12 +34,12 @@ namespace Facturacion.Tests
          return file;
       }
 
-      static XLWorkbook Book( string file )
+      static Sheet Book( string file )
       {
          string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file);
          byte[] bytes = File.ReadAllBytes(path);
          File.Delete(path);
-         return new XLWorkbook(new MemoryStream(bytes));
+         return new Sheet(new MemoryStream(bytes));
       }
 
       [Fact]
@@ -48,9 +47,8 @@ namespace Facturacion.Tests
       {
          string file = Export("", 0, 0, "");
          Assert.Matches("^ExportWWSerieFolio-\\d+\\.xls$", file);
-         using ( XLWorkbook book = Book(file) )
+         using ( Sheet sheet = Book(file) )
          {
-            IXLWorksheet sheet = book.Worksheet(1);
             Assert.Equal("Folio de facturas", sheet.Cell(1, 1).GetString());
             Assert.Equal("Folio Factura", sheet.Cell(8, 3).GetString());
             Assert.Equal(new[] { "A1", "A2", "A3", "B1" }, new[] { sheet.Cell(9, 3).GetString(), sheet.Cell(10, 3).GetString(), sheet.Cell(11, 3).GetString(), sheet.Cell(12, 3).GetString() });
@@ -62,9 +60,8 @@ namespace Facturacion.Tests
       [Fact]
       public void EachFilterSetNarrowsTheRows( )
       {
-         using ( XLWorkbook book = Book(Export("A", 2, 3, "N")) )
+         using ( Sheet sheet = Book(Export("A", 2, 3, "N")) )
          {
-            IXLWorksheet sheet = book.Worksheet(1);
             Assert.Equal(new[] { "Serie", "A" }, new[] { sheet.Cell(5, 1).GetString(), sheet.Cell(5, 2).GetString() });
             Assert.Equal(2, sheet.Cell(6, 2).GetDouble());
             Assert.Equal(3, sheet.Cell(7, 2).GetDouble());

@@ -1,15 +1,18 @@
 // Stand-in for the generator's runtime library: the spreadsheet writer of the export procedures.
-// The work is ClosedXML's (an .xlsx workbook, one sheet). A relative file name is a file of the
-// application folder, so the page can link to it. Errors are reported in ErrCode/ErrDescription.
+// The work is NPOI's: one sheet, in the format the file's name says (.xls the older binary
+// workbook, any other name an .xlsx workbook). A relative file name is a file of the application
+// folder, so the page can link to it. Errors are reported in ErrCode/ErrDescription.
 using System;
 using System.IO;
-using ClosedXML.Excel;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
 
 namespace GeneXus.Office
 {
    public class ExcelDocumentI
    {
-      XLWorkbook workbook;
+      IWorkbook workbook;
       string fileName;
 
       public short ErrCode { get; private set; }
@@ -21,9 +24,15 @@ namespace GeneXus.Office
          try
          {
             this.fileName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
-            workbook = File.Exists(this.fileName) ? new XLWorkbook(this.fileName) : new XLWorkbook();
-            if ( workbook.Worksheets.Count == 0 )
-               workbook.AddWorksheet("Sheet1");
+            if ( File.Exists(this.fileName) )
+            {
+               using ( FileStream stream = File.OpenRead(this.fileName) )
+                  workbook = WorkbookFactory.Create(stream);
+            }
+            else
+               workbook = string.Equals(Path.GetExtension(this.fileName), ".xls", StringComparison.OrdinalIgnoreCase) ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+            if ( workbook.NumberOfSheets == 0 )
+               workbook.CreateSheet("Sheet1");
             return Ok();
          }
          catch ( Exception e )
@@ -36,28 +45,26 @@ namespace GeneXus.Office
       public short Clear( )
       {
          if ( workbook != null )
-            workbook.Worksheet(1).Clear();
+         {
+            ISheet sheet = workbook.GetSheetAt(0);
+            for ( int row = sheet.LastRowNum; row >= 0; row-- )
+               if ( sheet.GetRow(row) != null )
+                  sheet.RemoveRow(sheet.GetRow(row));
+         }
          return 0;
       }
 
       public ExcelCells get_Cells( int row, int column, int height, int width )
       {
-         return new ExcelCells(workbook.Worksheet(1).Range(row, column, row + height - 1, column + width - 1));
+         return new ExcelCells(workbook, row - 1, column - 1, height, width);
       }
 
       public short Save( )
       {
          try
          {
-            // A name of the older format (.xls) gets the same workbook: ClosedXML takes only the
-            // xlsx family's extensions in a path, so it is written through a stream.
-            if ( string.Equals(Path.GetExtension(fileName), ".xls", StringComparison.OrdinalIgnoreCase) )
-            {
-               using ( FileStream stream = File.Create(fileName) )
-                  workbook.SaveAs(stream);
-            }
-            else
-               workbook.SaveAs(fileName);
+            using ( FileStream stream = File.Create(fileName) )
+               workbook.Write(stream);
             return Ok();
          }
          catch ( Exception e )
@@ -69,7 +76,7 @@ namespace GeneXus.Office
       public short Close( )
       {
          if ( workbook != null )
-            workbook.Dispose();
+            workbook.Close();
          workbook = null;
          return 0;
       }
