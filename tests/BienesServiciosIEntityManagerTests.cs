@@ -49,6 +49,13 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void GoodWithoutCodeTakesItsGroupsNextCode( )
+      {
+         Add("SVCU000001", "FAM1", "10");
+         Assert.Equal("entitymanagerbienesserviciosi.aspx?DSP,EMP1,SVCU000002,", Add("", "FAM1", "10").Url);
+      }
+
+      [Fact]
       public void GoodIsChanged( )
       {
          Add("SVCU000001", "FAM1", "10");

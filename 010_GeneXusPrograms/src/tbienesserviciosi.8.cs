@@ -220,6 +220,13 @@ namespace GeneXus.Programs {
                               {
                                  if ( ! ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) )
                                  {
+                                    // A new good posted with its code blank takes the group's next
+                                    // code, as the client script asks XC_33_043 for it.
+                                    if ( ( StringUtil.StrCmp(Gx_mode, "INS") == 0 ) && String.IsNullOrEmpty(StringUtil.RTrim( A30BienesServiciosId)) )
+                                    {
+                                       new rdeterminasiguientebienserviciogrupo(context ).execute( ref  A1CveFteMT, ref  A24FamiliasId, ref  A25GruposId, out  AV93NuevoBienServicio) ;
+                                       A30BienesServiciosId = AV93NuevoBienServicio;
+                                    }
                                     btn_enter( ) ;
                                  }
                               }
