@@ -192,6 +192,7 @@ namespace GeneXus.Programs {
          nRcdExists_34 = (short)(context.localUtil.CToN( cgiGet(GXCCtl), ".", ","));
          GXCCtl = "nIsMod_34_" + sGXsfl_210_idx;
          nIsMod_34 = (short)(context.localUtil.CToN( cgiGet(GXCCtl), ".", ","));
+         CheckModified0Z34( ) ;
       }
 
       /// <summary>

@@ -2,7 +2,8 @@
 // table cells. A read-only cell shows its (formatted) value, as a link when it has one; an image
 // cell shows its image (or, with none, its tooltip) as a link; a hidden cell is not displayed.
 // The value of a read-only cell or combo goes back with the form (a hidden field named as the
-// cell), as the grid's values did; a check box is a check box of the form.
+// cell), as the grid's values did; an enabled combo is a select and a check box a check box of the
+// form.
 using System.Text;
 using System.Web;
 using GeneXus.Application;
@@ -46,6 +47,23 @@ namespace GeneXus.WebControls
             string url = System.Convert.ToString(props[1]), tooltip = System.Convert.ToString(props[9]);
             string content = string.IsNullOrEmpty(url) ? HttpUtility.HtmlEncode(tooltip) : "<img src=\"" + GxWebStd.Enc(url) + "\" alt=\"" + GxWebStd.Enc(tooltip) + "\"/>";
             html.Append("<span id=\"" + GxWebStd.Enc(id) + "\" title=\"" + GxWebStd.Enc(tooltip) + "\">" + Link(System.Convert.ToString(props[2]), content) + "</span>");
+         }
+         else if ( type == "combobox" && System.Convert.ToInt32(props[10]) != 0 )
+         {
+            // An enabled combo is a select of its items; a value none of them has is an option of
+            // its own, so the row posts it back unchanged.
+            GXCombobox combo = (GXCombobox)props[0];
+            string value = System.Convert.ToString(props[2]), options = "";
+            bool listed = false;
+            for ( int i = 1; i <= combo.ItemCount; i++ )
+            {
+               bool selected = StringUtil.StrCmp(combo.getItemValue(i), value) == 0;
+               listed = listed || selected;
+               options += "<option value=\"" + GxWebStd.Enc(combo.getItemValue(i)) + "\"" + (selected ? " selected=\"selected\"" : "") + ">" + HttpUtility.HtmlEncode(combo.getItemText(i)) + "</option>";
+            }
+            if ( !listed )
+               options = "<option value=\"" + GxWebStd.Enc(value) + "\" selected=\"selected\">" + HttpUtility.HtmlEncode(value) + "</option>" + options;
+            html.Append("<select name=\"" + GxWebStd.Enc(id) + "\" id=\"" + GxWebStd.Enc(id) + "\">" + options + "</select>");
          }
          else if ( type == "combobox" )
          {
