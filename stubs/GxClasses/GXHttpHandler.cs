@@ -135,7 +135,8 @@ namespace GeneXus.Http
       }
 
       /// A field validation call ("dyncall"): runs the page's public method of that name, its
-      /// parameters taken in order from the URL; combo boxes arrive as their current value.
+      /// parameters taken in order from the URL; combo boxes arrive as their current value, dates
+      /// as the page writes them.
       protected void dyncall( string methodName )
       {
          System.Reflection.MethodInfo method = GetType().GetMethod(methodName);
@@ -155,10 +156,15 @@ namespace GeneXus.Http
             }
             else if ( type == typeof(string) )
                args[i] = parm;
+            else if ( type == typeof(DateTime) )
+               args[i] = context.localUtil.CToD(parm, 2);
             else
                args[i] = Convert.ChangeType(NumberUtil.Val(parm, "."), type);
          }
+         // The answer is the method's JSON alone: what the method draws is not written.
+         context.OutputEnabled = false;
          method.Invoke(this, args);
+         context.OutputEnabled = true;
       }
 
       /// Replaces the value posted for a control, for what reads it later in the request.

@@ -131,6 +131,17 @@ namespace GeneXus.Application
          return path.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) ? path : path + System.IO.Path.DirectorySeparatorChar;
       }
 
+      /// A file's URL relative to the application folder; a path outside it is kept as it is.
+      public string PathToRelativeUrl( string path )
+      {
+         if ( string.IsNullOrEmpty(path) )
+            return "";
+         string root = GetPhysicalPath();
+         if ( path.StartsWith(root, StringComparison.OrdinalIgnoreCase) )
+            return path.Substring(root.Length).Replace('\\', '/');
+         return path;
+      }
+
       /// A page rendered inside another (getresponse) writes no form of its own while wrapped.
       public bool Wrapped { get; private set; }
 

@@ -57,6 +57,7 @@ namespace GeneXus.Application
       string GetTheme( );
       void SendWebValue( string text );
       string GetPhysicalPath( );
+      string PathToRelativeUrl( string path );
       void SetWrapped( bool wrapped );
       void NewWindow( GXWindow window );
    }

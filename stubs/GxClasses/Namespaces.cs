@@ -12,6 +12,7 @@ namespace GeneXus.Web { internal static class NamespaceMarker { } }
 namespace GeneXus.Web.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Workflow { internal static class NamespaceMarker { } }
 namespace GeneXus.XML { internal static class NamespaceMarker { } }
+namespace GxWebStandard { internal static class NamespaceMarker { } }
 namespace GxWebStd { internal static class NamespaceMarker { } }
 namespace GeneXus.Utils { internal static class NamespaceMarker { } }
 namespace GeneXus.Http { internal static class NamespaceMarker { } }
@@ -114,6 +115,7 @@ namespace GeneXus.Save { internal static class NamespaceMarker { } }
 namespace GeneXus.Security { internal static class NamespaceMarker { } }
 namespace GeneXus.Security.Core { internal static class NamespaceMarker { } }
 namespace GeneXus.SecurityWeb { internal static class NamespaceMarker { } }
+namespace GeneXus.Serialization { internal static class NamespaceMarker { } }
 namespace GeneXus.Server { internal static class NamespaceMarker { } }
 namespace GeneXus.Service { internal static class NamespaceMarker { } }
 namespace GeneXus.Services { internal static class NamespaceMarker { } }
@@ -123,6 +125,7 @@ namespace GeneXus.SOAPClient.XMLSchema { internal static class NamespaceMarker {
 namespace GX1 { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.Cloud { internal static class NamespaceMarker { } }
+namespace GeneXus.Storage.GXAmazonS3 { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.GXAzure { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.GXGoogleCloud { internal static class NamespaceMarker { } }
 namespace GeneXus.Storage.GXMinio { internal static class NamespaceMarker { } }

@@ -6,7 +6,7 @@ using GeneXus.Utils;
 
 namespace GeneXus.Application
 {
-   public class msglist
+   public class msglist : GxSimpleCollection
    {
       public class Message
       {
@@ -53,7 +53,7 @@ namespace GeneXus.Application
          items.Clear();
       }
 
-      public string ToJavascriptSource( )
+      public override string ToJavascriptSource( )
       {
          StringBuilder sb = new StringBuilder("[");
          for ( int i = 0; i < items.Count; i++ )
