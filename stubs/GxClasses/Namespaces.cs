@@ -165,3 +165,4 @@ namespace Model.GeneXus.Internal { internal static class NamespaceMarker { } }
 namespace com.genexus { internal static class NamespaceMarker { } }
 namespace GeneXus.XMLSerialization { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorganization { internal static class NamespaceMarker { } }
+namespace GeneXus.IO { internal static class NamespaceMarker { } }
