@@ -24,6 +24,7 @@ namespace GeneXus.Programs
 {
 	public partial class procesossistema : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
+#if false // the same fields are declared in procesossistema.cs (the copy built)
 		private short IsConfirmed;
 		private short IsModified;
 		private short AnyError;
@@ -101,6 +102,7 @@ namespace GeneXus.Programs
 		private string A288PorcentajeAvanceProcesosId;
 		private string Z288PorcentajeAvanceProcesosId;
 		private GXCombobox cmbPorcentajeAvanceProcesosStatus;
+#endif
 		/// <summary>
 		/// This sets up the screen for each request. On POST it reads and validates every field
 		/// from the form. On GET it chooses display mode or insert mode from the first URL
