@@ -511,7 +511,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd1G51( )
 		{
-			pr_default.close(1);
+			pr_default.close(20);
 		}
 
 		protected void AfterConfirm1G51( )

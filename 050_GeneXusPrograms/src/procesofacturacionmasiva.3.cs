@@ -77,9 +77,9 @@ namespace GeneXus.Programs
          // them never survives. A Caja of zero, including the zero stored on a range error, is
          // always flagged as null.
          n535ProcesoFacturacionMasivaCaja = (bool)(((A535ProcesoFacturacionMasivaCaja==0) ? true : false));
-         // A status of zero from VCDate means the text is a valid date in format 2. On failure the
-         // date becomes DateTime.MinValue, which the next flag line then treats as null.
-         if ( ! ( context.localUtil.VCDate( cgiGet( edtProcesoFacturacionMasivaCajaFec_Internalname), 2) == 0 ) )
+         // A status of zero from VCDate means the text is not a valid date in format 2. On failure
+         // the date becomes DateTime.MinValue, which the next flag line then treats as null.
+         if ( context.localUtil.VCDate( cgiGet( edtProcesoFacturacionMasivaCajaFec_Internalname), 2) == 0 )
          {
             GX_msglist.addItem(context.GetMessage( "GXM_faildate", new   object[]  {"Fecha de asignacion de caja"}), 1, "PROCESOFACTURACIONMASIVACAJAFEC");
             AnyError = 1;

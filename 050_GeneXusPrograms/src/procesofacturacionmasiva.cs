@@ -441,7 +441,7 @@ namespace GeneXus.Programs {
                     RcdFound50 = 1;
                 }
             }
-            pr_default.close(3);
+            pr_default.close(8);
         }
 
         /// <summary>
@@ -470,7 +470,7 @@ namespace GeneXus.Programs {
                     RcdFound50 = 1;
                 }
             }
-            pr_default.close(2);
+            pr_default.close(9);
         }
 
         /// <summary>

@@ -167,6 +167,12 @@ namespace GeneXus.Http
          changedPost[name] = value;
       }
 
+      /// Drops the value posted for a control: what reads it later in the request gets none.
+      protected void DeletePostValue( string name )
+      {
+         changedPost[name] = "";
+      }
+
       /// The request's Ajax answer (values and properties assigned).
       protected HttpAjaxContext httpContext
       {
