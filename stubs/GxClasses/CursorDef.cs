@@ -16,36 +16,36 @@ namespace GeneXus.Data.NTier.ADO
          public int Size;
       }
 
-      public CursorDef( string name, string stmt, bool current, int errMask, bool hold, IDataStoreHelper parent,
+      public CursorDef( string name, string stmt, bool current, GxErrorMask errMask, bool hold, IDataStoreHelper parent,
                         object[] parmBinds, int blockSize, int cachingCategory, bool hasNested, bool isForFirst )
          : this(name, stmt, errMask, parmBinds)
       {
       }
 
-      public CursorDef( string name, string stmt, bool current, bool optimized, int errMask, bool hold, IDataStoreHelper parent,
+      public CursorDef( string name, string stmt, bool current, bool optimized, GxErrorMask errMask, bool hold, IDataStoreHelper parent,
                         object[] parmBinds, int blockSize, int cachingCategory, bool hasNested, bool isForFirst )
          : this(name, stmt, errMask, parmBinds)
       {
       }
 
-      public CursorDef( string name, string stmt, int errMask, object[] parmBinds, int blockSize, int cachingCategory,
+      public CursorDef( string name, string stmt, GxErrorMask errMask, object[] parmBinds, int blockSize, int cachingCategory,
                         bool hasNested, bool isForFirst )
          : this(name, stmt, errMask, parmBinds)
       {
       }
 
-      public CursorDef( string name, string stmt, bool current, int errMask, bool hold, IDataStoreHelper parent,
+      public CursorDef( string name, string stmt, bool current, GxErrorMask errMask, bool hold, IDataStoreHelper parent,
                         bool hasNested, bool isForFirst, bool isDynamic )
          : this(name, stmt, errMask, null)
       {
       }
 
-      public CursorDef( string name, string stmt, int errMask )
+      public CursorDef( string name, string stmt, GxErrorMask errMask )
          : this(name, stmt, errMask, null)
       {
       }
 
-      public CursorDef( string name, string stmt, int errMask, object[] parmBinds )
+      public CursorDef( string name, string stmt, GxErrorMask errMask, object[] parmBinds )
       {
          Name = name;
          Statement = stmt;
@@ -56,7 +56,7 @@ namespace GeneXus.Data.NTier.ADO
 
       public string Name { get; }
       public string Statement { get; }
-      public int ErrorMask { get; }
+      public GxErrorMask ErrorMask { get; }
       internal List<Param> Params { get; } = new List<Param>();
 
       static Param Describe( object p )

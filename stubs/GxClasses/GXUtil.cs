@@ -41,6 +41,24 @@ namespace GeneXus.Utils
          return System.Web.HttpUtility.UrlEncode(s ?? "");
       }
 
+      /// The major version of the database server of a data store: the data layer takes the T-SQL
+      /// of SQL Server 2005 (9), the first with varchar(MAX).
+      public static int DbmsVersion( GeneXus.Application.IGxContext context, string dataStore )
+      {
+         return 9;
+      }
+
+      public static bool IsSQLSERVER2005( GeneXus.Application.IGxContext context, string dataStore )
+      {
+         return DbmsVersion(context, dataStore) == 9;
+      }
+
+      public static short Sleep( int seconds )
+      {
+         System.Threading.Thread.Sleep(seconds * 1000);
+         return 0;
+      }
+
       public static void SaveToEventLog( string source, Exception e )
       {
          Console.Error.WriteLine(source + ": " + e);

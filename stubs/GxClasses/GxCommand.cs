@@ -1,8 +1,11 @@
 // Stand-in for the generator's runtime library: a statement (or a batch of statements, as T-SQL
 // runs them) that a program writes itself and runs on a data store. The batch is split into its
 // statements and each is turned into SQLite's SQL (SqliteDialect.TurnBatch) and run in the store's
-// transaction.
+// transaction. A CREATE or DROP (the reorganization's) is turned as the schema's is (TurnDdl); with
+// GX_MASKNOTFOUND a DROP of a table or index that is not there passes.
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using GeneXus.Data.NTier;
 using GeneXus.Data.NTier.ADO;
 using Mono.Data.Sqlite;
 
@@ -19,11 +22,26 @@ namespace GeneXus.Data.ADO
          this.sql = sql ?? "";
       }
 
-      public int ErrorMask { get; set; }
+      public GxErrorMask ErrorMask { get; set; }
 
       public void ExecuteStmt( )
       {
          store.BeginWrite();
+         if ( Regex.IsMatch(sql, @"^\s*(CREATE|DROP)\s", RegexOptions.IgnoreCase) )
+         {
+            try
+            {
+               using ( SqliteCommand cmd = store.Connection.CreateCommand() )
+               {
+                  cmd.CommandText = SqliteDialect.TurnDdl(sql);
+                  cmd.ExecuteNonQuery();
+               }
+            }
+            catch ( SqliteException e ) when ( (ErrorMask & GxErrorMask.GX_MASKNOTFOUND) != 0 && e.Message.Contains("no such") )
+            {
+            }
+            return;
+         }
          foreach ( string statement in SqliteDialect.TurnBatch(sql, TextColumns()) )
          {
             using ( SqliteCommand cmd = store.Connection.CreateCommand() )

@@ -3,6 +3,7 @@
 // application base directory; default App_Data/facturacion.db). A new file gets the T-SQL schema
 // of appSettings "DataStore.Schema" (default schema.sql), turned into SQLite's SQL.
 // Writes run in a transaction that Commit/Rollback end; Close rolls back what is not committed.
+// Connection (GxConnection) connects and disconnects it as the reorganization does.
 using System;
 using System.Configuration;
 using System.IO;
@@ -22,11 +23,19 @@ namespace GeneXus.Data
       {
          Id = id;
          FileName = SettingPath("DataStore." + id, "App_Data/facturacion.db");
+         Connection = new GxConnection(this);
+      }
+
+      public GxDataStore( ) : this("")
+      {
       }
 
       public string Id { get; }
       public object Db { get { return this; } }
-      public string FileName { get; }
+      public string FileName { get; internal set; }
+      public GxConnection Connection { get; }
+      /// Why the last connect failed.
+      public string ErrDescription { get; internal set; } = "";
 
       static string SettingPath( string key, string fallback )
       {
@@ -36,7 +45,7 @@ namespace GeneXus.Data
          return Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, value));
       }
 
-      public SqliteConnection Connection
+      internal SqliteConnection Sqlite
       {
          get
          {
@@ -102,7 +111,7 @@ namespace GeneXus.Data
       {
          if ( !inTransaction )
          {
-            Execute(Connection, "BEGIN IMMEDIATE");
+            Execute(Sqlite, "BEGIN IMMEDIATE");
             inTransaction = true;
          }
       }

@@ -1,14 +1,16 @@
 // Stand-in for the generator's runtime library: error masks of a cursor definition. The SQLite
-// stand-in reports duplicates (status 1) and locks (103) whatever the mask.
+// stand-in reports duplicates (status 1) and locks (103) whatever the mask; a statement of its own
+// (GxCommand) with GX_MASKNOTFOUND passes over a missing table or index.
 namespace GeneXus.Data.NTier
 {
-   public static class GxErrorMask
+   [System.Flags]
+   public enum GxErrorMask
    {
-      public const int GX_NOMASK = 0;
-      public const int GX_MASKNOTFOUND = 1;
-      public const int GX_MASKLOOPLOCK = 4;
-      public const int GX_MASKFOREIGNKEY = 8;
-      public const int GX_MASKNULLNF = 16;
-      public const int GX_MASKFORMIS = 32;
+      GX_NOMASK = 0,
+      GX_MASKNOTFOUND = 1,
+      GX_MASKLOOPLOCK = 4,
+      GX_MASKFOREIGNKEY = 8,
+      GX_MASKNULLNF = 16,
+      GX_MASKFORMIS = 32
    }
 }

@@ -6,7 +6,9 @@
 // positional ?; the names are kept in order (null for ?).
 // TurnDdl also turns CREATE TABLE types: varchar(MAX), money, IDENTITY(1,1) (a key's, or another
 // column's through a trigger); text columns get
-// COLLATE RTRIM so that trailing blanks are ignored as SQL Server does for char columns.
+// COLLATE RTRIM so that trailing blanks are ignored as SQL Server does for char columns; an index's
+// NONCLUSTERED goes, DROP INDEX [i] ON [t] becomes DROP INDEX [i]; SCHEMA_NAME() is dbo, the schema
+// whose prefix dbo. is dropped.
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Text;
@@ -44,6 +46,8 @@ namespace GeneXus.Data.NTier.ADO
       public static string TurnDdl( string sql )
       {
          sql = Regex.Replace(sql, @"^(\s*--[^\n]*\n)+", "");
+         sql = Regex.Replace(sql, @"^(\s*CREATE\s+(?:UNIQUE\s+)?)(?:NON)?CLUSTERED\s+", "$1", RegexOptions.IgnoreCase);
+         sql = Regex.Replace(sql, @"^(\s*DROP\s+INDEX\s+\[[^\]]*\])\s+ON\s+\[[^\]]*\]", "$1", RegexOptions.IgnoreCase);
          if ( Regex.IsMatch(sql, @"^\s*CREATE\s+TABLE\b", RegexOptions.IgnoreCase) )
          {
             sql = types.Replace(sql, m => !m.Groups["t"].Success ? m.Value
@@ -221,6 +225,7 @@ namespace GeneXus.Data.NTier.ADO
          string s = RemoveOptions(sql);
          s = hints.Replace(s, "");
          s = dbo.Replace(s, "");
+         s = Regex.Replace(s, @"\bSCHEMA_NAME\s*\(\s*\)", "'dbo'", RegexOptions.IgnoreCase);
          s = identity.Replace(s, "last_insert_rowid()");
          s = concat.Replace(s, " || ");
          s = convert.Replace(s, Convert);
