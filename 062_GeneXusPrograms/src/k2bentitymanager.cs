@@ -67,6 +67,15 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
+      /// Whether the component takes the mode before the data source (a transaction does; a list
+      /// of the entity's children takes the data source and the key alone).
+      /// </summary>
+      protected virtual bool ComponentTakesMode
+      {
+         get { return true; }
+      }
+
+      /// <summary>
       /// Whether the transaction has an upload field: its form then posts files (multipart).
       /// </summary>
       protected virtual bool HasUpload
@@ -151,7 +160,7 @@ namespace GeneXus.Programs {
          {
             WebComp_W0002.setjustcreated();
          }
-         Object[] parms = new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT};
+         Object[] parms = ( ComponentTakesMode ? new Object[] {(string)"W0002",(string)"",(string)AV8Mode,(string)AV9CveFteMT} : new Object[] {(string)"W0002",(string)"",(string)AV9CveFteMT});
          WebComp_W0002.componentprepare(ConcatParms( parms, KeyParms( AV10Keys)));
          WebComp_W0002.componentbind(new Object[] {(string)"",(string)"",(string)""});
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") != 0 )
