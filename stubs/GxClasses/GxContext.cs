@@ -110,7 +110,10 @@ namespace GeneXus.Application
             msglist shared = HttpContext.Items["GX_msglist"] as msglist;
             if ( shared == null )
             {
-               shared = ownMessages;
+               // The messages of a page that returned to itself show on it (see Redirect).
+               shared = ( HttpContext.Session != null ? HttpContext.Session["GX_msglist"] as msglist : null ) ?? ownMessages;
+               if ( HttpContext.Session != null )
+                  HttpContext.Session.Remove("GX_msglist");
                HttpContext.Items["GX_msglist"] = shared;
             }
             return shared;
@@ -203,7 +206,13 @@ namespace GeneXus.Application
       {
          wjLoc = url;
          if ( HttpContext != null && !Redirected )
+         {
+            // A page that returns to itself (one opened directly has no other page to go back to)
+            // keeps its messages for the page it shows next.
+            if ( HttpContext.Session != null && url.TrimStart('/') == HttpContext.Request.RawUrl.TrimStart('/') )
+               HttpContext.Session["GX_msglist"] = GX_msglist;
             HttpContext.Response.Redirect(url, false);
+         }
       }
 
       /// Once the response redirects, the page writes nothing more (Mono clears the response's
