@@ -82,7 +82,15 @@ namespace GeneXus.Application
       public HttpContext HttpContext { get; set; }
       public HttpAjaxContext httpAjaxContext { get { return ajaxContext; } }
       public LocalUtil localUtil { get { return localUtilObj; } }
-      public string wjLoc { get; set; } = "";
+      /// Where the page goes next. A window the page opened (NewWindow) stays the next page whatever
+      /// place the page sets afterwards (as cierrapantalla sends it back): the window would open
+      /// over it.
+      public string wjLoc
+      {
+         get { return window.Length > 0 ? window : location; }
+         set { location = value ?? ""; }
+      }
+      string location = "", window = "";
       /// The delimited-file reader of the programs run in this context.
       public GxFileIO FileIOInstance { get; } = new GxFileIO();
       public short nUserReturn { get; set; }
@@ -110,7 +118,10 @@ namespace GeneXus.Application
             msglist shared = HttpContext.Items["GX_msglist"] as msglist;
             if ( shared == null )
             {
-               shared = ownMessages;
+               // The messages of a page that returned to itself show on it (see Redirect).
+               shared = ( HttpContext.Session != null ? HttpContext.Session["GX_msglist"] as msglist : null ) ?? ownMessages;
+               if ( HttpContext.Session != null )
+                  HttpContext.Session.Remove("GX_msglist");
                HttpContext.Items["GX_msglist"] = shared;
             }
             return shared;
@@ -131,6 +142,17 @@ namespace GeneXus.Application
          return path.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) ? path : path + System.IO.Path.DirectorySeparatorChar;
       }
 
+      /// A file's URL relative to the application folder; a path outside it is kept as it is.
+      public string PathToRelativeUrl( string path )
+      {
+         if ( string.IsNullOrEmpty(path) )
+            return "";
+         string root = GetPhysicalPath();
+         if ( path.StartsWith(root, StringComparison.OrdinalIgnoreCase) )
+            return path.Substring(root.Length).Replace('\\', '/');
+         return path;
+      }
+
       /// A page rendered inside another (getresponse) writes no form of its own while wrapped.
       public bool Wrapped { get; private set; }
 
@@ -143,7 +165,7 @@ namespace GeneXus.Application
       public void NewWindow( GXWindow window )
       {
          if ( window != null && !string.IsNullOrEmpty(window.Url) )
-            wjLoc = window.Url;
+            this.window = window.Url;
       }
 
       public void SetTheme( string theme )
@@ -192,7 +214,13 @@ namespace GeneXus.Application
       {
          wjLoc = url;
          if ( HttpContext != null && !Redirected )
+         {
+            // A page that returns to itself (one opened directly has no other page to go back to)
+            // keeps its messages for the page it shows next.
+            if ( HttpContext.Session != null && url.TrimStart('/') == HttpContext.Request.RawUrl.TrimStart('/') )
+               HttpContext.Session["GX_msglist"] = GX_msglist;
             HttpContext.Response.Redirect(url, false);
+         }
       }
 
       /// Once the response redirects, the page writes nothing more (Mono clears the response's

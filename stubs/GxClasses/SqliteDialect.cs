@@ -1,12 +1,15 @@
 // Part of the SQLite stand-in for the generator's runtime data layer: turns the T-SQL the
 // program's cursors hold into SQLite's at run time (the program's SQL text is never changed).
-// Drops table hints WITH (NOLOCK|UPDLOCK|...), OPTION (...) and the schema dbo. before names,
+// Drops table hints WITH (NOLOCK|UPDLOCK|...), OPTION (...) and the schema before names (dbo. and
+// the schemas TimbradoNomina., Factura., Persona., Negocio., Indirectos., Catalogos.: one database here),
 // turns TOP n into LIMIT n, SCOPE_IDENTITY()/@@IDENTITY into last_insert_rowid(), text + ' ' +
 // text into ||, convert(type, x) into CAST or a date literal, and @name / ? parameters into
 // positional ?; the names are kept in order (null for ?).
 // TurnDdl also turns CREATE TABLE types: varchar(MAX), money, IDENTITY(1,1) (a key's, or another
 // column's through a trigger); text columns get
-// COLLATE RTRIM so that trailing blanks are ignored as SQL Server does for char columns.
+// COLLATE RTRIM so that trailing blanks are ignored as SQL Server does for char columns; an index's
+// NONCLUSTERED goes, DROP INDEX [i] ON [t] becomes DROP INDEX [i]; SCHEMA_NAME() is dbo, the schema
+// whose prefix dbo. is dropped.
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Text;
@@ -26,7 +29,7 @@ namespace GeneXus.Data.NTier.ADO
       static readonly Regex hints = new Regex(@"\s+WITH\s*\(\s*(?:NOLOCK|UPDLOCK|ROWLOCK|HOLDLOCK|READPAST|XLOCK|PAGLOCK|TABLOCKX?|NOWAIT|READUNCOMMITTED|READCOMMITTED|REPEATABLEREAD|SERIALIZABLE)(?:\s*,\s*\w+)*\s*\)", IC);
       static readonly Regex option = new Regex(@"\s*\bOPTION\s*\(", IC);
       static readonly Regex top = new Regex(@"^(\s*SELECT\s+(?:DISTINCT\s+)?)TOP\s*\(?\s*(\d+)\s*\)?\s+", IC);
-      static readonly Regex dbo = new Regex(@"\bdbo\.(?=\[|\w)", IC);
+      static readonly Regex dbo = new Regex(@"\b(?:dbo|TimbradoNomina|Factura|Persona|Negocio|Indirectos|Catalogos)\.(?=\[|\w)", IC);
       // A + between a text literal and another text joins text in T-SQL; SQLite joins with ||.
       static readonly Regex concat = new Regex(@"(?<=')\s+\+\s+|\s+\+\s+(?=')", RegexOptions.Compiled);
       static readonly Regex identity = new Regex(@"SCOPE_IDENTITY\s*\(\s*\)|@@IDENTITY", IC);
@@ -44,6 +47,8 @@ namespace GeneXus.Data.NTier.ADO
       public static string TurnDdl( string sql )
       {
          sql = Regex.Replace(sql, @"^(\s*--[^\n]*\n)+", "");
+         sql = Regex.Replace(sql, @"^(\s*CREATE\s+(?:UNIQUE\s+)?)(?:NON)?CLUSTERED\s+", "$1", RegexOptions.IgnoreCase);
+         sql = Regex.Replace(sql, @"^(\s*DROP\s+INDEX\s+\[[^\]]*\])\s+ON\s+\[[^\]]*\]", "$1", RegexOptions.IgnoreCase);
          if ( Regex.IsMatch(sql, @"^\s*CREATE\s+TABLE\b", RegexOptions.IgnoreCase) )
          {
             sql = types.Replace(sql, m => !m.Groups["t"].Success ? m.Value
@@ -221,6 +226,7 @@ namespace GeneXus.Data.NTier.ADO
          string s = RemoveOptions(sql);
          s = hints.Replace(s, "");
          s = dbo.Replace(s, "");
+         s = Regex.Replace(s, @"\bSCHEMA_NAME\s*\(\s*\)", "'dbo'", RegexOptions.IgnoreCase);
          s = identity.Replace(s, "last_insert_rowid()");
          s = concat.Replace(s, " || ");
          s = convert.Replace(s, Convert);
