@@ -12,14 +12,14 @@ namespace Facturacion.Tests
    /// (panelmuestraerrortimbrado after 006 atimbradonomina), through the running host.
    public class PayrollStampingRefusalTests : IDisposable
    {
-      readonly PacServer pac = new PacServer(Stamping.FreePort());
+      readonly PacServer pac = new PacServer(Stamping.FreePort(), "ACCESO-PRUEBAS");
       readonly WebHost host;
 
       public PayrollStampingRefusalTests( )
       {
          host = new WebHost("WSTimbreVirtual.Pruebas.Url", pac.Url);
          host.NewBrowser().Open("wwconftimcfdinominaperiodo.aspx");  // makes the database
-         foreach ( string sql in Stamping.Setup(Stamping.MakeKey(Path.Combine(host.Root, "certificados_llaves", "EMP1.pfx"))) )
+         foreach ( string sql in Stamping.Setup(Stamping.MakeKey(Path.Combine(host.Root, "certificados_llaves", "EMP1.key"))) )
             host.Sql(sql);
       }
 
@@ -32,7 +32,7 @@ namespace Facturacion.Tests
       [Fact]
       public void ARefusedReceiptShowsItsEmployee( )
       {
-         File.Delete(Path.Combine(host.Root, "certificados_llaves", "EMP1.pfx"));  // no key: no seal
+         File.Delete(Path.Combine(host.Root, "certificados_llaves", "EMP1.key"));  // no key: no seal
          foreach ( string sql in Stamping.Receipt(1, "LOPA800101AB1", "ANA") )
             host.Sql(sql);
          Browser page = host.NewBrowser().Open("atimbradonomina.aspx?EMP1,1," + DateTime.Today.Year + ",23").Submit("E'GENERA CFDI'.");

@@ -14,14 +14,14 @@ namespace Facturacion.Tests
    /// receipts imported with 045, through the running host.
    public class PayrollStampingRunTests : IDisposable
    {
-      readonly PacServer pac = new PacServer(Stamping.FreePort());
+      readonly PacServer pac = new PacServer(Stamping.FreePort(), "ACCESO-PRUEBAS");
       readonly WebHost host;
 
       public PayrollStampingRunTests( )
       {
          host = new WebHost("WSTimbreVirtual.Pruebas.Url", pac.Url);
          host.NewBrowser().Open("entitymanagerimportaciondatosnomina.aspx?DSP,EMP1,1,");  // makes the database
-         string certificate = Stamping.MakeKey(Path.Combine(host.Root, "certificados_llaves", "EMP1.pfx"));
+         string certificate = Stamping.MakeKey(Path.Combine(host.Root, "certificados_llaves", "EMP1.key"));
          foreach ( string sql in Stamping.Setup(certificate) )
             host.Sql(sql);
          // Setup 2 applies to every receipt; its period 1 holds the imported receipts (paid 15/01/2026).
@@ -61,8 +61,14 @@ namespace Facturacion.Tests
          Assert.Matches("<td>VerificaTimbrado</td><td>Verifica timbrado de nomina submit</td><td>2</td><td>2</td><td>100.00 %</td>", page.Html);
          page.Submit("E'TIMBRA'.");
          Assert.Contains("Se enviaron 2 recibos a timbrar.", page.Messages());
-         Until(page, p => Regex.Matches(p.Html, "<td>F</td><td>[0-9A-F-]{36}</td>").Count == 2);
-         Assert.Equal("2", host.Query("SELECT COUNT(*) FROM FEFacturas WHERE FacturasEstado = 'F' AND FacturasUUID <> '' AND SerieId = 'NOM' AND SerieFolioId IN (1, 2)"));
+         // The provider checks the seal and refuses both (Error 302): the chain sealed (006
+         // generacadenaoriginalnomina_2 and 021 generacadenaoriginalnomina) is not the one of the CFDI
+         // that 021 generaxmlnominacfdi writes (its own document: domiciles, Moneda, no nomina12).
+         string xml = Path.Combine(host.Root, "certificados_llaves", "XMLCFDI");
+         Until(page, p => Regex.Matches(p.Html, "<td>N</td><td></td>").Count == 2 && Directory.Exists(xml) && Directory.GetFiles(xml).Length == 2);
+         foreach ( string cfdi in Directory.GetFiles(xml) )
+            Assert.StartsWith("Error 302", pac.Stamp(File.ReadAllText(cfdi), "ACCESO-PRUEBAS"));
+         Assert.Equal("0", host.Query("SELECT COUNT(*) FROM FEFacturas WHERE FacturasEstado = 'F'"));
       }
 
       /// The README's command runs the check from the command line on the application folder (here
