@@ -22,12 +22,6 @@ namespace GeneXus.Data.NTier.ADO
       {
       }
 
-      public CursorDef( string name, string stmt, bool current, bool optimized, GxErrorMask errMask, bool hold, IDataStoreHelper parent,
-                        object[] parmBinds, int blockSize, int cachingCategory, bool hasNested, bool isForFirst )
-         : this(name, stmt, errMask, parmBinds)
-      {
-      }
-
       public CursorDef( string name, string stmt, GxErrorMask errMask, object[] parmBinds, int blockSize, int cachingCategory,
                         bool hasNested, bool isForFirst )
          : this(name, stmt, errMask, parmBinds)
@@ -36,11 +30,6 @@ namespace GeneXus.Data.NTier.ADO
 
       public CursorDef( string name, string stmt, bool current, GxErrorMask errMask, bool hold, IDataStoreHelper parent,
                         bool hasNested, bool isForFirst, bool isDynamic )
-         : this(name, stmt, errMask, null)
-      {
-      }
-
-      public CursorDef( string name, string stmt, GxErrorMask errMask )
          : this(name, stmt, errMask, null)
       {
       }

@@ -18,16 +18,10 @@ namespace GeneXus.Http
       readonly System.Collections.Generic.Dictionary<string, string> changedPost = new System.Collections.Generic.Dictionary<string, string>();
       int nextParm;
       bool ajaxCallMode;
-      bool ajaxEventMode;
 
       public bool IsReusable
       {
          get { return false; }
-      }
-
-      public IGxContext getContext( )
-      {
-         return context;
       }
 
       public void ProcessRequest( HttpContext httpContext )
@@ -211,19 +205,14 @@ namespace GeneXus.Http
          ajaxCallMode = true;
       }
 
+      /// An Ajax event request: these pages answer it as any other POST.
       protected void setAjaxEventMode( )
       {
-         ajaxEventMode = true;
       }
 
       public bool isAjaxCallMode( )
       {
          return ajaxCallMode;
-      }
-
-      protected bool isAjaxEventMode( )
-      {
-         return ajaxEventMode;
       }
 
       protected void enableOutput( )

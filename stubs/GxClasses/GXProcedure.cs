@@ -8,11 +8,6 @@ namespace GeneXus.Procedure
       protected IGxContext context;
       protected bool IsMain;
 
-      public IGxContext getContext( )
-      {
-         return context;
-      }
-
       public virtual void initialize( )
       {
       }

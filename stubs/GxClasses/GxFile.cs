@@ -1,6 +1,5 @@
 // Stand-in for the generator's runtime library: a file of the program, given by its path (or the
 // folder that relative names are taken in).
-using System.IO;
 
 namespace GeneXus.Utils
 {
@@ -12,10 +11,5 @@ namespace GeneXus.Utils
       }
 
       public string Source { get; set; }
-
-      public bool Exists( )
-      {
-         return File.Exists(Source);
-      }
    }
 }

@@ -72,13 +72,6 @@ namespace GeneXus.Utils
          return true;
       }
 
-      public string ToJSonString( )
-      {
-         System.Text.StringBuilder json = new System.Text.StringBuilder();
-         WriteJson(json);
-         return json.ToString();
-      }
-
       internal void WriteJson( System.Text.StringBuilder json )
       {
          json.Append('[');

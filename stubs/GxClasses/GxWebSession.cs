@@ -61,13 +61,5 @@ namespace GeneXus.Http
          else
             Detached.Clear();
       }
-
-      public void Destroy( )
-      {
-         if ( Session != null )
-            Session.Abandon();
-         else
-            Detached.Clear();
-      }
    }
 }

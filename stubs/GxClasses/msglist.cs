@@ -48,11 +48,6 @@ namespace GeneXus.Application
          items.Add(new Message { Text = text, Type = type, Att = att });
       }
 
-      public void removeAllItems( )
-      {
-         items.Clear();
-      }
-
       public override string ToJavascriptSource( )
       {
          StringBuilder sb = new StringBuilder("[");
