@@ -107,3 +107,7 @@ CREATE VIEW [FacturasDetalleImpuestos] AS SELECT * FROM [FEFacturaDetalleImpuest
 CREATE VIEW [FteIngresosSAT] AS SELECT [CveFteMT], [CveFteIng] AS [FteIngresosIdSAT], [FteIngresosObjetoIVA] FROM [COQFTEINGRESOS];
 CREATE TABLE [FERFCRECEPTORMASIVO] ([CveFteMT] char(10) NOT NULL , [RFCReceptorMasivoId] int NOT NULL , [RFCReceptorMasivoRFC] char(13) NOT NULL , PRIMARY KEY([CveFteMT], [RFCReceptorMasivoId]));
 CREATE VIEW [RFCReceptorMasivo] AS SELECT * FROM [FERFCRECEPTORMASIVO];
+-- Part 050 procesofacturacionmasiva: a mass invoicing process and its rows (the table of the rows is
+-- the one its lock message names).
+CREATE TABLE [FEProcesoFacturacionMasiva] ([CveFteMT] char(10) NOT NULL , [ProcesoFacturacionMasivaId] int NOT NULL , [ProcesoFacturacionMasivaEstatus] char(1) NOT NULL , [ProcesoFacturacionMasivaUsuario] char(8) NULL , [ProcesoFacturacionMasivaFecha] datetime NULL , PRIMARY KEY([CveFteMT], [ProcesoFacturacionMasivaId]));
+CREATE TABLE [FEProcesoFacturacionMasivaFacturas] ([CveFteMT] char(10) NOT NULL , [ProcesoFacturacionMasivaId] int NOT NULL , [ProcesoFacturacionMasivaFact] int NOT NULL , [ProcesoFacturacionMasivaCaja] smallint NULL , [ProcesoFacturacionMasivaCajaFec] datetime NULL , [ProcesoFacturacionMasivaSerie] char(15) NULL , [ProcesoFacturacionMasivaFolio] decimal( 10) NULL , [ProcesoFacturacionMasivaImpDesc] money NULL , [ProcesoFacturacionMasivaDescFteDes] varchar(120) NULL , [ProcesoFacturacionMasivaFteDesc] decimal( 10) NULL , PRIMARY KEY([CveFteMT], [ProcesoFacturacionMasivaId], [ProcesoFacturacionMasivaFact]));

@@ -110,7 +110,10 @@ namespace GeneXus.Application
             msglist shared = HttpContext.Items["GX_msglist"] as msglist;
             if ( shared == null )
             {
-               shared = ownMessages;
+               // The messages of a page that returned to itself show on it (see Redirect).
+               shared = ( HttpContext.Session != null ? HttpContext.Session["GX_msglist"] as msglist : null ) ?? ownMessages;
+               if ( HttpContext.Session != null )
+                  HttpContext.Session.Remove("GX_msglist");
                HttpContext.Items["GX_msglist"] = shared;
             }
             return shared;
@@ -129,6 +132,17 @@ namespace GeneXus.Application
       {
          string path = HttpContext != null ? HttpContext.Request.PhysicalApplicationPath : AppDomain.CurrentDomain.BaseDirectory;
          return path.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) ? path : path + System.IO.Path.DirectorySeparatorChar;
+      }
+
+      /// A file's URL relative to the application folder; a path outside it is kept as it is.
+      public string PathToRelativeUrl( string path )
+      {
+         if ( string.IsNullOrEmpty(path) )
+            return "";
+         string root = GetPhysicalPath();
+         if ( path.StartsWith(root, StringComparison.OrdinalIgnoreCase) )
+            return path.Substring(root.Length).Replace('\\', '/');
+         return path;
       }
 
       /// A page rendered inside another (getresponse) writes no form of its own while wrapped.
@@ -192,7 +206,13 @@ namespace GeneXus.Application
       {
          wjLoc = url;
          if ( HttpContext != null && !Redirected )
+         {
+            // A page that returns to itself (one opened directly has no other page to go back to)
+            // keeps its messages for the page it shows next.
+            if ( HttpContext.Session != null && url.TrimStart('/') == HttpContext.Request.RawUrl.TrimStart('/') )
+               HttpContext.Session["GX_msglist"] = GX_msglist;
             HttpContext.Response.Redirect(url, false);
+         }
       }
 
       /// Once the response redirects, the page writes nothing more (Mono clears the response's
