@@ -56,6 +56,7 @@ namespace Pac
          paths["/ws/rest/auth"] = Auth;
          paths["/ws/rest/comprobante"] = Comprobante;
          paths["/cfdi33/issue/v3"] = Issue;
+         paths["/cfdi33/cancel"] = Cancel;
          listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
          listener.Start();
          new Thread(Serve) { IsBackground = true }.Start();
@@ -178,6 +179,7 @@ namespace Pac
          if ( complemento == null )
             root.Add(complemento = new XElement(Cfd3 + "Complemento"));
          complemento.Add(stamp);
+         Stamped(uuid);
          return root.ToString(SaveOptions.DisableFormatting);
       }
 
@@ -212,6 +214,7 @@ namespace Pac
          List<string> access = new List<string>();
          List<string[]> users = new List<string[]>();
          List<string[]> csds = new List<string[]>();
+         string sat = null;
          for ( int i = 0; i + 1 < args.Length; i += 2 )
          {
             if ( args[i] == "--port" )
@@ -222,15 +225,17 @@ namespace Pac
                users.Add(args[i + 1].Split(new[] {':'}, 2));
             else if ( args[i] == "--csd" && args[i + 1].Split(':').Length == 4 )
                csds.Add(args[i + 1].Split(':'));
+            else if ( args[i] == "--sat" )
+               sat = args[i + 1];
             else
                args = new string[1];
          }
          if ( args.Length % 2 != 0 )
          {
-            Console.Error.WriteLine("usage: Pac.exe [--port N] [--access ID-OR-TOKEN]... [--user USER:PASSWORD]... [--csd RFC:KEY-FILE:CER-FILE:PASSWORD]...");
+            Console.Error.WriteLine("usage: Pac.exe [--port N] [--access ID-OR-TOKEN]... [--user USER:PASSWORD]... [--csd RFC:KEY-FILE:CER-FILE:PASSWORD]... [--sat SAT-CANCELLATION-URL]");
             return 2;
          }
-         using ( PacServer pac = new PacServer(port, access.ToArray()) )
+         using ( PacServer pac = new PacServer(port, access.ToArray()) { SatUrl = sat } )
          {
             foreach ( string[] u in users )
                pac.AddUser(u[0], u[1]);
