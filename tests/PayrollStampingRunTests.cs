@@ -61,14 +61,10 @@ namespace Facturacion.Tests
          Assert.Matches("<td>VerificaTimbrado</td><td>Verifica timbrado de nomina submit</td><td>2</td><td>2</td><td>100.00 %</td>", page.Html);
          page.Submit("E'TIMBRA'.");
          Assert.Contains("Se enviaron 2 recibos a timbrar.", page.Messages());
-         // The provider checks the seal and refuses both (Error 302): the chain sealed (006
-         // generacadenaoriginalnomina_2 and 021 generacadenaoriginalnomina) is not the one of the CFDI
-         // that 021 generaxmlnominacfdi writes (its own document: domiciles, Moneda, no nomina12).
-         string xml = Path.Combine(host.Root, "certificados_llaves", "XMLCFDI");
-         Until(page, p => Regex.Matches(p.Html, "<td>N</td><td></td>").Count == 2 && Directory.Exists(xml) && Directory.GetFiles(xml).Length == 2);
-         foreach ( string cfdi in Directory.GetFiles(xml) )
-            Assert.StartsWith("Error 302", pac.Stamp(File.ReadAllText(cfdi), "ACCESO-PRUEBAS"));
-         Assert.Equal("0", host.Query("SELECT COUNT(*) FROM FEFacturas WHERE FacturasEstado = 'F'"));
+         // The provider rebuilds each CFDI's original chain, verifies the seal over it and stamps both.
+         Until(page, p => Regex.Matches(p.Html, "<td>F</td><td>[0-9A-F-]{36}</td>").Count == 2);
+         Assert.Equal(2, Regex.Matches(page.Html, "<td>F</td><td>[0-9A-F-]{36}</td>").Count);
+         Assert.Equal("2", host.Query("SELECT COUNT(*) FROM FEFacturas WHERE FacturasEstado = 'F' AND FacturasUUID <> ''"));
       }
 
       /// The README's command runs the check from the command line on the application folder (here

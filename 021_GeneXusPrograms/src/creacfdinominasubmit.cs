@@ -441,7 +441,7 @@ namespace GeneXus.Programs {
             if (true) break;
          }
          pr_default.close(11);
-         new generaxmlnominacfdi(context ).execute(  A1CveFteMT,  AV23FacturasId,  AV57TimNominaId,  AV54SerieFolioFactura, out  AV39NombreArchivo) ;
+         new generaxmlnominacfdiopt(context ).execute(  A1CveFteMT,  AV23FacturasId,  AV57TimNominaId,  AV54SerieFolioFactura, out  AV39NombreArchivo) ;
          // This second commit also fixes the chain, the seal and the generated XML. A later
          // rollback reaches only the changes made after this point.
          context.CommitDataStores("CreaCFDINominaSubmit");
