@@ -1,13 +1,15 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using UglyToad.PdfPig;
 using Xunit;
 
 namespace Facturacion.Tests
 {
    /// Part 015: cfdipdfxml.aspx sends an invoice's PDF (printed by the report procedures) and its
-   /// stamped XML by mail, through the e-mail configuration, to the SMTP sink.
+   /// stamped XML by mail, through the e-mail configuration, to the SMTP sink; the invoice list's
+   /// "Imprimir factura" answers the same printed form.
    public class InvoicePdfXmlMailTests : IDisposable
    {
       // The sink holds its port before the host looks for a free one.
@@ -45,6 +47,18 @@ namespace Facturacion.Tests
             Assert.Contains(data, pdf);
          // The address typed is kept for the invoice.
          Assert.Equal("pagos@cliente.test", host.NewBrowser().Open("cfdipdfxml.aspx?EMP1,1,A15,Factura,N").Field("vEDITABLEFACTURASCORREOELECTRONICO"));
+      }
+
+      [Fact]
+      public void ImprimirFacturaOfTheListAnswersThePrintedPdf( )
+      {
+         host.Sql("UPDATE FEFacturas SET FacturasEstado = 'F' WHERE FacturasId = 1");
+         Browser page = host.NewBrowser().Open("wwfacturas.aspx");
+         string link = Regex.Match(page.Html, "title=\"Imprimir factura\"><a href=\"([^\"]*)\"").Groups[1].Value;
+         Assert.Equal("imprimirfactura.aspx?EMP1,1", link);
+         string pdf = Invoices.PdfText(page.Download(link));
+         foreach ( string data in new[] { "Emisor: Empresa Uno RFC: EUN010101AAA", "Receptor: Ana Lopez Ruiz RFC: LORA800101AB1", "Derecho de agua 1.00 50.00 0.00 50.00", "Traslado IVA 16.00% 8.00", "Total 248.00" } )
+            Assert.Contains(data, pdf);
       }
 
       [Fact]

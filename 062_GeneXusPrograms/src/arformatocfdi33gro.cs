@@ -1,0 +1,8 @@
+namespace GeneXus.Programs {
+   /// <summary>
+   /// The printed invoice in the browser for the emitter GUERRERO: the same form as arformatocfdi33.
+   /// </summary>
+   public class arformatocfdi33gro : arformatocfdi33
+   {
+   }
+}
