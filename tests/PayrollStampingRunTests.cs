@@ -61,10 +61,16 @@ namespace Facturacion.Tests
          Assert.Matches("<td>VerificaTimbrado</td><td>Verifica timbrado de nomina submit</td><td>2</td><td>2</td><td>100.00 %</td>", page.Html);
          page.Submit("E'TIMBRA'.");
          Assert.Contains("Se enviaron 2 recibos a timbrar.", page.Messages());
-         // The provider rebuilds each CFDI's original chain, verifies the seal over it and stamps both.
-         Until(page, p => Regex.Matches(p.Html, "<td>F</td><td>[0-9A-F-]{36}</td>").Count == 2);
-         Assert.Equal(2, Regex.Matches(page.Html, "<td>F</td><td>[0-9A-F-]{36}</td>").Count);
-         Assert.Equal("2", host.Query("SELECT COUNT(*) FROM FEFacturas WHERE FacturasEstado = 'F' AND FacturasUUID <> ''"));
+         // The provider rebuilds each CFDI's original chain, verifies the seal over it and stamps both;
+         // each receipt is then linked to its invoice and leaves the receipts to stamp.
+         Until(page, p => !Regex.IsMatch(p.Html, "<tr><td>\\d+</td>"));
+         string today = DateTime.Today.ToString("yyyy-MM-dd");
+         Assert.Equal("2", host.Query("SELECT COUNT(*) FROM FETimbradoNomina R JOIN FEFacturas F ON F.CveFteMT = R.CveFteMT AND F.FacturasId = R.FacturasId " +
+                                      $"WHERE F.FacturasEstado = 'F' AND F.FacturasUUID <> '' AND date(F.FacturasFechaImpresion) = '{today}' AND F.FacturasXMLCadena LIKE '% fecha=\"{today}T%' " +
+                                      "AND F.ConfTimCFDINominaId = 2 AND F.ConfTimCFDINominaPeriodoEje = 2026 AND F.ConfTimCFDINominaPeriodo = 1"));
+         // A second run finds nothing to stamp.
+         Assert.Contains("Se enviaron 0 recibos a timbrar.", page.Submit("E'TIMBRA'.").Messages());
+         Assert.Equal("2", host.Query("SELECT COUNT(*) FROM FEFacturas"));
       }
 
       /// The README's command runs the check from the command line on the application folder (here

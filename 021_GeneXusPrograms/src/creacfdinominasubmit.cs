@@ -7,8 +7,8 @@ using System;
 
 namespace GeneXus.Programs {
    /// <summary>
-   /// Creates, seals and stamps one payroll invoice for a single payroll id. It returns the invoice
-   /// id, or 0 when stamping fails.
+   /// Creates, seals and stamps one payroll invoice for a single payroll id and links the receipt
+   /// to it. It returns the invoice id, or 0 when stamping fails.
    /// </summary>
    public class creacfdinominasubmit : GXProcedure
    {
@@ -50,7 +50,10 @@ namespace GeneXus.Programs {
                            DateTime aP5_FechaFinalCalculo ,
                            string aP6_SerieID ,
                            string aP7_pUsuario ,
-                           out int aP8_FacturasId )
+                           int aP8_pNominaId ,
+                           short aP9_pEjercicio ,
+                           short aP10_pPeriodo ,
+                           out int aP11_FacturasId )
       {
          this.A1CveFteMT = aP0_CveFteMT;
          this.AV17DatosFuenteId = aP1_DatosFuenteId;
@@ -60,12 +63,15 @@ namespace GeneXus.Programs {
          this.AV26FechaFinalCalculo = aP5_FechaFinalCalculo;
          this.AV55SerieID = aP6_SerieID;
          this.AV48pUsuario = aP7_pUsuario;
+         this.AV45pNominaId = aP8_pNominaId;
+         this.AV42pEjercicio = aP9_pEjercicio;
+         this.AV46pPeriodo = aP10_pPeriodo;
          // The result starts at 0 so that a run which never reaches the header creation still
          // returns 0.
          this.AV23FacturasId = 0 ;
          initialize();
          executePrivate();
-         aP8_FacturasId=this.AV23FacturasId;
+         aP11_FacturasId=this.AV23FacturasId;
       }
 
       /// <summary>
@@ -78,7 +84,10 @@ namespace GeneXus.Programs {
                              DateTime aP4_FechaInicialCalculo ,
                              DateTime aP5_FechaFinalCalculo ,
                              string aP6_SerieID ,
-                             string aP7_pUsuario )
+                             string aP7_pUsuario ,
+                             int aP8_pNominaId ,
+                             short aP9_pEjercicio ,
+                             short aP10_pPeriodo )
       {
          this.A1CveFteMT = aP0_CveFteMT;
          this.AV17DatosFuenteId = aP1_DatosFuenteId;
@@ -88,6 +97,9 @@ namespace GeneXus.Programs {
          this.AV26FechaFinalCalculo = aP5_FechaFinalCalculo;
          this.AV55SerieID = aP6_SerieID;
          this.AV48pUsuario = aP7_pUsuario;
+         this.AV45pNominaId = aP8_pNominaId;
+         this.AV42pEjercicio = aP9_pEjercicio;
+         this.AV46pPeriodo = aP10_pPeriodo;
          this.AV23FacturasId = 0 ;
          initialize();
          executePrivate();
@@ -107,7 +119,10 @@ namespace GeneXus.Programs {
                                  DateTime aP5_FechaFinalCalculo ,
                                  string aP6_SerieID ,
                                  string aP7_pUsuario ,
-                                 out int aP8_FacturasId )
+                                 int aP8_pNominaId ,
+                                 short aP9_pEjercicio ,
+                                 short aP10_pPeriodo ,
+                                 out int aP11_FacturasId )
       {
          creacfdinominasubmit objcreacfdinominasubmit;
          objcreacfdinominasubmit = new creacfdinominasubmit();
@@ -119,10 +134,13 @@ namespace GeneXus.Programs {
          objcreacfdinominasubmit.AV26FechaFinalCalculo = aP5_FechaFinalCalculo;
          objcreacfdinominasubmit.AV55SerieID = aP6_SerieID;
          objcreacfdinominasubmit.AV48pUsuario = aP7_pUsuario;
+         objcreacfdinominasubmit.AV45pNominaId = aP8_pNominaId;
+         objcreacfdinominasubmit.AV42pEjercicio = aP9_pEjercicio;
+         objcreacfdinominasubmit.AV46pPeriodo = aP10_pPeriodo;
          objcreacfdinominasubmit.AV23FacturasId = 0 ;
          objcreacfdinominasubmit.initialize();
          System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( executePrivateCatch ),objcreacfdinominasubmit);
-         aP8_FacturasId=this.AV23FacturasId;
+         aP11_FacturasId=this.AV23FacturasId;
       }
 
       /// <summary>
@@ -148,6 +166,7 @@ namespace GeneXus.Programs {
       /// </summary>
       void executePrivate( )
       {
+         AV44pFechaTrabajo = DateTimeUtil.ServerDate( context, "DEFAULT");
          // The preference lookups in S12240 are keyed by the server's current year, not by the
          // calculation dates.
          AV43pEjercicioTrabajo = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
@@ -516,6 +535,9 @@ namespace GeneXus.Programs {
             /* Using cursor P004I14 */
             pr_default.execute(12, new Object[] {n178ConfTimCFDINominaId, AV45pNominaId, n181ConfTimCFDINominaPeriodoEje, AV42pEjercicio, n182ConfTimCFDINominaPeriodo, AV46pPeriodo, A1CveFteMT, AV23FacturasId});
             pr_default.close(12);
+            /* Using cursor P004I15 */
+            pr_default.execute(13, new Object[] {AV23FacturasId, A1CveFteMT, AV57TimNominaId});
+            pr_default.close(13);
             context.CommitDataStores("CreaCFDINominaSubmit");
          }
          else
@@ -695,6 +717,8 @@ namespace GeneXus.Programs {
                }
                , new Object[] {
                P004I13_A1CveFteMT, P004I13_A93FacturasId, P004I13_A96SerieFolioId, P004I13_A95SerieId
+               }
+               , new Object[] {
                }
                , new Object[] {
                }

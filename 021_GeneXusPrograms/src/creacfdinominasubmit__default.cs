@@ -8,7 +8,7 @@ namespace GeneXus.Programs {
    /// Cursor catalogue of creacfdinominasubmit: the client by RFC, the receipt and its concept totals
    /// (perceptions, deductions other than the income tax, the income tax withheld: SAT type 002), the
    /// detail line and its tax inserts, the print date and time of the invoice, its series folio and
-   /// the payroll period stored on it.
+   /// the payroll period stored on it, and the receipt's link to it.
    /// </summary>
    public class creacfdinominasubmit__default : DataStoreHelperBase, IDataStoreHelper
    {
@@ -29,6 +29,7 @@ namespace GeneXus.Programs {
           ,new UpdateCursor(def[10])
           ,new ForEachCursor(def[11])
           ,new UpdateCursor(def[12])
+          ,new UpdateCursor(def[13])
          };
       }
 
@@ -128,6 +129,12 @@ namespace GeneXus.Programs {
             new ParDef("@CveFteMT",GXType.NChar,10,0) ,
             new ParDef("@AV23FacturasId",GXType.Int32,10,0)
             };
+            Object[] prmP004I15;
+            prmP004I15 = new Object[] {
+            new ParDef("@FacturasId",GXType.Int32,10,0) ,
+            new ParDef("@CveFteMT",GXType.NChar,10,0) ,
+            new ParDef("@TimNominaId",GXType.Int64,10,0)
+            };
             def= new CursorDef[] {
                  new CursorDef("P004I2", "SELECT [CveFteMT], [ClienteRFC], [ClienteCorreoElectronico], [ClienteId] FROM [FECliente] WITH (NOLOCK) WHERE ([CveFteMT] = @CveFteMT) AND ([ClienteRFC] = @AV50RFC) ORDER BY [CveFteMT], [ClienteId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004I2,100, GxCacheFrequency.OFF ,false,false )
                 ,new CursorDef("P004I3", "SELECT [CveFteMT], [TimNominaId] FROM [FETimbradoNomina] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [TimNominaId] = @AV57TimNominaId ORDER BY [CveFteMT], [TimNominaId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004I3,100, GxCacheFrequency.OFF ,false,false )
@@ -142,6 +149,7 @@ namespace GeneXus.Programs {
                 ,new CursorDef("P004I12", "UPDATE [FEFacturas] SET [FacturasFechaImpresion]=@FacturasFechaImpresion, [FacturasFechaHoraImpresion]=@FacturasFechaHoraImpresion  WHERE [CveFteMT] = @CveFteMT AND [FacturasId] = @FacturasId", GxErrorMask.GX_NOMASK,prmP004I12)
                 ,new CursorDef("P004I13", "SELECT [CveFteMT], [FacturasId], [SerieFolioId], [SerieId] FROM [FEFacturas] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [FacturasId] = @AV23FacturasId ORDER BY [CveFteMT], [FacturasId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP004I13,100, GxCacheFrequency.OFF ,false,false )
                 ,new CursorDef("P004I14", "UPDATE [FEFacturas] SET [ConfTimCFDINominaId]=@AV45pNominaId, [ConfTimCFDINominaPeriodoEje]=@AV42pEjercicio, [ConfTimCFDINominaPeriodo]=@AV46pPeriodo  WHERE [CveFteMT] = @CveFteMT AND [FacturasId] = @AV23FacturasId", GxErrorMask.GX_NOMASK,prmP004I14)
+                ,new CursorDef("P004I15", "UPDATE [FETimbradoNomina] SET [FacturasId]=@FacturasId  WHERE [CveFteMT] = @CveFteMT AND [TimNominaId] = @TimNominaId", GxErrorMask.GX_NOMASK,prmP004I15)
             };
          }
       }

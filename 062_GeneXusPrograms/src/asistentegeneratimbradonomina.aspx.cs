@@ -12,9 +12,9 @@ namespace GeneXus.Programs {
    /// The payroll stamping run in the background, where preparasistemaparasubmittimnomina sends the
    /// browser (?NominaId,Ejercicio,Periodo,SerieID,Usuario): "Verificar" writes the run's parameters
    /// (creaparametrossincronizador) and submits the check averificatimbrado; "Timbrar", once the
-   /// check said "S", submits creacfdinominasubmit for each receipt of the period. The page shows
-   /// the progress of the processes (FEProcesosSistema), the check's answer and each receipt's
-   /// invoice.
+   /// check said "S", submits creacfdinominasubmit for each receipt of the period still to stamp
+   /// (with the period's setup and period). The page shows the progress of the processes
+   /// (FEProcesosSistema), the check's answer and each receipt still to stamp with its invoice.
    /// </summary>
    public class asistentegeneratimbradonomina : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -119,7 +119,7 @@ namespace GeneXus.Programs {
          pr_default.execute(1, new Object[] {AV11SerieID, A1CveFteMT, AV14FecIni, AV15FecFin, AV8pNominaId});
          while ( pr_default.getStatus(1) != 101 )
          {
-            new creacfdinominasubmit(context ).executeSubmit(  A1CveFteMT,  AV17DatosFuenteId,  P00AG3_A191TimNominaId[0],  P00AG3_A217RFC[0],  P00AG3_A249FInicial[0],  P00AG3_A250FFinal[0],  AV11SerieID,  AV12pUsuario, out  AV19FacturasId) ;
+            new creacfdinominasubmit(context ).executeSubmit(  A1CveFteMT,  AV17DatosFuenteId,  P00AG3_A191TimNominaId[0],  P00AG3_A217RFC[0],  P00AG3_A249FInicial[0],  P00AG3_A250FFinal[0],  AV11SerieID,  AV12pUsuario,  AV8pNominaId,  AV9pEjercicio,  AV10pPeriodo, out  AV19FacturasId) ;
             AV18Enviados = (int)(AV18Enviados+1);
             pr_default.readNext(1);
          }
