@@ -75,7 +75,9 @@ namespace GeneXus.Programs {
                pr_default.readNext(1);
             }
             pr_default.close(1);
-            AV9Lineas.Add("Subtotal " + StringUtil.Trim( StringUtil.Str( AV10Subtotal, 14, 2)) + "  Descuento " + StringUtil.Trim( StringUtil.Str( AV11Descuento, 14, 2)) + "  Total " + StringUtil.Trim( StringUtil.Str( AV10Subtotal-AV11Descuento, 14, 2)));
+            // The total is the stamped XML's (the Comprobante's total attribute): the CFDI also takes
+            // the withheld taxes of the lines off (the ISR of the background run, 021).
+            AV9Lineas.Add("Subtotal " + StringUtil.Trim( StringUtil.Str( AV10Subtotal, 14, 2)) + "  Descuento " + StringUtil.Trim( StringUtil.Str( AV11Descuento, 14, 2)) + "  Total " + System.Text.RegularExpressions.Regex.Match( P00RF2_A174FacturasXMLCadena[0], "<(?:\\w+:)?Comprobante\\b[^>]*?\\s[Tt]otal=\"([^\"]*)\"").Groups[1].Value);
             AV9Lineas.Add("Sello digital del CFDI: " + StringUtil.Trim( P00RF2_A122FacturasSelloDigital[0]));
             AV9Lineas.Add("Sello del SAT: " + StringUtil.Trim( P00RF2_A173FacturasSelloSAT[0]));
             break;
