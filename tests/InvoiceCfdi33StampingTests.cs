@@ -90,6 +90,17 @@ namespace Facturacion.Tests
          Assert.Equal(new[] { ((string)invoice[1]).Trim() + "_.pdf", ((string)invoice[1]).Trim() + "_.xml" }, mail.Attachments.Keys.ToArray());
       }
 
+      [Fact]
+      public void InvoicesTheProviderRefusedAreNotSent( )
+      {
+         AddLine();
+         host.Sql("UPDATE XI000005 SET ValTexPref = 'OTRA' WHERE CvePref = 'PASSIDPAC'");  // no session: invoice 1 refused, 999 unknown
+         string list = "<SdtFacturas xmlns=\"Facturacion\"><SdtFacturasItem><FacturasId>1</FacturasId></SdtFacturasItem><SdtFacturasItem><FacturasId>999</FacturasId></SdtFacturasItem></SdtFacturas>";
+         Browser page = host.NewBrowser().Open("genererxmljsonmultiple.aspx?EMP1," + WebUtility.UrlEncode(list) + ",N,N");
+         Assert.Equal(new[] { "Aviso - No hay facturas timbradas que enviar" }, page.Messages());
+         Assert.Empty(sink.Messages());
+      }
+
       /// The stamped XML of an invoice, which must hold its UUID and the emitter's seal over its
       /// original chain (the provider sealed it).
       string Sealed( int facturasId )

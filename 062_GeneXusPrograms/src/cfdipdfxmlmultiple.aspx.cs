@@ -9,10 +9,11 @@ using GeneXus.WebControls;
 using GeneXus.XML;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The invoices just stamped by a mass run (genererxmljsonmultiple, generarxmlmultiple), which
-   /// leave their list in the session ("Guarda facturas multiples"):
-   /// cfdipdfxmlmultiple.aspx?CveFteMT,PortalOpergob. Each one's PDF and stamped XML go by mail to
-   /// the invoice's address, as cfdipdfxml sends one; the page then shows what each sending said.
+   /// The invoices of a mass run (genererxmljsonmultiple, generarxmlmultiple), which leave their
+   /// list in the session ("Guarda facturas multiples"):
+   /// cfdipdfxmlmultiple.aspx?CveFteMT,PortalOpergob. Each one stamped (its stored XML holds the
+   /// stamp's UUID) has its PDF and stamped XML sent by mail to the invoice's address, as cfdipdfxml
+   /// sends one; the page then shows what each sending said.
    /// </summary>
    public class cfdipdfxmlmultiple : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {
@@ -47,13 +48,18 @@ namespace GeneXus.Programs {
          GxObjectCollection facturas = new GxObjectCollection( context, "SdtFacturas.SdtFacturasItem", "Facturacion", "SdtSdtFacturas_SdtFacturasItem", "GeneXus.Programs");
          facturas.FromXml(new GxWebSession( context).Get("Guarda facturas multiples"), "");
          GXXMLWriter xml = new GXXMLWriter(context.GetPhysicalPath());
+         int enviadas = 0;
          for ( int i = 1 ; i <= facturas.Count ; i++ )
          {
             int facturasId = ((SdtSdtFacturas_SdtFacturasItem)facturas.Item(i)).gxTpr_Facturasid;
             string cadenaXML;
             new retornaxmlfactura(context ).execute(  AV8CveFteMT,  facturasId, out  cadenaXML) ;
             int uuid = StringUtil.StringSearch( cadenaXML, "UUID=\"", 1);
-            string nombre = "./certificados_llaves/XMLCFDI/" + ((uuid > 0) ? StringUtil.Substring( cadenaXML, uuid+6, 36) : AV8CveFteMT.Trim() + facturasId);
+            if ( uuid == 0 )
+            {
+               continue;
+            }
+            string nombre = "./certificados_llaves/XMLCFDI/" + StringUtil.Substring( cadenaXML, uuid+6, 36);
             string archivoPDF = nombre + "_.pdf";
             string archivoXML = nombre + "_.xml";
             new rformatocfdi33email(context ).execute( ref  AV8CveFteMT, ref  facturasId, ref  archivoPDF) ;
@@ -63,8 +69,9 @@ namespace GeneXus.Programs {
             xml.Close();
             new pguardaxmlbasedatos(context ).execute(  AV8CveFteMT, ref  facturasId, ref  archivoXML) ;
             new penviarfacturaviamail(context ).execute(  AV8CveFteMT, ref  facturasId) ;
+            enviadas++;
          }
-         if ( facturas.Count == 0 )
+         if ( enviadas == 0 )
          {
             GX_msglist.addItem("Aviso - No hay facturas timbradas que enviar");
          }
