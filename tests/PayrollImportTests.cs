@@ -171,7 +171,8 @@ namespace Facturacion.Tests
       public void DeletingAnImportRemovesItsReceiptsNotYetStamped( )
       {
          Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }));
-         host.NewBrowser().Open("entitymanagerimportaciondatosnomina.aspx?DLT,EMP1,1,").Submit("W0002EENTER.");
+         Browser page = host.NewBrowser().Open("entitymanagerimportaciondatosnomina.aspx?DLT,EMP1,1,").Submit("W0002EENTER.");
+         Assert.Equal(new[] { "El registro no existe" }, page.Messages());  // opened directly, it returns to itself
          Assert.Empty(Rows("SELECT * FROM FETimbradoNomina"));
          Assert.Empty(Rows("SELECT * FROM FETimbradoNominaConceptos"));
          Assert.Empty(Rows("SELECT * FROM FEImportacionDatosNomina"));

@@ -4,6 +4,7 @@
 using System;
 using GeneXus.Application;
 using GeneXus.Http;
+using GeneXus.Utils;
 namespace GeneXus.Programs {
    public class entitymanagerimportaciondatosnomina : k2bentitymanager
    {
@@ -18,6 +19,16 @@ namespace GeneXus.Programs {
       protected override string EntityName
       {
          get { return "ImportacionDatosNomina"; }
+      }
+
+      /// <summary>
+      /// A delete is given the transaction's own context ("ImportacionDatosNomina"), so that it ends
+      /// as the other entity managers' do; an import is not, so that it stays on the page with the
+      /// errors found or the receipts imported.
+      /// </summary>
+      protected override string TransactionName
+      {
+         get { return ( StringUtil.StrCmp(AV8Mode, "DLT") == 0 ? EntityName : base.TransactionName ); }
       }
 
       protected override GXWebComponent CreateComponent( )

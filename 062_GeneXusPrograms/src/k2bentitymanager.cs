@@ -284,7 +284,7 @@ namespace GeneXus.Programs {
       private short initialized ;
       private short GxWebError ;
       private string[] AV10Keys = new string[0] ;
-      private string AV8Mode ;
+      protected string AV8Mode ;
       private string AV9CveFteMT ;
       private string AV11TabCode ;
       private string sEvt ;
