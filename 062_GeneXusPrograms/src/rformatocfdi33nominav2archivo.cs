@@ -59,7 +59,7 @@ namespace GeneXus.Programs {
          {
             // The version is the stamped XML's (the Comprobante's version attribute, not the XML
             // declaration's).
-            AV9Lineas.Add("Recibo de nomina - CFDI " + System.Text.RegularExpressions.Regex.Match( P00RF2_A174FacturasXMLCadena[0], "<(?:\\w+:)?Comprobante\\b[^>]*?\\s[Vv]ersion=\"([^\"]*)\"").Groups[1].Value);
+            AV9Lineas.Add("Recibo de nomina - CFDI " + AtributoComprobante( P00RF2_A174FacturasXMLCadena[0], "[Vv]ersion"));
             AV9Lineas.Add("Emisor: " + StringUtil.Trim( P00RF2_A156DatosFuenteRazonSocial[0]) + "  RFC " + StringUtil.Trim( P00RF2_A155DatosFuenteRFC[0]));
             AV9Lineas.Add("Receptor: " + StringUtil.Trim( P00RF2_A3ClienteNombre[0]) + " " + StringUtil.Trim( P00RF2_A4ClienteApellidoPaterno[0]) + " " + StringUtil.Trim( P00RF2_A5ClienteApellidoMaterno[0]) + "  RFC " + StringUtil.Trim( P00RF2_A7ClienteRFC[0]));
             AV9Lineas.Add("Serie " + StringUtil.Trim( P00RF2_A95SerieId[0]) + "  Folio " + StringUtil.Trim( StringUtil.Str( (decimal)(P00RF2_A96SerieFolioId[0]), 10, 0)) + "  Fecha " + context.localUtil.DToC( P00RF2_A120FacturasFechaImpresion[0], 2, "/"));
@@ -77,7 +77,7 @@ namespace GeneXus.Programs {
             pr_default.close(1);
             // The total is the stamped XML's (the Comprobante's total attribute): the CFDI also takes
             // the withheld taxes of the lines off (the ISR of the background run, 021).
-            AV9Lineas.Add("Subtotal " + StringUtil.Trim( StringUtil.Str( AV10Subtotal, 14, 2)) + "  Descuento " + StringUtil.Trim( StringUtil.Str( AV11Descuento, 14, 2)) + "  Total " + System.Text.RegularExpressions.Regex.Match( P00RF2_A174FacturasXMLCadena[0], "<(?:\\w+:)?Comprobante\\b[^>]*?\\s[Tt]otal=\"([^\"]*)\"").Groups[1].Value);
+            AV9Lineas.Add("Subtotal " + StringUtil.Trim( StringUtil.Str( AV10Subtotal, 14, 2)) + "  Descuento " + StringUtil.Trim( StringUtil.Str( AV11Descuento, 14, 2)) + "  Total " + AtributoComprobante( P00RF2_A174FacturasXMLCadena[0], "[Tt]otal"));
             AV9Lineas.Add("Sello digital del CFDI: " + StringUtil.Trim( P00RF2_A122FacturasSelloDigital[0]));
             AV9Lineas.Add("Sello del SAT: " + StringUtil.Trim( P00RF2_A173FacturasSelloSAT[0]));
             break;
@@ -85,6 +85,16 @@ namespace GeneXus.Programs {
          pr_default.close(0);
          WritePdf( context.GetPhysicalPath( ) + StringUtil.Trim( AV8NombreArchivoPDF), AV9Lineas);
          cleanup();
+      }
+
+      /// <summary>
+      /// An attribute of the stamped XML's Comprobante (the name a pattern: CFDI 3.2 writes it in lower
+      /// case, 3.3 capitalised); empty when it is not there.
+      /// </summary>
+      static string AtributoComprobante( string xml ,
+                                         string name )
+      {
+         return System.Text.RegularExpressions.Regex.Match( xml, "<(?:\\w+:)?Comprobante\\b[^>]*?\\s" + name + "=\"([^\"]*)\"").Groups[1].Value ;
       }
 
       /// <summary>
