@@ -424,6 +424,7 @@ namespace GeneXus.Programs
             // Disabled actions share one image and have an empty tooltip.
             AV29CancelarFactura = context.GetImagePath( "aa28675f-90c9-4f58-a9b3-4141f7c85168", "", "K2B3");
             edtavCancelarfactura_Tooltiptext = "";
+            edtavCancelarfactura_Link = "";
             edtavCancelarfactura_Enabled = 0;
          }
          // Closing is offered only for state "N".
@@ -438,6 +439,7 @@ namespace GeneXus.Programs
          {
             AV28CerrarFactura = context.GetImagePath( "aa28675f-90c9-4f58-a9b3-4141f7c85168", "", "K2B3");
             edtavCerrarfactura_Tooltiptext = "";
+            edtavCerrarfactura_Link = "";
             edtavCerrarfactura_Enabled = 0;
          }
          // Printing is offered only for states "F" and "I".
@@ -452,6 +454,7 @@ namespace GeneXus.Programs
          {
             AV30ImprimirFactura = context.GetImagePath( "aa28675f-90c9-4f58-a9b3-4141f7c85168", "", "K2B3");
             edtavImprimirfactura_Tooltiptext = "";
+            edtavImprimirfactura_Link = "";
             edtavImprimirfactura_Enabled = 0;
          }
          if ( wbStart != -1 )
