@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Facturacion.Tests
 {
-   /// Part 023: the invoice list wwfacturas.aspx and its export, through the running host; invoices
+   /// Part 023: the invoice list wwfacturas.aspx, its export and its row actions, through the running host; invoices
    /// 1 and 2 (folios A1 and A2) of customer Ana Ruiz Diaz are on file.
    public class InvoiceListPageTests : IDisposable
    {
@@ -65,6 +65,37 @@ namespace Facturacion.Tests
             Assert.True(sheet.Cell(9, 8).IsEmpty());  // not printed yet: no print date
             Assert.True(sheet.Cell(11, 1).IsEmpty());
          }
+      }
+
+      [Fact]
+      public void CerrarFacturaFinalizesTheInvoiceAndItsFolio( )
+      {
+         host.Sql("UPDATE FEFolio SET SerieFolioEstado = 'N'");
+         Browser page = host.NewBrowser().Open("wwfacturas.aspx");
+         string link = Regex.Match(page.Html, "title=\"Cerrar factura \\(Finalizar\\)\"><a href=\"([^\"]*)\"").Groups[1].Value;
+         Assert.Equal("cerrarfoliofactura.aspx?EMP1,1", link);
+         page.Open(link);
+         Assert.Equal("wwfacturas.aspx", page.Url);
+         Assert.Contains("FACTURASESTADO_0001\">Finalizado<", page.Html);
+         Assert.Contains("title=\"Imprimir factura\"><a href=\"imprimirfactura.aspx?EMP1,1\"", page.Html);
+         Assert.Equal("1FF,2NN", host.Query("SELECT GROUP_CONCAT(F.FacturasId || F.FacturasEstado || O.SerieFolioEstado) FROM FEFacturas F JOIN FEFolio O ON O.SerieId = F.SerieId AND O.SerieFolioId = F.SerieFolioId"));
+      }
+
+      [Fact]
+      public void CerrarFacturaOfAnUnknownInvoiceSaysSo( )
+      {
+         Assert.Equal(new[] { "No existe la factura 9" }, host.NewBrowser().Open("cerrarfoliofactura.aspx?EMP1,9").Messages());
+         Assert.Equal("N", host.Query("SELECT GROUP_CONCAT(DISTINCT FacturasEstado) FROM FEFacturas"));
+      }
+
+      [Fact]
+      public void GreyRowActionsCarryNoLink( )
+      {
+         InvoiceEntityManagerTests.AddInvoice(host);
+         host.Sql("UPDATE FEFacturas SET FacturasEstado = CASE FacturasId WHEN 1 THEN 'F' WHEN 3 THEN 'C' ELSE 'N' END");
+         string html = host.NewBrowser().Open("wwfacturas.aspx").Html;
+         string[] links = Regex.Matches(html, "id=\"v(?:CANCELAR|CERRAR|IMPRIMIR)FACTURA_\\d{4}\" title=\"[^\"]*\"><a href=\"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+         Assert.Equal(new[] { "cancelarfactura.aspx?EMP1,1", "imprimirfactura.aspx?EMP1,1", "cancelarfactura.aspx?EMP1,2", "cerrarfoliofactura.aspx?EMP1,2" }, links);
       }
    }
 }
