@@ -72,6 +72,26 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void MassCancellationRequestsEachStampedInvoiceOfTheCustomersRfc( )
+      {
+         InvoiceEntityManagerTests.AddInvoice(host);
+         host.Sql("UPDATE FEFacturas SET FacturasTipoComprobante = 'I', FacturaReferenciaPago = '01', FacturasMetodoPago = 'PUE', FacturasUsoCFDI = 'G03'");
+         host.NewBrowser().Open("entitymanagerfacturadetalle.aspx?INS,EMP1,2,0,").Submit("W0002EENTER.", "W0002BIENESSERVICIOSID", "CUA001", "W0002FACTURADETALLECANTIDAD", "1", "W0002FACTURADETALLEBIENSERVICIOPRECIO", "10", "W0002FACTURADETALLEDESCUENTOBIENSERVICIO", "0");
+         string list = "<SdtFacturas xmlns=\"Facturacion\"><SdtFacturasItem><FacturasId>1</FacturasId></SdtFacturasItem><SdtFacturasItem><FacturasId>2</FacturasId></SdtFacturasItem></SdtFacturas>";
+         host.NewBrowser().Open("genererxmljsonmultiple.aspx?EMP1," + WebUtility.UrlEncode(list) + ",N,N");
+         Browser page = host.NewBrowser().Open("wwfacturas.aspx").Submit("E'DOCANCELACIONMASIVA'.");
+         Assert.Equal("hacancelamasivocfdi.aspx?EMP1,ADMIN", page.Url);
+         Assert.Contains("No hay facturas del RFC XAXX010101000 que cancelar", page.Submit("E'CANCELAR FACTURAS'.", "vCLIENTERFC", "XAXX010101000").Messages());
+         Assert.Equal("F,F", host.Query("SELECT GROUP_CONCAT(FacturasEstado) FROM FEFacturas"));
+         InvoiceEntityManagerTests.AddInvoice(host);
+         host.Sql("UPDATE FEFacturas SET FacturasEstado = 'F', FacturasUUID = '11111111-AAAA-BBBB-CCCC-000000000003' WHERE FacturasId = 3");
+         Assert.Equal(new[] { "El proveedor no aceptó la solicitud de cancelación de A3: Error 205 - UUID no timbrado por este proveedor: 11111111-AAAA-BBBB-CCCC-000000000003", "Solicitudes de cancelación enviadas al SAT: 2" },
+            page.Submit("E'CANCELAR FACTURAS'.", "vCLIENTERFC", "RUDA800101AB1", "vBITACORASOLCANFACTURASOBSERV", "Cliente equivocado").Messages());
+         Assert.Equal("1S|2S|3F", host.Query("SELECT GROUP_CONCAT(FacturasId || FacturasEstado, '|') FROM FEFacturas"));
+         Assert.Equal("1S|ADMIN|Cliente equivocado,2S|ADMIN|Cliente equivocado", host.Query("SELECT GROUP_CONCAT(FacturasId || BitacoraSolCanFacturasEdo || '|' || TRIM(BitacoraSolCanFacturasUsuario) || '|' || BitacoraSolCanFacturasObserv) FROM BitacoraSolCanFacturas"));
+      }
+
+      [Fact]
       public void AnInvoiceNotStampedOrUnknownToTheProviderIsNotRequested( )
       {
          Assert.Contains("La factura no está timbrada", CancellationPage().Submit("E'SOLICITAR CANCELACION'.").Messages());

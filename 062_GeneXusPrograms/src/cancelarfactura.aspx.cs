@@ -121,6 +121,21 @@ namespace GeneXus.Programs {
             GX_msglist.addItem("La factura ya tiene una solicitud de cancelación pendiente", 1, "");
             return;
          }
+         new k2bgetcontext(context ).execute( out  AV28Context) ;
+         if ( ! S121( AV28Context.gxTpr_Usuario) )
+         {
+            GX_msglist.addItem("El proveedor no aceptó la solicitud de cancelación: "+AV27Mensaje, 1, "");
+            return;
+         }
+         GX_msglist.addItem("Solicitud de cancelación enviada al SAT: "+AV27Mensaje);
+      }
+
+      /// <summary>
+      /// The request of the invoice S111 read goes to the provider (AV27Mensaje: its answer); taken
+      /// (true), it is logged with the reason and the user and the invoice waits in state "S".
+      /// </summary>
+      protected bool S121( string Usuario )
+      {
          AV18EjercicioActual = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
          GXt_char1 = "COATL";
          GXt_char2 = "DIRURLPAC3";
@@ -146,10 +161,8 @@ namespace GeneXus.Programs {
          AV27Mensaje = ((AV26Posicion > 0) ? StringUtil.Substring( AV25CadenaRetornada, AV26Posicion+11, StringUtil.StringSearch( AV25CadenaRetornada, "\"", AV26Posicion+11)-AV26Posicion-11) : AV24httpclient.ErrDescription);
          if ( StringUtil.StringSearch( AV25CadenaRetornada, "\"status\":\"success\"", 1) == 0 )
          {
-            GX_msglist.addItem("El proveedor no aceptó la solicitud de cancelación: "+AV27Mensaje, 1, "");
-            return;
+            return false;
          }
-         new k2bgetcontext(context ).execute( out  AV28Context) ;
          AV29BitacoraSolCanFacturasId = 1;
          pr_default.execute(2, new Object[] {AV8CveFteMT, AV9FacturasId});
          if ( pr_default.getStatus(2) != 101 )
@@ -157,11 +170,33 @@ namespace GeneXus.Programs {
             AV29BitacoraSolCanFacturasId = H00CF4_A481BitacoraSolCanFacturasId[0]+1;
          }
          pr_default.close(2);
-         pr_default.execute(3, new Object[] {AV29BitacoraSolCanFacturasId, AV18EjercicioActual, AV28Context.gxTpr_Usuario, DateTimeUtil.ServerDate( context, "DEFAULT"), "S", AV17BitacoraSolCanFacturasObserv, AV8CveFteMT, AV9FacturasId});
+         pr_default.execute(3, new Object[] {AV29BitacoraSolCanFacturasId, AV18EjercicioActual, Usuario, DateTimeUtil.ServerDate( context, "DEFAULT"), "S", AV17BitacoraSolCanFacturasObserv, AV8CveFteMT, AV9FacturasId});
          pr_default.close(3);
          new actualizaedofacturacancelacion33(context ).execute(  AV8CveFteMT,  AV9FacturasId,  "S") ;
          context.CommitDataStores("CancelarFactura");
-         GX_msglist.addItem("Solicitud de cancelación enviada al SAT: "+AV27Mensaje);
+         return true;
+      }
+
+      /// <summary>
+      /// The request of an invoice as 'Solicitar cancelacion' sends it, for hacancelamasivocfdi:
+      /// true once the provider takes it; SerieFolio the invoice's, Mensaje the provider's answer.
+      /// </summary>
+      public bool Solicitar( string CveFteMT ,
+                             int FacturasId ,
+                             string Observ ,
+                             string Usuario ,
+                             out string SerieFolio ,
+                             out string Mensaje )
+      {
+         AV8CveFteMT = CveFteMT;
+         AV9FacturasId = FacturasId;
+         initialize();
+         AV17BitacoraSolCanFacturasObserv = Observ;
+         S111 ();
+         bool taken = S121( Usuario);
+         SerieFolio = AV10SerieFolioFactura;
+         Mensaje = AV27Mensaje;
+         return taken;
       }
 
       public override void RenderHtmlHeaders( )
