@@ -140,5 +140,18 @@ namespace Facturacion.Tests
          Assert.Contains("Total=\"10.00\"", discount);
          Assert.Contains("UUID=\"" + ((string)Rows("SELECT FacturasUUID FROM FEFacturas WHERE FacturasId = 1")[0][0]).Trim() + "\"", discount);  // related to its invoice
       }
+
+      [Fact]
+      public void ADiscountInvoiceTheProviderRefusesShowsItsAnswer( )
+      {
+         AddLine();
+         host.Sql("UPDATE XI000005 SET ValTLaPref = 'TOKEN-DESCONOCIDO' WHERE CvePref = 'CONSMARFAC'");
+         Browser page = host.NewBrowser().Open("generarxmldescuento.aspx?EMP1,1,01/12/2026,R,101,1,10.00,Descuento,0,N,N");
+         Assert.StartsWith("mensajemaster.aspx?EMP1,Error+CFDI,Continuar,", page.Url);
+         Assert.Contains("<title>Error CFDI</title>", page.Html);
+         Assert.Contains("Error 100 - Acceso denegado: token desconocido", Assert.Single(page.Messages()));
+         Assert.Contains("gx-error-message", page.Html);
+         Assert.Contains(">Continuar</a>", page.Html);
+      }
    }
 }

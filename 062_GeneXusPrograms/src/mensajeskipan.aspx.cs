@@ -30,15 +30,20 @@ namespace GeneXus.Programs {
       public override void webExecute( )
       {
          Form = new GXWebForm();
-         AV8Tipo = GetNextPar( );
-         AV9Titulo = GetNextPar( );
-         AV10Boton = GetNextPar( );
-         AV11Mensaje = GetNextPar( );
+         ReadParameters( );
          Form.Caption = StringUtil.Trim( AV9Titulo);
          MasterPageObj = (GXMasterPage) ClassLoader.GetInstance("k2bwwmasterpagenostack", "GeneXus.Programs.k2bwwmasterpagenostack", new Object[] {new GxContext( context.handle, context.DataStores, context.HttpContext)});
          MasterPageObj.setDataArea(this,false);
          MasterPageObj.webExecute() ;
          context.CloseConnections();
+      }
+
+      protected virtual void ReadParameters( )
+      {
+         AV8Tipo = GetNextPar( );
+         AV9Titulo = GetNextPar( );
+         AV10Boton = GetNextPar( );
+         AV11Mensaje = GetNextPar( );
       }
 
       public override short ExecuteStartEvent( )
@@ -98,10 +103,10 @@ namespace GeneXus.Programs {
          return formatLink("mensajeskipan.aspx")  ;
       }
 
-      private string AV8Tipo ;
-      private string AV9Titulo ;
-      private string AV10Boton ;
-      private string AV11Mensaje ;
+      protected string AV8Tipo ;
+      protected string AV9Titulo ;
+      protected string AV10Boton ;
+      protected string AV11Mensaje ;
       private GXMasterPage MasterPageObj ;
       private GXWebForm Form ;
    }
