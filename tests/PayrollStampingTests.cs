@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 using Pac;
 using Xunit;
@@ -89,6 +91,28 @@ namespace Facturacion.Tests
          }
          Assert.NotEqual(invoices[0][2], invoices[1][2]);
          Assert.Equal("0", host.NewBrowser().Open(page).Field("vFACTURAS").Trim());
+      }
+
+      /// Concept ids are positions within each receipt: a receipt of another period without ISR
+      /// (its IMSS is concept 2, as the import numbers it) leaves the period's deductions as they are.
+      [Fact]
+      public void AReceiptNumberedOtherwiseElsewhereLeavesThePeriodsConceptsAlone( )
+      {
+         Receipt(1, "LOPA800101AB1", "ANA");
+         Receipt(2, "GARL850505CD2", "LUIS");
+         Receipt(3, "PEGJ800101AB3", "JUAN");
+         host.Sql("DELETE FROM FETimbradoNominaConceptos WHERE TimNominaId = 3 AND TimNominaConceptoId = 2");
+         host.Sql("UPDATE FETimbradoNominaConceptos SET TimNominaConceptoId = 2 WHERE TimNominaId = 3 AND TimNominaConceptoId = 3");
+         host.Sql("UPDATE FETimbradoNomina SET TimNominaFechaFinalPago = '2000-01-15' WHERE TimNominaId = 3");
+         Assert.StartsWith("msjaviso.aspx", host.NewBrowser().Open(page).Submit("E'GENERA CFDI'.").Url);
+         List<object[]> invoices = Rows("SELECT F.FacturasEstado, F.FacturasXMLCadena FROM FETimbradoNomina R JOIN FEFacturas F ON F.CveFteMT = R.CveFteMT AND F.FacturasId = R.FacturasId");
+         Assert.Equal(2, invoices.Count);
+         foreach ( object[] invoice in invoices )
+         {
+            Assert.Equal("F", invoice[0]);
+            Assert.Contains("TotalDeducciones=\"1050.00\"", (string)invoice[1]);
+            Assert.Equal(new[] { "002 ISR 900.00", "001 IMSS 150.00" }, Regex.Matches((string)invoice[1], "<nomina12:Deduccion TipoDeduccion=\"(\\d+)\" Clave=\"\\w+\" Concepto=\"(\\w+)\" Importe=\"([\\d.]+)\"").Cast<Match>().Select(m => m.Result("$1 $2 $3")));
+         }
       }
 
       [Fact]

@@ -85,7 +85,8 @@ CREATE VIEW [DatosFuente] AS SELECT D.*, C.[DatosFuenteCertificadoLlaveId], C.[D
 CREATE VIEW [TimbradoNomina] AS SELECT *, NULL AS [SucursalId] FROM [FETimbradoNomina];
 CREATE VIEW [TimbradoNominaConcepto] AS SELECT * FROM [FETimbradoNominaConceptos];
 CREATE VIEW [TimbradoNominaConceptos] AS SELECT * FROM [FETimbradoNominaConceptos];
-CREATE VIEW [TimbradoNominaTipoConcepto] AS SELECT DISTINCT [CveFteMT], [TimNominaConceptoId], [TimNominaConceptoTipoConcepto], [TimNominaConceptoTipoSAT], [TimNominaConceptoClave], [TimNominaConceptoConcepto] FROM [FETimbradoNominaConceptos];
+-- One row per concept id (the cursors join it on the id alone): the attributes most receipts give that id.
+CREATE VIEW [TimbradoNominaTipoConcepto] AS SELECT [CveFteMT], [TimNominaConceptoId], [TimNominaConceptoTipoConcepto], [TimNominaConceptoTipoSAT], [TimNominaConceptoClave], [TimNominaConceptoConcepto] FROM (SELECT [CveFteMT], [TimNominaConceptoId], [TimNominaConceptoTipoConcepto], [TimNominaConceptoTipoSAT], [TimNominaConceptoClave], [TimNominaConceptoConcepto], ROW_NUMBER() OVER (PARTITION BY [CveFteMT], [TimNominaConceptoId] ORDER BY COUNT(*) DESC, MIN([TimNominaId])) AS [Orden] FROM [FETimbradoNominaConceptos] GROUP BY [CveFteMT], [TimNominaConceptoId], [TimNominaConceptoTipoConcepto], [TimNominaConceptoTipoSAT], [TimNominaConceptoClave], [TimNominaConceptoConcepto]) T WHERE [Orden] = 1;
 CREATE VIEW [TimbradoNominaIncapacidad] AS SELECT * FROM [FETimbradoNominaIncapacidad];
 CREATE VIEW [TimbradoNominaHoraExtra] AS SELECT * FROM [FeTimbradoNominaHorasExtras];
 CREATE VIEW [TimbradoNominaHorasExtra] AS SELECT * FROM [FeTimbradoNominaHorasExtras];
