@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
@@ -91,6 +92,9 @@ namespace Facturacion.Tests
          XElement cfdi = XElement.Parse(StampPayroll());
          RSA issuer = new X509Certificate2(Convert.FromBase64String(certificate)).GetRSAPublicKey();
          Assert.True(issuer.VerifyData(Encoding.UTF8.GetBytes(PacServer.CadenaOriginal(cfdi)), Convert.FromBase64String((string)cfdi.Attribute("Sello")), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
+         XNamespace nomina = "http://www.sat.gob.mx/nomina12";  // each concept under its own type only
+         Assert.Equal(new[] {"Sueldo"}, cfdi.Descendants(nomina + "Percepcion").Select(c => (string)c.Attribute("Concepto")));
+         Assert.Equal(new[] {"ISR", "IMSS"}, cfdi.Descendants(nomina + "Deduccion").Select(c => (string)c.Attribute("Concepto")));
       }
    }
 }

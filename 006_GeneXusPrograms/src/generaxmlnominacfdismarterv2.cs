@@ -972,10 +972,11 @@ namespace GeneXus.Programs
 							AV11ClaveConcepto = "0" + AV11ClaveConcepto;
 						}
 					}
+					// Only perception rows ("P") are written here.
 					// Severance codes "022", "023" and "025" are skipped here and written only in
 					// the severance node, so each of those rows lands in exactly one of the two
 					// nodes.
-					if ( ! ( ( StringUtil.StrCmp(A224TimNominaConceptoTipoSAT, "022") == 0 ) || ( StringUtil.StrCmp(A224TimNominaConceptoTipoSAT, "023") == 0 ) || ( StringUtil.StrCmp(A224TimNominaConceptoTipoSAT, "025") == 0 ) ) )
+					if ( ( StringUtil.StrCmp(A223TimNominaConceptoTipoConcepto, "P") == 0 ) && ! ( ( StringUtil.StrCmp(A224TimNominaConceptoTipoSAT, "022") == 0 ) || ( StringUtil.StrCmp(A224TimNominaConceptoTipoSAT, "023") == 0 ) || ( StringUtil.StrCmp(A224TimNominaConceptoTipoSAT, "025") == 0 ) ) )
 					{
 						AV78Xml.WriteNSStartElement("Percepcion", "nomina12", "http://www.sat.gob.mx/nomina12");
 						AV78Xml.WriteAttribute("TipoPercepcion", StringUtil.Trim( A224TimNominaConceptoTipoSAT));
@@ -1084,17 +1085,21 @@ namespace GeneXus.Programs
 								AV11ClaveConcepto = "0" + AV11ClaveConcepto;
 							}
 						}
-						AV78Xml.WriteNSElement("Deduccion", "http://www.sat.gob.mx/nomina12", "");
-						AV78Xml.WriteAttribute("TipoDeduccion", StringUtil.Trim( A224TimNominaConceptoTipoSAT));
-						AV78Xml.WriteAttribute("Clave", StringUtil.Trim( AV11ClaveConcepto));
-						GXt_char1 = AV74UTF8;
-						new ppasautf8(context ).execute(  A226TimNominaConceptoConcepto, out  GXt_char1) ;
-						AV74UTF8 = GXt_char1;
-						AV78Xml.WriteAttribute("Concepto", StringUtil.Trim( AV74UTF8));
-						// Each deduction's Importe is gravado plus exento, e.g. 600 + 100 gives
-						// "700.00".
-						AV92Importe = (decimal)(A214TimNominaConceptoImporteGravado+A216TimNominaConceptoImporteExento);
-						AV78Xml.WriteAttribute("Importe", StringUtil.Trim( StringUtil.Str( AV92Importe, 14, 2)));
+						// Only deduction rows ("D") are written here.
+						if ( StringUtil.StrCmp(A223TimNominaConceptoTipoConcepto, "D") == 0 )
+						{
+							AV78Xml.WriteNSElement("Deduccion", "http://www.sat.gob.mx/nomina12", "");
+							AV78Xml.WriteAttribute("TipoDeduccion", StringUtil.Trim( A224TimNominaConceptoTipoSAT));
+							AV78Xml.WriteAttribute("Clave", StringUtil.Trim( AV11ClaveConcepto));
+							GXt_char1 = AV74UTF8;
+							new ppasautf8(context ).execute(  A226TimNominaConceptoConcepto, out  GXt_char1) ;
+							AV74UTF8 = GXt_char1;
+							AV78Xml.WriteAttribute("Concepto", StringUtil.Trim( AV74UTF8));
+							// Each deduction's Importe is gravado plus exento, e.g. 600 + 100 gives
+							// "700.00".
+							AV92Importe = (decimal)(A214TimNominaConceptoImporteGravado+A216TimNominaConceptoImporteExento);
+							AV78Xml.WriteAttribute("Importe", StringUtil.Trim( StringUtil.Str( AV92Importe, 14, 2)));
+						}
 						pr_default.readNext(9);
 					}
 					pr_default.close(9);
