@@ -91,7 +91,7 @@ namespace GeneXus.Programs {
 
 		private void executePrivateCatch( object stateInfo )
 		{
-			// Exceptions are written to the event log before being rethrown on the pool thread.
+			// Exceptions are written to the event log and not rethrown on the pool thread.
 			try
 			{
 				((creacfdinomina33)stateInfo).executePrivate();
@@ -99,7 +99,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 
@@ -290,8 +289,8 @@ namespace GeneXus.Programs {
 							/* Using cursor P00557 */
 							pr_default.execute(5, new Object[] {n93FacturasId, A93FacturasId, A1CveFteMT, A191TimNominaId});
 							pr_default.close(5);
-							// The break leaves only the payslip cursor. In the "T" branch the next
-							// payroll type is still read and processed.
+							// The break leaves the payslip cursor. The payroll type loop then stops
+							// as well.
 							if (true) break;
 						}
 						/* Using cursor P00558 */
@@ -300,6 +299,10 @@ namespace GeneXus.Programs {
 						pr_default.readNext(4);
 					}
 					pr_default.close(4);
+					if ( StringUtil.StrCmp(AV123ErrorTiempoEspera, "S") == 0 )
+					{
+						break;
+					}
 					pr_default.readNext(3);
 				}
 				pr_default.close(3);
@@ -390,8 +393,10 @@ namespace GeneXus.Programs {
 		{
 			/* Using cursor P005512 */
 			pr_default.execute(10, new Object[] {A1CveFteMT, AV50RFC});
-			// The loop keeps the last client that matches the RFC. AV16ClienteId is not reset per
-			// payslip. With no match, the previous payslip's client id is used, or 0 on the first.
+			// The loop keeps the last client that matches the RFC. AV16ClienteId is reset per
+			// payslip. With no match, the client id is 0 and the e-mail is empty.
+			AV16ClienteId = 0;
+			AV78ClienteCorreoElectronico = "";
 			while ( (pr_default.getStatus(10) != 101) )
 			{
 				A7ClienteRFC = P005512_A7ClienteRFC[0];
