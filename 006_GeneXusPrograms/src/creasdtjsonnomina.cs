@@ -418,7 +418,7 @@ namespace GeneXus.Programs {
 					AV97FacturaSDTConceptos.gxTpr_Claveunidad = "ACT";
 					AV97FacturaSDTConceptos.gxTpr_Descripcion = "Pago de nómina";
 					AV97FacturaSDTConceptos.gxTpr_Valorunitario = StringUtil.Trim( StringUtil.Str( A97FacturaDetalleBienServicioPrecio, 14, 2));
-					AV97FacturaSDTConceptos.gxTpr_Importe = StringUtil.Trim( StringUtil.Str( A97FacturaDetalleBienServicioPrecio, 14, 2));
+					AV97FacturaSDTConceptos.gxTpr_Importe = StringUtil.Trim( StringUtil.Str( A98FacturaDetalleCantidad*A97FacturaDetalleBienServicioPrecio, 14, 2));
 					AV97FacturaSDTConceptos.gxTpr_Descuento = StringUtil.Trim( StringUtil.Str( A99FacturaDetalleDescuentoBienServicio, 14, 2));
 					AV95FacturaSDT.gxTpr_Conceptos.gxTpr_Concepto.Add(AV97FacturaSDTConceptos, 0);
 					pr_default.readNext(5);
@@ -904,14 +904,14 @@ namespace GeneXus.Programs {
 					return;
 				}
 				// Type "R" feeds the withheld total; any other type feeds the transferred total.
-				// The amount assigned is the sum S1315 just computed for this tax.
+				// The amount added is the sum S1315 just computed for this tax.
 				if ( StringUtil.StrCmp(A112ImpuestosTipo, "R") == 0 )
 				{
-					AV72TotalImpuestoRetenido = AV71TotalImpuesto;
+					AV72TotalImpuestoRetenido = (decimal)(AV72TotalImpuestoRetenido+AV71TotalImpuesto);
 				}
 				else
 				{
-					AV73TotalImpuestoTrasladado = AV71TotalImpuesto;
+					AV73TotalImpuestoTrasladado = (decimal)(AV73TotalImpuestoTrasladado+AV71TotalImpuesto);
 				}
 				pr_default.readNext(13);
 			}
