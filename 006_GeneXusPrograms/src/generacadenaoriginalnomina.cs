@@ -420,10 +420,10 @@ namespace GeneXus.Programs
 			AV9CadenaOriginal = AV9CadenaOriginal + "|" + StringUtil.Trim( AV77TimbradoNominaEntidadFederativa);
 			// Total perceptions is written here a second time, ahead of the perception section.
 			AV9CadenaOriginal = AV9CadenaOriginal + "|" + StringUtil.Trim( StringUtil.Str( AV71totalPercepciones, 14, 2));
-			// The gravado and exento totals written next are not the perception totals summed
-			// above. They are reset and reloaded from P003F4, which sums only concept rows whose
-			// TipoHoras is 'Dobles'. AV71totalPercepciones was taken before this reset, so it
-			// keeps the full perception sum.
+			// The gravado and exento totals written next are reset and reloaded from P003F4,
+			// which sums the gravado and exento columns of all "P" concept rows.
+			// AV71totalPercepciones was taken before this reset, so it keeps the full perception
+			// sum.
 			AV63TotalGravadoPercepcion = 0;
 			AV62TotalExentoPercepcion = 0;
 			/* Using cursor P003F4 */
@@ -433,7 +433,7 @@ namespace GeneXus.Programs
 			c214TimNominaConceptoImporteGravado = P003F4_A214TimNominaConceptoImporteGravado[0];
 			c216TimNominaConceptoImporteExento = P003F4_A216TimNominaConceptoImporteExento[0];
 			pr_default.close(2);
-			// The totals were just set to 0, so after these lines they equal the 'Dobles' sums
+			// The totals were just set to 0, so after these lines they equal the "P" sums
 			// from P003F4.
 			AV63TotalGravadoPercepcion = (decimal)(AV63TotalGravadoPercepcion+c214TimNominaConceptoImporteGravado);
 			AV62TotalExentoPercepcion = (decimal)(AV62TotalExentoPercepcion+c216TimNominaConceptoImporteExento);
@@ -1155,7 +1155,7 @@ namespace GeneXus.Programs
 				 def = new CursorDef[] {
 					 new CursorDef("P003F2", "SELECT CveFteMT, TimNominaId, TimNominaRegistroPatronal, TimNominaNumEmpleado, TimNominaCURP, TimNominaTipoRegimen, TimNominaNumSeguridadSocial, TimNominaFechaPago, TimNominaFechaInicialPago, TimNominaFechaFinalPago, TimNominaNumDiasPagados, TimNominaDepartamento, TimNominaCLABE, TimNominaBanco, TimNominaFechaInicioRealLaboral, TimNominaAntiguedad, TimNominaPuesto, TimNominaTipoContrato, TimNominaTipoJornada, TimNominaPeriodicidadPago, TimNominaSalarioBaseCorApor, TimNominaRiesgoPuesto, TimNominaSalarioDiarioIntegrado, TimNominaFInicialCalculo, TimNominaFFinalCalculo, coalesce( T1.TimbradoNominaEntidadSNCF, '') AS TimbradoNominaEntidadSNCF, coalesce( T1.TimbradoNominaEntidadFederativa, '') AS TimbradoNominaEntidadFederativa, coalesce( T1.TimbradoNominaOrigenRecurso, '') AS TimbradoNominaOrigenRecurso, coalesce( T1.TimbradoNominaSubPeriodo, 0) AS TimbradoNominaSubPeriodo FROM (TimbradoNomina T1 INNER JOIN FteTimNom T2 ON T2.CveFteMT = T1.CveFteMT AND T2.TimNominaId = T1.TimNominaId) WHERE T1.CveFteMT = ( ...) and T1.TimNominaId = ( :AV40TimNominaId) ORDER BY T1.CveFteMT, T1.TimNominaId  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F2,1,0,true,false )
 					,new CursorDef("P003F3", "SELECT CveFteMT, TimNominaId, TimNominaConceptoTipoConcepto, TimNominaConceptoImporteGravado, TimNominaConceptoImporteExento, TimNominaConceptoTipoSAT, TimNominaConceptoId FROM FteTimNomConceptos WHERE CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId) ORDER BY CveFteMT, TimNominaId  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F3,100,0,false,false )
-					,new CursorDef("P003F4", "SELECT COALESCE( (SELECT sum(TimNominaConceptoImporteGravado) FROM FteTimNomConceptos WHERE (CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId)) AND (COALESCE( TimNominaConceptoTipoHoras, '') = 'Dobles')),0) AS TimNominaConceptoImporteGravado, COALESCE( (SELECT sum(TimNominaConceptoImporteExento) FROM FteTimNomConceptos WHERE (CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId)) AND (COALESCE( TimNominaConceptoTipoHoras, '') = 'Dobles')),0) AS TimNominaConceptoImporteExento  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F4,1,0,false,false )
+					,new CursorDef("P003F4", "SELECT COALESCE( (SELECT sum(TimNominaConceptoImporteGravado) FROM FteTimNomConceptos WHERE (CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId)) AND (COALESCE( TimNominaConceptoTipoConcepto, '') = 'P')),0) AS TimNominaConceptoImporteGravado, COALESCE( (SELECT sum(TimNominaConceptoImporteExento) FROM FteTimNomConceptos WHERE (CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId)) AND (COALESCE( TimNominaConceptoTipoConcepto, '') = 'P')),0) AS TimNominaConceptoImporteExento  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F4,1,0,false,false )
 					,new CursorDef("P003F5", "SELECT CveFteMT, TimNominaConceptoTipoConcepto, TimNominaId, TimNominaConceptoTipoSAT, TimNominaConceptoClave, TimNominaConceptoConcepto, TimNominaConceptoImporteGravado, TimNominaConceptoImporteExento, TimNominaConceptoId FROM FteTimNomConceptos WHERE TimNominaConceptoTipoConcepto = 'P' and (CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId)) AND (COALESCE( TimNominaConceptoTipoConcepto, '') = 'P') ORDER BY CveFteMT, TimNominaId  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F5,100,0,false,false )
 					,new CursorDef("P003F6", "SELECT CveFteMT, TimNominaConceptoTipoConcepto, TimNominaId, TimNominaConceptoTipoSAT, TimNominaConceptoClave, TimNominaConceptoConcepto, TimNominaConceptoImporteExento, TimNominaConceptoImporteGravado, TimNominaConceptoId FROM FteTimNomConceptos WHERE TimNominaConceptoTipoConcepto = 'O' and (CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId)) AND (COALESCE( TimNominaConceptoTipoConcepto, '') = 'O') ORDER BY CveFteMT, TimNominaId  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F6,100,0,false,false )
 					,new CursorDef("P003F7", "SELECT COALESCE( (SELECT sum(TimNominaConceptoImporteGravado) FROM FteTimNomConceptos WHERE (CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId)) AND (COALESCE( TimNominaConceptoTipoConcepto, '') = 'D')),0) AS TimNominaConceptoImporteGravado, COALESCE( (SELECT sum(TimNominaConceptoImporteExento) FROM FteTimNomConceptos WHERE (CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId)) AND (COALESCE( TimNominaConceptoTipoConcepto, '') = 'D')),0) AS TimNominaConceptoImporteExento  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F7,1,0,false,false )
