@@ -93,10 +93,6 @@ namespace GeneXus.Programs {
          // pairs.
          AV10AlfabetoCaracteres.Clear();
          AV11Letra = new SdtAlfabeto_Letra(context);
-         AV11Letra.gxTpr_Alpha = "\\";
-         AV11Letra.gxTpr_Betha = "";
-         AV10AlfabetoCaracteres.Add(AV11Letra, 0);
-         AV11Letra = new SdtAlfabeto_Letra(context);
          AV11Letra.gxTpr_Alpha = "\\t";
          AV11Letra.gxTpr_Betha = "";
          AV10AlfabetoCaracteres.Add(AV11Letra, 0);
@@ -105,12 +101,16 @@ namespace GeneXus.Programs {
          AV11Letra.gxTpr_Betha = ">";
          AV10AlfabetoCaracteres.Add(AV11Letra, 0);
          AV11Letra = new SdtAlfabeto_Letra(context);
-         AV11Letra.gxTpr_Alpha = ">n";
+         AV11Letra.gxTpr_Alpha = ">\\n";
          AV11Letra.gxTpr_Betha = ">";
          AV10AlfabetoCaracteres.Add(AV11Letra, 0);
          AV11Letra = new SdtAlfabeto_Letra(context);
          AV11Letra.gxTpr_Alpha = "/>\\n";
          AV11Letra.gxTpr_Betha = "/>";
+         AV10AlfabetoCaracteres.Add(AV11Letra, 0);
+         AV11Letra = new SdtAlfabeto_Letra(context);
+         AV11Letra.gxTpr_Alpha = "\\";
+         AV11Letra.gxTpr_Betha = "";
          AV10AlfabetoCaracteres.Add(AV11Letra, 0);
          AV9CadenaUTF8 = AV8Cadena_Original;
          AV15GXV1 = 1;
