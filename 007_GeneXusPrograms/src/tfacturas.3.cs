@@ -199,7 +199,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void disable_std_buttons( )
       {
-         if ( ( StringUtil.StrCmp(sMode9, "DSP") == 0 ) || ( StringUtil.StrCmp(sMode9, "DLT") == 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
          {
             if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
             {
