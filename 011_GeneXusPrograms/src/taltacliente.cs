@@ -328,7 +328,7 @@ namespace GeneXus.Programs {
 					RcdFound1 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(6);
 		}
 
 		protected void move_previous( )
@@ -355,7 +355,7 @@ namespace GeneXus.Programs {
 					RcdFound1 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(7);
 		}
 
 		protected void btn_enter( )
