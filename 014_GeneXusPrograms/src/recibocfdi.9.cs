@@ -551,7 +551,8 @@ namespace GeneXus.Programs {
                   ScanStart1B62( ) ;
                   while ( RcdFound62 != 0 )
                   {
-                     Gx_mode = "UPD";
+                     // getByPrimaryKey1B62 saves the form's mode in sMode62, so a row shown for
+                     // display or delete is read-only and the form keeps its mode.
                      getByPrimaryKey1B62( ) ;
                      nRcdExists_62 = 1;
                      nIsMod_62 = 0;
