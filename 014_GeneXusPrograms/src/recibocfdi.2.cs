@@ -452,7 +452,7 @@ namespace GeneXus.Programs {
 					RcdFound46 = 1;
 				}
 			}
-			pr_default.close(4);
+			pr_default.close(9);
 		}
 	}
 
