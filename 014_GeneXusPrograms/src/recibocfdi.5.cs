@@ -170,7 +170,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd1B62( )
       {
-         pr_default.close(1);
+         pr_default.close(23);
       }
 
       protected void AfterConfirm1B62( )
