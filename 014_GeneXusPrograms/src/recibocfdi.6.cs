@@ -110,7 +110,7 @@ namespace GeneXus.Programs {
 			/* Property Enabled Row */
 			ROClassString = ClassString;
 			/* Subfile cell */
-			Gridrecibocfdi_conceptosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCveFteIng_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A419CveFteIng), 10, 0, ".", "")), ((edtCveFteIng_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A419CveFteIng), "ZZZZ9")) : context.localUtil.Format( (decimal)(A419CveFteIng), "ZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(87);\"", "", "", "", "", edtCveFteIng_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)-1, edtCveFteIng_Enabled, (short)0, (short)0, "px", (short)17, "px", (short)10, (short)0, (short)0, (short)85, (short)1, (short)-1, true, "right"});
+			Gridrecibocfdi_conceptosRow.AddColumnProperties("edit", 1, isAjaxCallMode( ), new Object[] {edtCveFteIng_Internalname, StringUtil.LTrim( StringUtil.NToC( (decimal)(A419CveFteIng), 10, 0, ".", "")), ((edtCveFteIng_Enabled!=0) ? StringUtil.LTrim( context.localUtil.Format( (decimal)(A419CveFteIng), "ZZZZZZZZZ9")) : context.localUtil.Format( (decimal)(A419CveFteIng), "ZZZZZZZZZ9")), TempTags+" onchange=\"gx.evt.onchange(this)\"  onblur=\"gx.num.valid_integer( this,',');;gx.evt.onblur(87);\"", "", "", "", "", edtCveFteIng_Jsonclick, (short)0, ClassString, StyleString, ROClassString, (short)-1, edtCveFteIng_Enabled, (short)0, (short)0, "px", (short)17, "px", (short)10, (short)0, (short)0, (short)85, (short)1, (short)-1, true, "right"});
 			/* Attribute/Variable Labels */
 			/* Property Enabled Row */
 			ClassString = "Attribute";
