@@ -574,8 +574,6 @@ namespace GeneXus.Programs {
       protected void LoadDefaults( )
       {
          /* Start Routine */
-         AV11Documento = A114SerieFolioFactura;
-         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV11Documento", AV11Documento);
          AV18Ejercicio = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
          GXt_char3 = "COATL";
          GXt_char2 = "DIRMOCOATL";
@@ -585,11 +583,6 @@ namespace GeneXus.Programs {
          GXt_char4 = "DESCSEPAFA";
          new localizapreferencia(context ).execute( ref  A1CveFteMT, ref  AV18Ejercicio, ref  GXt_char1, ref  GXt_char4, ref  AV39ValTextPref, ref  AV19ValNumPref, ref  AV38DESCSEPAFA, ref  AV22ExistePref) ;
          context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1CveFteMT", A1CveFteMT);
-         AV7FechaHoraTimbrado = context.localUtil.Format( A168FacturasFechaTimbrado, "99/99/9999") + " " + StringUtil.Trim( A169FacturasHoraTimbrado);
-         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV7FechaHoraTimbrado", AV7FechaHoraTimbrado);
-         AV8N_CertificadoSAT = (short)(StringUtil.StringSearch( A170FacturasXMLCadena, "noCertificadoSAT=\"", 1)+18);
-         AV9CertificadoSAT = StringUtil.Substring( A170FacturasXMLCadena, AV8N_CertificadoSAT, 20);
-         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV9CertificadoSAT", AV9CertificadoSAT);
          AV12NombreArchivoXML = "./certificados_llaves/XMLCFDI/" + FileNamePart( AV5SerieFolioFactura) + "_.xml";
          GXt_char4 = AV36FacturasTipoComprobante;
          new obtienetipocomprobantefactura(context ).execute(  A1CveFteMT,  A93FacturasId, out  GXt_char4) ;
@@ -810,6 +803,13 @@ namespace GeneXus.Programs {
       protected void OnLoad( )
       {
          /* Load Routine */
+         AV11Documento = A114SerieFolioFactura;
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV11Documento", AV11Documento);
+         AV7FechaHoraTimbrado = context.localUtil.Format( A168FacturasFechaTimbrado, "99/99/9999") + " " + StringUtil.Trim( A169FacturasHoraTimbrado);
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV7FechaHoraTimbrado", AV7FechaHoraTimbrado);
+         AV8N_CertificadoSAT = (short)(StringUtil.StringSearch( A170FacturasXMLCadena, "noCertificadoSAT=\"", 1)+18);
+         AV9CertificadoSAT = StringUtil.Substring( A170FacturasXMLCadena, AV8N_CertificadoSAT, 20);
+         context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV9CertificadoSAT", AV9CertificadoSAT);
       }
 
       protected void wb_table1_3_342( bool wbgen )
