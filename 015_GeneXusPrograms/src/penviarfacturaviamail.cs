@@ -395,11 +395,11 @@ namespace GeneXus.Programs {
 				// login attempt.
 				AV23menssmtp.Host = "smtp.live.com";
 				AV23menssmtp.Sender.Name = "TALSAREN";
-				AV23menssmtp.Sender.Address = "facturacion@mailer.example";
+				AV23menssmtp.Sender.Address = System.Environment.GetEnvironmentVariable("SMTP_BACKUP_USER") ?? "";
 				AV23menssmtp.Port = 587;
 				AV23menssmtp.Authentication = 1;
-				AV23menssmtp.UserName = "facturacion@mailer.example";
-				AV23menssmtp.Password = "<SMTP_PASSWORD>";
+				AV23menssmtp.UserName = System.Environment.GetEnvironmentVariable("SMTP_BACKUP_USER") ?? "";
+				AV23menssmtp.Password = System.Environment.GetEnvironmentVariable("SMTP_BACKUP_PASSWORD") ?? "";
 				AV23menssmtp.Login();
 				AV43CodigoError = AV23menssmtp.ErrCode;
 				// If the backup login also fails, the mail is not sent and no message is added to
