@@ -449,7 +449,7 @@ namespace GeneXus.Programs {
                RcdFound3 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(10);
       }
 
       protected  void move_previous( )
@@ -476,7 +476,7 @@ namespace GeneXus.Programs {
                RcdFound3 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(11);
       }
 
    }
