@@ -24,7 +24,7 @@ namespace GeneXus.Programs
       {
          // Display and delete both lock the fields, but only display hides Enter, since a delete
          // still has to be confirmed with it.
-         if ( ( StringUtil.StrCmp(sMode7, "DSP") == 0 ) || ( StringUtil.StrCmp( sMode7, "DLT") == 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp( Gx_mode, "DLT") == 0 ) )
          {
             if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
             {
