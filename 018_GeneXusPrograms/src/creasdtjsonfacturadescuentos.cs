@@ -280,7 +280,8 @@ namespace GeneXus.Programs {
          // The hour is shifted back by the numeric preference read in executePrivate, so that
          // lookup must run before this method. With hour 15 and a preference of 1, the stored time
          // starts with 14.
-         AV15Hora = (short)(DateTimeUtil.Hour( DateTimeUtil.ServerNow( context, "DEFAULT"))-AV17ValNumPref);
+         AV57FechaHoraImpresion = DateTimeUtil.ServerNow( context, "DEFAULT").AddHours( -(double)(AV17ValNumPref));
+         AV15Hora = (short)(DateTimeUtil.Hour( AV57FechaHoraImpresion));
          AV16Minuto = (short)(DateTimeUtil.Minute( DateTimeUtil.ServerNow( context, "DEFAULT")));
          AV23Second = (short)(DateTimeUtil.Second( DateTimeUtil.ServerNow( context, "DEFAULT")));
          // Each part is formatted, trimmed and left-padded to two digits: 9, 5 and 3 give
@@ -333,7 +334,7 @@ namespace GeneXus.Programs {
          n466FacturasSerieParcialidad = false;
          A467FacturasFolioParcialidad = AV14FacturasFolioDescuento;
          n467FacturasFolioParcialidad = false;
-         A120FacturasFechaImpresion = DateTimeUtil.ServerDate( context, "DEFAULT");
+         A120FacturasFechaImpresion = AV57FechaHoraImpresion.Date;
          A121FacturasFechaHoraImpresion = AV24FacturaHoraImpresion;
          A167FacturasUUID = "";
          A168FacturasFechaTimbrado = AV25FacturasFechaTimbrado;
@@ -347,13 +348,16 @@ namespace GeneXus.Programs {
          /* Using cursor P00514 */
          pr_default.execute(2, new Object[] {A1CveFteMT, A93FacturasId, A95SerieId, A96SerieFolioId, A117FacturasEstado, A118FacturasFechaRegistro, A119FacturasFechaHoraRegistro, A120FacturasFechaImpresion, A121FacturasFechaHoraImpresion, A122FacturasSelloDigital, A123FacturasCadenaOriginal, A2ClienteId, n63DatosFuenteId, A63DatosFuenteId, A167FacturasUUID, A168FacturasFechaTimbrado, A169FacturasHoraTimbrado, A170FacturasXMLCadena, A171FacturasCorreoElectronico, A172FacturasUsuarioRegistro, A173FacturasSelloSAT, A174FacturasFechaCancela, A175FacturasHoraCancela, A176FacturasUsuarioCancela, A177FacturasSelloCancela, n236FacturasTipoComprobante, A236FacturasTipoComprobante, n308FacturasFormaDePago, A308FacturasFormaDePago, n463FacturasMetodoPago, A463FacturasMetodoPago, n464FacturasUsoCFDI, A464FacturasUsoCFDI, n465FacturasOrigenParcialidad, A465FacturasOrigenParcialidad, n466FacturasSerieParcialidad, A466FacturasSerieParcialidad, n467FacturasFolioParcialidad, A467FacturasFolioParcialidad, n468FacturasObservRecibo, A468FacturasObservRecibo, n469FacturaReferenciaPago, A469FacturaReferenciaPago});
          pr_default.close(2);
-         // Status 1 from the insert only sets Gx_err and the GXM_noupdate message. Nothing here
-         // stops the run, so the detail insert, the SDT and the commit in executePrivate still
-         // follow.
+         // Status 1 from the insert sets Gx_err and the GXM_noupdate message, clears AV11Ultimo
+         // and sets returnInSub, so the detail insert, the SDT and the commit in executePrivate
+         // do not follow.
          if ( (pr_default.getStatus(2) == 1) )
          {
             context.Gx_err = 1;
             Gx_emsg = (string)(context.GetMessage( "GXM_noupdate", ""));
+            AV11Ultimo = 0;
+            returnInSub = true;
+            return;
          }
          else
          {
@@ -377,8 +381,7 @@ namespace GeneXus.Programs {
          /* Using cursor P00515 */
          pr_default.execute(3, new Object[] {A1CveFteMT, A93FacturasId, A94FacturaDetalleId, A30BienesServiciosId, A97FacturaDetalleBienServicioPrecio, A98FacturaDetalleCantidad, A99FacturaDetalleDescuentoBienServicio, A110FacturaDetalleDescripcionExt, n418FacturaDetalleUnidadMedida, A418FacturaDetalleUnidadMedida, n462FacturaDetalleFteIngreso, A462FacturaDetalleFteIngreso});
          pr_default.close(3);
-         // Same handling as the header insert: status 1 is reported through Gx_err and Gx_emsg,
-         // and execution goes on.
+         // Status 1 is reported through Gx_err and Gx_emsg, and execution goes on.
          if ( (pr_default.getStatus(3) == 1) )
          {
             context.Gx_err = 1;
@@ -397,9 +400,9 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void S12107( )
       {
-         AV32Ejercicio = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
-         AV33Mes = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT")));
-         AV34Dia = (short)(DateTimeUtil.Day( DateTimeUtil.ServerDate( context, "DEFAULT")));
+         AV32Ejercicio = (short)(DateTimeUtil.Year( AV57FechaHoraImpresion));
+         AV33Mes = (short)(DateTimeUtil.Month( AV57FechaHoraImpresion));
+         AV34Dia = (short)(DateTimeUtil.Day( AV57FechaHoraImpresion));
          // Zero-pads month and day: month 3 gives "03" and day 7 gives "07". The result has the
          // form YYYY-MM-DDTHH:MM:SS.
          if ( AV33Mes < 10 )
@@ -587,6 +590,8 @@ namespace GeneXus.Programs {
          A170FacturasXMLCadena = "";
          A173FacturasSelloSAT = "";
          A174FacturasFechaCancela = DateTime.MinValue;
+         AV57FechaHoraImpresion = DateTime.MinValue;
+         returnInSub = false;
          A175FacturasHoraCancela = "";
          A176FacturasUsuarioCancela = "";
          A177FacturasSelloCancela = "";
@@ -714,6 +719,7 @@ namespace GeneXus.Programs {
       private DateTime A120FacturasFechaImpresion ;
       private DateTime A168FacturasFechaTimbrado ;
       private DateTime A174FacturasFechaCancela ;
+      private DateTime AV57FechaHoraImpresion ;
       private bool returnInSub ;
       private bool n63DatosFuenteId ;
       private bool n308FacturasFormaDePago ;
