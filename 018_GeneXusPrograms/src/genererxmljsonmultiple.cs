@@ -527,7 +527,8 @@ namespace GeneXus.Programs {
             pr_default.close(0);
          }
          AV94GXV1 = 1;
-         while ( AV94GXV1 <= AV77Facturas.Count )
+         int nFacturasIniciales = AV77Facturas.Count;
+         while ( AV94GXV1 <= nFacturasIniciales )
          {
             AV79FacturasItem = ((SdtSdtFacturas_SdtFacturasItem)AV77Facturas.Item(AV94GXV1));
             AV83ImporteDescuento = 0;
@@ -670,7 +671,7 @@ namespace GeneXus.Programs {
                      AV42N_selloSAT = (long)(StringUtil.StringSearch( AV88CadenaXMLDescuento, "SelloSAT=\"", 1)+10);
                      AV41N_FechaTimbrado = (long)(StringUtil.StringSearch( AV88CadenaXMLDescuento, "FechaTimbrado=\"", 1)+15);
                      AV66UUID = StringUtil.Substring( AV88CadenaXMLDescuento, (int)(AV43N_UUID), 36);
-                     AV60selloSAT = StringUtil.Substring( AV88CadenaXMLDescuento, (int)(AV42N_selloSAT), 172);
+                     AV60selloSAT = StringUtil.Substring( AV88CadenaXMLDescuento, (int)(AV42N_selloSAT), 344);
                      AV26Fecha = StringUtil.Substring( AV88CadenaXMLDescuento, (int)(AV41N_FechaTimbrado), 19);
                      AV5AnioTimbrado = StringUtil.Substring( AV26Fecha, 1, 4);
                      AV40MesTimbrado = StringUtil.Substring( AV26Fecha, 6, 2);
