@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The exception is written to the event log before it is rethrown, so the error is recorded
+      /// The exception is written to the event log and not rethrown, so the error is recorded
       /// even though no caller waits on this thread.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
@@ -156,7 +156,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 
@@ -482,10 +481,10 @@ namespace GeneXus.Programs {
          {
             AV13CFDICadena2 = AV15CFDIPruebas.getsellofiscaldigital(AV69XMLString, AV31idacceso, "");
          }
-         // A reply longer than 100 characters is taken as the stamped XML. Anything shorter,
-         // including an empty reply, is treated as an error text, and its first 100 characters are
-         // kept for the error list.
-         if ( StringUtil.Len( AV13CFDICadena2) > 100 )
+         // A reply longer than 100 characters that holds UUID, selloSAT and FechaTimbrado is taken
+         // as the stamped XML. Anything else, including an empty reply, is treated as an error
+         // text, and its first 100 characters are kept for the error list.
+         if ( ( StringUtil.Len( AV13CFDICadena2) > 100 ) && ( StringUtil.StringSearch( AV13CFDICadena2, "UUID=\"", 1) > 0 ) && ( StringUtil.StringSearch( AV13CFDICadena2, "selloSAT=\"", 1) > 0 ) && ( StringUtil.StringSearch( AV13CFDICadena2, "FechaTimbrado=\"", 1) > 0 ) )
          {
             new pactualizacadenaxmlfactura(context ).execute(  A1CveFteMT,  AV23FacturasId,  AV13CFDICadena2) ;
             new pactualizaestadofoliofactura(context ).execute(  A1CveFteMT,  AV23FacturasId,  "F") ;
