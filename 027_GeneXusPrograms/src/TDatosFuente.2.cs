@@ -160,9 +160,9 @@ namespace GeneXus.Programs
 		}
 		protected void disable_std_buttons( )
 		{
-			// Attributes are disabled only when sMode5 is display or delete; Enter is hidden only
-			// when the current mode is also display.
-			if ( StringUtil.StrCmp(sMode5, "DSP") == 0 || StringUtil.StrCmp(sMode5, "DLT") == 0 )
+			// Attributes are disabled only when the current mode is display or delete; Enter is
+			// hidden only when the current mode is display.
+			if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
 			{
 				if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
 				{
