@@ -222,7 +222,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd0Z34( )
       {
-         pr_default.close(1);
+         pr_default.close(20);
       }
 
       /// <summary>
