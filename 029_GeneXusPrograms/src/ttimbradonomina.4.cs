@@ -288,6 +288,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd0Q24( )
 		{
+			pr_default.close(19);
 		}
 
 		protected void AfterConfirm0Q24( )
