@@ -696,6 +696,7 @@ namespace GeneXus.Programs {
             }
             pr_default.close(20);
             AV10ClienteId = (long)(AV10ClienteId+1);
+            A1CveFteMT = AV44CveFteMT;
             A2ClienteId = AV10ClienteId;
             A6ClienteRazonSocial = "";
             A7ClienteRFC = AV30RFC;
