@@ -217,11 +217,12 @@ namespace GeneXus.Programs
       /// <summary>
       /// Reads every payroll stamping row of the current invoice in TimNominaId order, so the
       /// values from the last row win. If no row matches, AV22TimbradoProceso and
-      /// AV24TimNominaNumEmpleado keep what the previous invoice left, or stay empty for the first
-      /// one.
+      /// AV24TimNominaNumEmpleado stay empty.
       /// </summary>
       protected void S1128( )
       {
+         AV22TimbradoProceso = "";
+         AV24TimNominaNumEmpleado = "";
          /* Using cursor P006L3 */
          pr_default.execute(1, new Object[] {A1CveFteMT, AV17FacturasId});
          while ( (pr_default.getStatus(1) != 101) )
