@@ -212,7 +212,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A419CveFteIng", StringUtil.LTrim( StringUtil.Str( (decimal)(A419CveFteIng), 10, 0)));
 				RcdFound43 = 1;
 			}
-			pr_default.close(1);
+			pr_default.close(14);
 		}
 
 		/// <summary>
@@ -235,7 +235,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A419CveFteIng", StringUtil.LTrim( StringUtil.Str( (decimal)(A419CveFteIng), 10, 0)));
 				RcdFound43 = 1;
 			}
-			pr_default.close(0);
+			pr_default.close(15);
 		}
 
 		/// <summary>
