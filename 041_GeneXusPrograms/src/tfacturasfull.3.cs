@@ -370,7 +370,7 @@ namespace GeneXus.Programs
 					RcdFound9 = 1;
 				}
 			}
-			pr_default.close(1);
+			pr_default.close(16);
 		}
 
 		/// <summary>
@@ -399,7 +399,7 @@ namespace GeneXus.Programs
 					RcdFound9 = 1;
 				}
 			}
-			pr_default.close(0);
+			pr_default.close(17);
 		}
 	}
 }
