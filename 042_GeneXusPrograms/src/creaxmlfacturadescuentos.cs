@@ -301,7 +301,8 @@ namespace GeneXus.Programs {
          // The hour is moved back by the RESTAHORAF numeric preference. Server hour 14 with
          // preference 1 gives 13, and the lines below form "13:05:09". That string is stored as
          // the impression time and reused for the XML Fecha.
-         AV15Hora = (short)(DateTimeUtil.Hour( DateTimeUtil.ServerNow( context, "DEFAULT"))-AV17ValNumPref);
+         AV62FechaHoraAjustada = DateTimeUtil.TAdd( DateTimeUtil.ServerNow( context, "DEFAULT"), (int)(-3600*AV17ValNumPref));
+         AV15Hora = (short)(DateTimeUtil.Hour( AV62FechaHoraAjustada));
          AV16Minuto = (short)(DateTimeUtil.Minute( DateTimeUtil.ServerNow( context, "DEFAULT")));
          AV23Second = (short)(DateTimeUtil.Second( DateTimeUtil.ServerNow( context, "DEFAULT")));
          AV24FacturaHoraImpresion = context.localUtil.Format( (decimal)(AV15Hora), "99") + ":" + context.localUtil.Format( (decimal)(AV16Minuto), "99") + ":" + context.localUtil.Format( (decimal)(AV23Second), "99");
@@ -348,7 +349,7 @@ namespace GeneXus.Programs {
          n466FacturasSerieParcialidad = false;
          A467FacturasFolioParcialidad = AV14FacturasFolioDescuento;
          n467FacturasFolioParcialidad = false;
-         A120FacturasFechaImpresion = DateTimeUtil.ServerDate( context, "DEFAULT");
+         A120FacturasFechaImpresion = AV62FechaHoraAjustada.Date;
          A121FacturasFechaHoraImpresion = AV24FacturaHoraImpresion;
          // The new row starts unstamped. UUID, seals, and stamp and cancellation times are empty,
          // and both dates hold DateTime.MinValue.
@@ -366,12 +367,14 @@ namespace GeneXus.Programs {
          /* Using cursor P005R4 */
          pr_default.execute(2, new Object[] {A1CveFteMT, A93FacturasId, A95SerieId, A96SerieFolioId, A117FacturasEstado, A118FacturasFechaRegistro, A119FacturasFechaHoraRegistro, A120FacturasFechaImpresion, A121FacturasFechaHoraImpresion, A122FacturasSelloDigital, A123FacturasCadenaOriginal, A2ClienteId, n63DatosFuenteId, A63DatosFuenteId, A167FacturasUUID, A168FacturasFechaTimbrado, A169FacturasHoraTimbrado, A170FacturasXMLCadena, A171FacturasCorreoElectronico, A172FacturasUsuarioRegistro, A173FacturasSelloSAT, A174FacturasFechaCancela, A175FacturasHoraCancela, A176FacturasUsuarioCancela, A177FacturasSelloCancela, n236FacturasTipoComprobante, A236FacturasTipoComprobante, n308FacturasFormaDePago, A308FacturasFormaDePago, n463FacturasMetodoPago, A463FacturasMetodoPago, n464FacturasUsoCFDI, A464FacturasUsoCFDI, n465FacturasOrigenParcialidad, A465FacturasOrigenParcialidad, n466FacturasSerieParcialidad, A466FacturasSerieParcialidad, n467FacturasFolioParcialidad, A467FacturasFolioParcialidad, n468FacturasObservRecibo, A468FacturasObservRecibo, n469FacturaReferenciaPago, A469FacturaReferenciaPago, n522FacturasNombreRFCGenerico, A522FacturasNombreRFCGenerico});
          pr_default.close(2);
-         // Insert status 1 sets Gx_err to 1 and loads the GXM_noupdate message; any other status
-         // clears both. Either way, execution continues to the detail insert.
+         // Insert status 1 sets Gx_err to 1, loads the GXM_noupdate message and ends the routine
+         // without the detail insert; any other status clears both.
          if ( (pr_default.getStatus(2) == 1) )
          {
             context.Gx_err = 1;
             Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", ""));
+            returnInSub = true;
+            if (true) return;
          }
          else
          {
@@ -425,12 +428,12 @@ namespace GeneXus.Programs {
          AV59XML.WriteNSStartElement("Comprobante", "cfdi", "http://www.sat.gob.mx/cfd/3");
          AV59XML.WriteAttribute("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance");
          AV59XML.WriteAttribute("xsi:schemaLocation", "http://www.sat.gob.mx/cfd/3 http://www.sat.gob.mx/sitio_internet/cfd/3/cfdv33.xsd");
-         AV30Ejercicio = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
-         AV31Mes = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT")));
-         AV32Dia = (short)(DateTimeUtil.Day( DateTimeUtil.ServerDate( context, "DEFAULT")));
+         AV30Ejercicio = (short)(DateTimeUtil.Year( AV62FechaHoraAjustada));
+         AV31Mes = (short)(DateTimeUtil.Month( AV62FechaHoraAjustada));
+         AV32Dia = (short)(DateTimeUtil.Day( AV62FechaHoraAjustada));
          // Month and day are zero-padded, so month 3 becomes "03" and day 7 becomes "07". With the
-         // year and the hh:mm:ss from S1137 they form Fecha as yyyy-MM-ddThh:mm:ss. The date is
-         // the server date, and only the time carries the hour offset.
+         // year and the hh:mm:ss from S1137 they form Fecha as yyyy-MM-ddThh:mm:ss. The date and
+         // the time both carry the hour offset.
          if ( AV31Mes < 10 )
          {
             AV33StringMes = "0" + StringUtil.Trim( StringUtil.Str( (decimal)(AV31Mes), 10, 0));
@@ -811,6 +814,7 @@ namespace GeneXus.Programs {
       private DateTime A120FacturasFechaImpresion ;
       private DateTime A168FacturasFechaTimbrado ;
       private DateTime A174FacturasFechaCancela ;
+      private DateTime AV62FechaHoraAjustada ;
       private bool n63DatosFuenteId ;
       private bool n308FacturasFormaDePago ;
       private bool n306DatosFuenteRegimenFiscal ;
