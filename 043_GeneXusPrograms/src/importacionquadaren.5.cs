@@ -381,6 +381,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1L56( )
       {
+         pr_default.close(11);
       }
 
       /// <summary>
