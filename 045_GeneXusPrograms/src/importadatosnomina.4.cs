@@ -891,7 +891,7 @@ namespace GeneXus.Programs {
          // every pending row in FETimbradoNomina. TimNominaTipoContrato is compared with 99 and 10
          // as numbers, which converts the column to int and requires it to hold numeric text. The
          // '09' rule compares as text against the padded code.
-         AV147SentenciaSQL = "update FETimbradoNomina set TimNominaSalarioBaseCorApor=0 where facturasid=0 ";
+         AV147SentenciaSQL = "update FETimbradoNomina set TimNominaSalarioBaseCorApor=0 where facturasid=0 and TimNominaTipoRegimen <> '02' ";
          AV147SentenciaSQL += "update FETimbradoNomina set TimNominaRegistroPatronal='' where FacturasId=0 and TimNominaTipoContrato=99 ";
          AV147SentenciaSQL += "update FETimbradoNomina set TimNominaRegistroPatronal='' where FacturasId=0 and TimNominaTipoContrato='09' ";
          AV147SentenciaSQL += "update FETimbradoNomina set TimNominaRegistroPatronal='' where FacturasId=0 and TimNominaTipoContrato=10 ";
