@@ -2573,6 +2573,7 @@ namespace GeneXus.Programs {
       };
       Object[] prmT001M14;
       prmT001M14 = new Object[] {
+      new ParDef("ImportacionQuadarenId",GXType.Int32,9,0) ,
       new ParDef("ImportacionQuadarenDetId",GXType.Int32,9,0)
       };
       // T001M15 is another batch-existence query on ImportacionQuadaren, with its own buffer.
