@@ -303,6 +303,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1M57( )
       {
+         pr_default.close(12);
       }
 
       /// <summary>
