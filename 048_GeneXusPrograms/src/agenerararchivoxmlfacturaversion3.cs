@@ -436,7 +436,7 @@ namespace GeneXus.Programs
 					cleanup();
 					return;
 				}
-				AV27TotalImpuestoRetenido = (decimal)(AV25TotalImpuesto);
+				AV27TotalImpuestoRetenido = (decimal)(AV27TotalImpuestoRetenido+AV25TotalImpuesto);
 				pr_default.readNext(6);
 			}
 			pr_default.close(6);
@@ -454,7 +454,7 @@ namespace GeneXus.Programs
 					cleanup();
 					return;
 				}
-				AV28TotalImpuestoTrasladado = (decimal)(AV25TotalImpuesto);
+				AV28TotalImpuestoTrasladado = (decimal)(AV28TotalImpuestoTrasladado+AV25TotalImpuesto);
 				pr_default.readNext(7);
 			}
 			pr_default.close(7);
@@ -592,7 +592,7 @@ namespace GeneXus.Programs
 					returnInSub = true;
 					return;
 				}
-				AV27TotalImpuestoRetenido = (decimal)(AV25TotalImpuesto);
+				AV27TotalImpuestoRetenido = (decimal)(AV27TotalImpuestoRetenido+AV25TotalImpuesto);
 				pr_default.readNext(11);
 			}
 			pr_default.close(11);
@@ -610,7 +610,7 @@ namespace GeneXus.Programs
 					returnInSub = true;
 					return;
 				}
-				AV28TotalImpuestoTrasladado = (decimal)(AV25TotalImpuesto);
+				AV28TotalImpuestoTrasladado = (decimal)(AV28TotalImpuestoTrasladado+AV25TotalImpuesto);
 				pr_default.readNext(12);
 			}
 			pr_default.close(12);
