@@ -380,7 +380,7 @@ namespace GeneXus.Programs {
                RcdFound52 = 1;
             }
          }
-         pr_default.close(1);
+         pr_default.close(10);
       }
 
       /// <summary>
@@ -413,7 +413,7 @@ namespace GeneXus.Programs {
                RcdFound52 = 1;
             }
          }
-         pr_default.close(0);
+         pr_default.close(11);
       }
 
       /// <summary>
@@ -509,11 +509,11 @@ namespace GeneXus.Programs {
             }
          }
          AfterTrn( ) ;
-         // nUserReturn is set only in update or delete mode, and only when an error occurred or
-         // the form runs with a non-empty prefix.
+         // nUserReturn is set only in update or delete mode, and only when no error occurred and
+         // the form runs with an empty prefix.
          if ( ( StringUtil.StrCmp(Gx_mode, "UPD") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
          {
-            if ( ( AnyError != 0 ) || ( StringUtil.Len(sPrefix) != 0 ) )
+            if ( ( AnyError == 0 ) && ( StringUtil.Len(sPrefix) == 0 ) )
             {
                context.nUserReturn = 1;
             }
