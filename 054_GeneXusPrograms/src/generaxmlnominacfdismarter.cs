@@ -803,7 +803,7 @@ namespace GeneXus.Programs
             AV78Xml.WriteAttribute("ClaveUnidad", "ACT");
             AV78Xml.WriteAttribute("Descripcion", "Pago de nómina");
             AV78Xml.WriteAttribute("ValorUnitario", StringUtil.Trim( StringUtil.Str( A97FacturaDetalleBienServicioPrecio, 14, 2)));
-            AV78Xml.WriteAttribute("Importe", StringUtil.Trim( StringUtil.Str( A97FacturaDetalleBienServicioPrecio, 14, 2)));
+            AV78Xml.WriteAttribute("Importe", StringUtil.Trim( StringUtil.Str( A98FacturaDetalleCantidad*A97FacturaDetalleBienServicioPrecio, 14, 2)));
             if ( A99FacturaDetalleDescuentoBienServicio > Convert.ToDecimal( 0) )
             {
                AV78Xml.WriteAttribute("Descuento", StringUtil.Trim( StringUtil.Str( A99FacturaDetalleDescuentoBienServicio, 14, 2)));
@@ -1428,7 +1428,7 @@ namespace GeneXus.Programs
       /* 'CALCULAIMPUESTOS' Routine */
       AV72TotalImpuestoRetenido = 0;
       // Both tax totals start at zero, so an invoice with no tax rows adds nothing to Total. A tax
-      // of type "R" stores its sum as withheld, and every other type stores it as transferred.
+      // of type "R" adds its sum to withheld, and every other type adds it to transferred.
       AV73TotalImpuestoTrasladado = 0;
       /* Using cursor P005T15 */
       pr_default.execute(13, new Object[] {A1CveFteMT});
@@ -1448,11 +1448,11 @@ namespace GeneXus.Programs
          }
          if ( StringUtil.StrCmp(A112ImpuestosTipo, "R") == 0 )
          {
-            AV72TotalImpuestoRetenido = AV71TotalImpuesto;
+            AV72TotalImpuestoRetenido = (decimal)(AV72TotalImpuestoRetenido+AV71TotalImpuesto);
          }
          else
          {
-            AV73TotalImpuestoTrasladado = AV71TotalImpuesto;
+            AV73TotalImpuestoTrasladado = (decimal)(AV73TotalImpuestoTrasladado+AV71TotalImpuesto);
          }
          pr_default.readNext(13);
       }
