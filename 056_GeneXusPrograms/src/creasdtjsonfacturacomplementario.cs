@@ -371,12 +371,13 @@ namespace GeneXus.Programs {
          // The document name joins the serie, the folio and the installment. With the same example
          // it is "A-125-P-3". It becomes the XML file name and the third output.
          AV87NombreFactura = StringUtil.Trim( AV36SerieId) + "-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV37SerieFolioId), 10, 0)) + "-P-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV33Parcialidades), 4, 0)) ;
-         // The hour is shifted back by the numeric value of the preference read at the start. For
-         // example, server hour 14 with a value of 1 gives 13. Only the hour changes; minutes,
-         // seconds and the date are taken from the server as they are.
-         AV17Hora = (short)(DateTimeUtil.Hour( DateTimeUtil.ServerNow( context, "DEFAULT"))-AV54ValNumPref) ;
-         AV58Minuto = (short)(DateTimeUtil.Minute( DateTimeUtil.ServerNow( context, "DEFAULT"))) ;
-         AV59Second = (short)(DateTimeUtil.Second( DateTimeUtil.ServerNow( context, "DEFAULT"))) ;
+         // The server time is shifted back by the numeric value of the preference read at the start.
+         // For example, server hour 14 with a value of 1 gives 13. When the shift crosses midnight,
+         // the print date moves with it.
+         DateTime fechaHoraImpresion = DateTimeUtil.ServerNow( context, "DEFAULT").AddHours( -(double)AV54ValNumPref) ;
+         AV17Hora = (short)(DateTimeUtil.Hour( fechaHoraImpresion)) ;
+         AV58Minuto = (short)(DateTimeUtil.Minute( fechaHoraImpresion)) ;
+         AV59Second = (short)(DateTimeUtil.Second( fechaHoraImpresion)) ;
          // Each part is formatted with "99", giving a two-digit HH:mm:ss string. It is stored as
          // the print time and reused as the time in the XML Fecha attribute.
          AV60FacturaHoraImpresion = context.localUtil.Format( (decimal)(AV17Hora), "99") + ":" + context.localUtil.Format( (decimal)(AV58Minuto), "99") + ":" + context.localUtil.Format( (decimal)(AV59Second), "99") ;
@@ -436,7 +437,7 @@ namespace GeneXus.Programs {
          n466FacturasSerieParcialidad = false ;
          A467FacturasFolioParcialidad = AV50FacturasFolioParcialidad ;
          n467FacturasFolioParcialidad = false ;
-         A120FacturasFechaImpresion = DateTimeUtil.ServerDate( context, "DEFAULT") ;
+         A120FacturasFechaImpresion = fechaHoraImpresion.Date ;
          A121FacturasFechaHoraImpresion = AV60FacturaHoraImpresion ;
          A167FacturasUUID = "" ;
          A168FacturasFechaTimbrado = AV75FacturasFechaTimbrado ;
@@ -450,13 +451,15 @@ namespace GeneXus.Programs {
          /* Using cursor P00507 */
          pr_default.execute(5, new Object[] {A1CveFteMT, A93FacturasId, A95SerieId, A96SerieFolioId, A117FacturasEstado, A118FacturasFechaRegistro, A119FacturasFechaHoraRegistro, A120FacturasFechaImpresion, A121FacturasFechaHoraImpresion, A122FacturasSelloDigital, A123FacturasCadenaOriginal, A2ClienteId, n63DatosFuenteId, A63DatosFuenteId, A167FacturasUUID, A168FacturasFechaTimbrado, A169FacturasHoraTimbrado, A170FacturasXMLCadena, A171FacturasCorreoElectronico, A172FacturasUsuarioRegistro, A173FacturasSelloSAT, A174FacturasFechaCancela, A175FacturasHoraCancela, A176FacturasUsuarioCancela, A177FacturasSelloCancela, n236FacturasTipoComprobante, A236FacturasTipoComprobante, n308FacturasFormaDePago, A308FacturasFormaDePago, n463FacturasMetodoPago, A463FacturasMetodoPago, n464FacturasUsoCFDI, A464FacturasUsoCFDI, n465FacturasOrigenParcialidad, A465FacturasOrigenParcialidad, n466FacturasSerieParcialidad, A466FacturasSerieParcialidad, n467FacturasFolioParcialidad, A467FacturasFolioParcialidad, n468FacturasObservRecibo, A468FacturasObservRecibo, n469FacturaReferenciaPago, A469FacturaReferenciaPago});
          pr_default.close(5);
-         // The status is read after the cursor is closed. Status 1 only sets Gx_err and the
-         // GXM_noupdate message. The routine still goes on to insert the detail line, and
-         // executePrivate still writes the XML and commits.
+         // The status is read after the cursor is closed. Status 1 sets Gx_err and the
+         // GXM_noupdate message and ends the routine, so no detail line is inserted and
+         // executePrivate neither writes the XML nor commits.
          if ( (pr_default.getStatus(5) == 1) )
          {
             context.Gx_err = 1 ;
             Gx_emsg = (String)(context.GetMessage( "GXM_noupdate", "")) ;
+            returnInSub = true;
+            return;
          }
          else
          {
@@ -482,8 +485,7 @@ namespace GeneXus.Programs {
          /* Using cursor P00508 */
          pr_default.execute(6, new Object[] {A1CveFteMT, A93FacturasId, A94FacturaDetalleId, A30BienesServiciosId, A97FacturaDetalleBienServicioPrecio, A98FacturaDetalleCantidad, A99FacturaDetalleDescuentoBienServicio, A110FacturaDetalleDescripcionExt, n418FacturaDetalleUnidadMedida, A418FacturaDetalleUnidadMedida, n462FacturaDetalleFteIngreso, A462FacturaDetalleFteIngreso});
          pr_default.close(6);
-         // The detail insert is handled the same way as the header insert. Only Gx_err and the
-         // message reflect status 1.
+         // For the detail insert, only Gx_err and the message reflect status 1.
          if ( (pr_default.getStatus(6) == 1) )
          {
             context.Gx_err = 1 ;
@@ -509,11 +511,11 @@ namespace GeneXus.Programs {
          AV79XML.WriteAttribute("xmlns:pago10", "http://www.sat.gob.mx/Pagos");
          AV79XML.WriteAttribute("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance");
          AV79XML.WriteAttribute("xsi:schemaLocation", "http://www.sat.gob.mx/cfd/3 http://www.sat.gob.mx/sitio_internet/cfd/3/cfdv33.xsd http://www.sat.gob.mx/Pagos http://www.sat.gob.mx/sitio_internet/cfd/Pagos/Pagos10.xsd");
-         AV13Ejercicio = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT"))) ;
-         AV14Mes = (short)(DateTimeUtil.Month( DateTimeUtil.ServerDate( context, "DEFAULT"))) ;
-         AV15Dia = (short)(DateTimeUtil.Day( DateTimeUtil.ServerDate( context, "DEFAULT"))) ;
+         AV13Ejercicio = (short)(DateTimeUtil.Year( A120FacturasFechaImpresion)) ;
+         AV14Mes = (short)(DateTimeUtil.Month( A120FacturasFechaImpresion)) ;
+         AV15Dia = (short)(DateTimeUtil.Day( A120FacturasFechaImpresion)) ;
          // Month and day are zero-padded to two digits, so month 7 becomes "07". Fecha is the
-         // server date followed by "T" and the shifted print time.
+         // shifted print date followed by "T" and the shifted print time.
          if ( AV14Mes < 10 )
          {
             AV18StringMes = "0" + StringUtil.Trim( StringUtil.Str( (decimal)(AV14Mes), 10, 0)) ;
