@@ -329,6 +329,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd1Q61( )
 		{
+			pr_default.close(12);
 		}
 
 		/// <summary>
