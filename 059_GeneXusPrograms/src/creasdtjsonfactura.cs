@@ -505,7 +505,7 @@ namespace GeneXus.Programs {
 					returnInSub = true;
 					if (true) return;
 				}
-				AV23TotalImpuestoRetenido = AV28TotalImpuesto;
+				AV23TotalImpuestoRetenido = (decimal)(AV23TotalImpuestoRetenido+AV28TotalImpuesto);
 				pr_default.readNext(5);
 			}
 			pr_default.close(5);
@@ -524,7 +524,7 @@ namespace GeneXus.Programs {
 					returnInSub = true;
 					if (true) return;
 				}
-				AV24TotalImpuestoTrasladado = AV28TotalImpuesto;
+				AV24TotalImpuestoTrasladado = (decimal)(AV24TotalImpuestoTrasladado+AV28TotalImpuesto);
 				pr_default.readNext(6);
 			}
 			pr_default.close(6);
