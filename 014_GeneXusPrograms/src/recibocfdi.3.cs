@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
                RcdFound46 = 1;
             }
          }
-         pr_default.close(3);
+         pr_default.close(10);
       }
 
       protected void btn_enter( )
