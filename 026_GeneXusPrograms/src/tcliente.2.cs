@@ -398,13 +398,13 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// sMode1 is the mode captured during server startup. In display or delete mode every
+      /// Gx_mode is the current mode. In display or delete mode every
       /// attribute is disabled. Enter is hidden only in display, so that a delete can still be
       /// confirmed.
       /// </summary>
       protected void disable_std_buttons( )
       {
-         if ( ( StringUtil.StrCmp(sMode1, "DSP") == 0 ) || ( StringUtil.StrCmp(sMode1, "DLT") == 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
          {
             if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
             {
