@@ -1022,14 +1022,14 @@ namespace GeneXus.Programs
       }
 
       /// <summary>
-      /// When the record was opened for display or delete (sMode17), every field is locked. The
+      /// When the record was opened for display or delete (Gx_mode), every field is locked. The
       /// Enter button is hidden only for display, so a delete can still be confirmed. The last
       /// lines always push every field's enabled state and the button visibility to the client,
       /// whichever branch ran.
       /// </summary>
       protected void disable_std_buttons( )
       {
-         if ( StringUtil.StrCmp(sMode17, "DSP") == 0 || StringUtil.StrCmp(sMode17, "DLT") == 0 )
+         if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
          {
             if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
             {
