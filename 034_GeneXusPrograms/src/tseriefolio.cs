@@ -838,13 +838,13 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// sMode18 holds the mode saved before a temporary switch to DSP. When it was DSP or DLT
+      /// Gx_mode holds the current mode. When it is DSP or DLT
       /// every attribute is locked, and Enter is hidden only for DSP. The enabled states are always
       /// sent to the client afterwards.
       /// </summary>
       protected void disable_std_buttons( )
       {
-         if ( (StringUtil.StrCmp(sMode18, "DSP")==0) || (StringUtil.StrCmp(sMode18, "DLT")==0) )
+         if ( (StringUtil.StrCmp(Gx_mode, "DSP")==0) || (StringUtil.StrCmp(Gx_mode, "DLT")==0) )
          {
             if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
             {
