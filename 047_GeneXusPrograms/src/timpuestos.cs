@@ -841,13 +841,13 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// sMode14 holds the mode before the last row read. After a display or delete read all
+		/// Gx_mode holds the current mode. In display or delete mode all
 		/// inputs are disabled, while Enter is hidden only for display. All enabled and visible
 		/// states are then sent to the client.
 		/// </summary>
 		protected void disable_std_buttons( )
 		{
-			if ( ( StringUtil.StrCmp(sMode14, "DSP") == 0 ) || ( StringUtil.StrCmp(sMode14, "DLT") == 0 ) )
+			if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 			{
 				if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
 				{
