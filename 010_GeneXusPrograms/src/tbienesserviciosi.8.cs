@@ -270,7 +270,7 @@ namespace GeneXus.Programs {
 
       protected void disable_std_buttons( )
       {
-         if ( StringUtil.StrCmp(sMode3, "DSP") == 0 || StringUtil.StrCmp(sMode3, "DLT") == 0 )
+         if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 )
          {
             if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
             {
