@@ -865,13 +865,13 @@ namespace GeneXus.Programs
 	  }
 
 	  /// <summary>
-	  /// In display or delete mode, as remembered in sMode21, every field is disabled, and Enter is
+	  /// In display or delete mode, as held in Gx_mode, every field is disabled, and Enter is
 	  /// hidden only in display. The calls below push all enabled and visible states to the Ajax
 	  /// response.
 	  /// </summary>
 	  protected void disable_std_buttons( )
 	  {
-	     if ( ( StringUtil.StrCmp(sMode21, "DSP") == 0 || StringUtil.StrCmp(sMode21, "DLT") == 0 ) )
+	     if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 || StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
 	     {
 	        if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
 	        {
