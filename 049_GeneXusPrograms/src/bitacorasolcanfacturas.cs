@@ -445,7 +445,7 @@ namespace GeneXus.Programs {
       /// </summary>
       protected void disable_std_buttons( )
       {
-         if ( ( StringUtil.StrCmp(sMode52, "DSP") == 0 ) || ( StringUtil.StrCmp(sMode52, "DLT") == 0 ) )
+         if ( ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 ) || ( StringUtil.StrCmp(Gx_mode, "DLT") == 0 ) )
          {
             if ( StringUtil.StrCmp(Gx_mode, "DSP") == 0 )
             {
