@@ -230,6 +230,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1B46( )
       {
+         pr_default.close(15);
       }
 
       protected void AfterConfirm1B46( )
