@@ -233,6 +233,7 @@ namespace GeneXus.Programs {
 		}
 		protected void ScanEnd0Z33( )
 		{
+			pr_default.close(14);
 		}
 		protected void AfterConfirm0Z33( )
 		{
