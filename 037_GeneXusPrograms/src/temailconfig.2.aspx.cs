@@ -349,6 +349,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd1C47( )
 		{
+			pr_default.close(12);
 		}
 
 		protected void AfterConfirm1C47( )
