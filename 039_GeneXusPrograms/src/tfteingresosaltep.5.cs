@@ -356,6 +356,7 @@ namespace GeneXus.Programs
 
 		protected void ScanEnd1843( )
 		{
+			pr_default.close(21);
 		}
 
 		/// <summary>
