@@ -399,6 +399,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1D9( )
       {
+         pr_default.close(31);
       }
 
       /// <summary>
