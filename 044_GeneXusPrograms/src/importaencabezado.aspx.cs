@@ -310,6 +310,7 @@ namespace GeneXus.Programs {
 
 		protected void ScanEnd1P60( )
 		{
+			pr_default.close(13);
 		}
 
 		/// <summary>
