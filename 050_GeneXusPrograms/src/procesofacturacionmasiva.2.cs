@@ -28,6 +28,7 @@ namespace GeneXus.Programs {
 
       protected void ScanEnd1G50( )
       {
+         pr_default.close(14);
       }
 
       protected void AfterConfirm1G50( )
