@@ -186,6 +186,7 @@ namespace GeneXus.Programs
 
       protected void ScanEnd1N58( )
       {
+         pr_default.close(11);
       }
 
       /// <summary>
