@@ -72,5 +72,13 @@ namespace Facturacion.Tests
          host.NewBrowser().Open("entitymanagerfacturas.aspx?DLT,EMP1,1,").Submit("W0002EENTER.");
          Assert.Contains("El registro no existe", host.NewBrowser().Open("entitymanagerfacturas.aspx?DSP,EMP1,1,").Messages());
       }
+
+      [Fact]
+      public void DisplayedInvoiceStaysReadOnlyAfterAPostBack( )
+      {
+         AddInvoice(host);
+         Browser page = host.NewBrowser().Open("entitymanagerfacturas.aspx?DSP,EMP1,1,").Submit("W0002EENTER.");
+         Assert.Matches("name=\"W0002CLIENTEID\"[^>]*readonly", page.Html);
+      }
    }
 }

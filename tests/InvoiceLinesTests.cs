@@ -76,5 +76,13 @@ host.Sql("INSERT INTO FEUnidadMedida (CveFteMT, UnidadMedidaId, UnidadMedidaDesc
          Browser page = host.NewBrowser().Open("entitymanagerfacturadetalle.aspx?DLT,EMP1,1,1,").Submit("W0002EENTER.");
          Assert.Contains("No se puede eliminar: hay registros de Impuesto por renglon de factura que lo usan", page.Messages());
       }
+
+      [Fact]
+      public void DisplayedLineStaysReadOnlyAfterAPostBack( )
+      {
+         AddLine(host, "CUA001", "1", "25.50", "0");
+         Browser page = host.NewBrowser().Open("entitymanagerfacturadetalle.aspx?DSP,EMP1,1,1,").Submit("W0002EENTER.");
+         Assert.Matches("name=\"W0002FACTURADETALLECANTIDAD\"[^>]*readonly", page.Html);
+      }
    }
 }
