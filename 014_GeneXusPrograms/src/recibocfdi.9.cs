@@ -226,7 +226,7 @@ namespace GeneXus.Programs {
          edtReciboDetallePrincipal_Internalname = "RECIBODETALLEPRINCIPAL_"+sGXsfl_85_idx;
          edtCanFteIng_Internalname = "CANFTEING_"+sGXsfl_85_idx;
          A909CveDetFolio = (int)(ReadNumber( edtCveDetFolio_Internalname, 999999, "CVEDETFOLIO_"+sGXsfl_85_idx));
-         A419CveFteIng = (long)(ReadNumber( edtCveFteIng_Internalname, 99999, "CVEFTEING_"+sGXsfl_85_idx));
+         A419CveFteIng = (long)(ReadNumber( edtCveFteIng_Internalname, 9999999999m, "CVEFTEING_"+sGXsfl_85_idx));
          A421DesFteIng = cgiGet( edtDesFteIng_Internalname);
          A910EjeEdoCta = (short)(ReadNumber( edtEjeEdoCta_Internalname, 9999, "EJEEDOCTA_"+sGXsfl_85_idx));
          A911PerEdoCta = (short)(ReadNumber( edtPerEdoCta_Internalname, 9999, "PEREDOCTA_"+sGXsfl_85_idx));
