@@ -52,6 +52,19 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void ViewerShowsConceptsReadOnlyAndUpdateKeepsThemEditable( )
+      {
+         host.Sql("INSERT INTO COQFTEINGRESOS (CveFteMT, CveFteIng, DesFteIng) VALUES ('EMP1', 123456, 'MULTAS')");
+         Add(Row("1", "10", "150.50", 1));
+         host.Sql("UPDATE COQRECIBODETALLE SET CveFteIng = 123456");
+         Browser viewer = host.NewBrowser().Open("recibocfdi.aspx?viewer,EMP1,3,20240315,R,101");
+         Assert.Equal(new[] { "DSP", "123456", null }, new[] { viewer.Field("Mode"), viewer.Field("CVEFTEING_0001"), viewer.Field("CVEFTEING_0002") });
+         Assert.DoesNotContain("<input type=\"text\" name=\"CVEFTEING_0001\"", viewer.Html);
+         Assert.DoesNotContain("*****", viewer.Html);
+         Assert.Contains("<input type=\"text\" name=\"CVEFTEING_0001\"", host.NewBrowser().Open("recibocfdi.aspx").Submit("EFIRST.").Html);
+      }
+
+      [Fact]
       public void UnknownIncomeSourceOrDataSourceIsRefused( )
       {
          Assert.Contains("No existe 'Fuentes de Ingresos'.", Add(Row("1", "99", "10", 1)).Messages());
