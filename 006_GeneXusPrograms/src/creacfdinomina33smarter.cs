@@ -313,9 +313,8 @@ namespace GeneXus.Programs
 								cleanup();
 								return;
 							}
-							// Nothing resets this flag once it is "S". For the rest of the run,
-							// every later row is still sent once and then takes the timeout
-							// branch, which stops its row set.
+							// Nothing resets this flag once it is "S". The timeout branch stops
+							// the row set, and the payroll type loop then stops as well.
 							if ( StringUtil.StrCmp(AV119ErrorTiempoEspera, "N") == 0 )
 							{
 								// On a rejection AV23FacturasId is already 0, so the row's invoice
@@ -464,6 +463,10 @@ namespace GeneXus.Programs
 							pr_default.readNext(8);
 						}
 						pr_default.close(8);
+					}
+					if ( StringUtil.StrCmp(AV119ErrorTiempoEspera, "S") == 0 )
+					{
+						break;
 					}
 					pr_default.readNext(3);
 				}
@@ -692,8 +695,10 @@ namespace GeneXus.Programs
 			/* Using cursor P005S20 */
 			pr_default.execute(18, new Object[] {A1CveFteMT, AV50RFC});
 			// The client is found by RFC; with several matches the last one wins. With none, the
-			// client fields keep the previous employee's values, because they are not cleared
-			// here.
+			// client id is 0 and the e-mail and name are empty, as they are cleared here.
+			AV16ClienteId = 0;
+			AV78ClienteCorreoElectronico = "";
+			AV138ClienteNombreCompleto = "";
 			while ( (pr_default.getStatus(18) != 101) )
 			{
 				A7ClienteRFC = P005S20_A7ClienteRFC[0];
