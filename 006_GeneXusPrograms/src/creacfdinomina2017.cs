@@ -302,7 +302,9 @@ namespace GeneXus.Programs {
          /* Using cursor P004U10 */
          pr_default.execute(8, new Object[] {A1CveFteMT, AV50RFC});
          // The last client row matching the RFC supplies the client id and email passed to
-         // creafacturaopt.
+         // creafacturaopt. With none, the client id is 0 and the e-mail is empty.
+         AV16ClienteId = 0;
+         AV78ClienteCorreoElectronico = "";
          while ( (pr_default.getStatus(8) != 101) )
          {
             A7ClienteRFC = P004U10_A7ClienteRFC[0];
