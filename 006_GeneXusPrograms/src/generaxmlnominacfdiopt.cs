@@ -1032,14 +1032,14 @@ namespace GeneXus.Programs {
                returnInSub = true;
                return;
             }
-            // Type "R" fills the retained total; every other tax type fills the transferred total.
+            // Type "R" adds to the retained total; every other tax type adds to the transferred total.
             if ( StringUtil.StrCmp(A112ImpuestosTipo, "R") == 0 )
             {
-               AV72TotalImpuestoRetenido = AV71TotalImpuesto;
+               AV72TotalImpuestoRetenido = (decimal)(AV72TotalImpuestoRetenido+AV71TotalImpuesto);
             }
             else
             {
-               AV73TotalImpuestoTrasladado = AV71TotalImpuesto;
+               AV73TotalImpuestoTrasladado = (decimal)(AV73TotalImpuestoTrasladado+AV71TotalImpuesto);
             }
             pr_default.readNext(14);
          }
