@@ -647,7 +647,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// This fills the invoice-level retained and transferred totals by running S138 once per
-		/// tax id of type 'R' and once per tax id of type 'T' for this CveFteMT. Each pass assigns
+		/// tax id of type 'R' and once per tax id of type 'T' for this CveFteMT. Each pass adds
 		/// AV28TotalImpuesto to the matching total.
 		/// </summary>
 		protected void S12302( )
@@ -670,7 +670,7 @@ namespace GeneXus.Programs
 					returnInSub = true;
 					if (true) return;
 				}
-				AV23TotalImpuestoRetenido = AV28TotalImpuesto;
+				AV23TotalImpuestoRetenido = (decimal)(AV23TotalImpuestoRetenido+AV28TotalImpuesto);
 				pr_default.readNext(6);
 			}
 			pr_default.close(6);
@@ -690,7 +690,7 @@ namespace GeneXus.Programs
 					returnInSub = true;
 					if (true) return;
 				}
-				AV24TotalImpuestoTrasladado = AV28TotalImpuesto;
+				AV24TotalImpuestoTrasladado = (decimal)(AV24TotalImpuestoTrasladado+AV28TotalImpuesto);
 				pr_default.readNext(7);
 			}
 			pr_default.close(7);
