@@ -571,7 +571,7 @@ namespace GeneXus.Programs
 					AV78Xml.WriteAttribute("ClaveUnidad", "ACT");
 					AV78Xml.WriteAttribute("Descripcion", "Pago de nómina");
 					AV78Xml.WriteAttribute("ValorUnitario", StringUtil.Trim( StringUtil.Str( A97FacturaDetalleBienServicioPrecio, 14, 2)));
-					AV78Xml.WriteAttribute("Importe", StringUtil.Trim( StringUtil.Str( A97FacturaDetalleBienServicioPrecio, 14, 2)));
+					AV78Xml.WriteAttribute("Importe", StringUtil.Trim( StringUtil.Str( A98FacturaDetalleCantidad*A97FacturaDetalleBienServicioPrecio, 14, 2)));
 					if ( A99FacturaDetalleDescuentoBienServicio > Convert.ToDecimal(0) )
 					{
 						AV78Xml.WriteAttribute("Descuento", StringUtil.Trim( StringUtil.Str( A99FacturaDetalleDescuentoBienServicio, 14, 2)));
