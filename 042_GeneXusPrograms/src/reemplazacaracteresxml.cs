@@ -103,11 +103,6 @@ namespace GeneXus.Programs {
          // runs again.
          AV10AlfabetoCaracteres.Clear();
          AV11Letra = new SdtAlfabeto_Letra(context);
-         // In C# "\\" is a single backslash, so this rule strips every backslash from the text.
-         AV11Letra.gxTpr_Alpha = "\\";
-         AV11Letra.gxTpr_Betha = "";
-         AV10AlfabetoCaracteres.Add(AV11Letra, 0);
-         AV11Letra = new SdtAlfabeto_Letra(context);
          AV11Letra.gxTpr_Alpha = "\\t";
          AV11Letra.gxTpr_Betha = "";
          AV10AlfabetoCaracteres.Add(AV11Letra, 0);
@@ -116,12 +111,17 @@ namespace GeneXus.Programs {
          AV11Letra.gxTpr_Betha = ">";
          AV10AlfabetoCaracteres.Add(AV11Letra, 0);
          AV11Letra = new SdtAlfabeto_Letra(context);
-         AV11Letra.gxTpr_Alpha = ">n";
+         AV11Letra.gxTpr_Alpha = ">\\n";
          AV11Letra.gxTpr_Betha = ">";
          AV10AlfabetoCaracteres.Add(AV11Letra, 0);
          AV11Letra = new SdtAlfabeto_Letra(context);
          AV11Letra.gxTpr_Alpha = "/>\\n";
          AV11Letra.gxTpr_Betha = "/>";
+         AV10AlfabetoCaracteres.Add(AV11Letra, 0);
+         AV11Letra = new SdtAlfabeto_Letra(context);
+         // In C# "\\" is a single backslash, so this last rule strips every backslash left.
+         AV11Letra.gxTpr_Alpha = "\\";
+         AV11Letra.gxTpr_Betha = "";
          AV10AlfabetoCaracteres.Add(AV11Letra, 0);
          // Each rule runs on the result of the rules before it, so changing their order changes
          // what later patterns can still match.
