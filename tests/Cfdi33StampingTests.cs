@@ -84,6 +84,16 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void AReceiptOfAnEmployeeWhoIsNoCustomerIsNotInvoicedToThePreviousOne( )
+      {
+         foreach ( string sql in Stamping.Receipt(1, "LOPA800101AB1", "ANA").Concat(Stamping.Receipt(2, "GARL850505CD2", "LUIS")) )
+            host.Sql(sql);
+         host.Sql("DELETE FROM FECliente WHERE ClienteId = 2");
+         host.NewBrowser().Open(page).Submit("E'GENERA CFDI'.");
+         Assert.Equal(1L, Rows("SELECT COUNT(*) FROM FEFacturas WHERE ClienteId = 1")[0][0]);
+      }
+
+      [Fact]
       public void PayrollStampsCfdi33WithTheTokenSealedByTheProvider( )
       {
          pac.AddCsd("EUN010101AAA", Path.Combine(host.Root, "certificados_llaves", "EMP1.key"), Stamping.Password, certificate);
