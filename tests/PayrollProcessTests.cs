@@ -57,6 +57,17 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void TheCheckRegistersAnEmployeeUnderTheRunsEmitter( )
+      {
+         foreach ( string sql in Stamping.Receipt(1, "LOPA800101AB1", "ANA") )
+            Sql(sql);
+         Sql("UPDATE FECliente SET CveFteMT = 'EMP2', ClienteRFC = 'XAXX010101000'");  // another emitter's customer
+         Sql($"INSERT INTO FEListaParametrosProcesos VALUES ('VTN-EMP1', 'EMP1', '1', '{Year}', '23', NULL, 'ADMIN')");
+         new averificatimbrado().execute();
+         Assert.Equal("EMP1", Value("SELECT CveFteMT FROM FECliente WHERE ClienteRFC = 'LOPA800101AB1'"));
+      }
+
+      [Fact]
       public void AReceiptWithAWrongRfcStopsTheRun( )
       {
          foreach ( string sql in Stamping.Receipt(1, "LOPA800101", "ANA") )
