@@ -142,6 +142,15 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void ADiscountInvoicesInvoiceKeepsItsTaxWhenALaterTaxOfTheTypeIsUnused( )
+      {
+         AddLine();
+         host.Sql("INSERT INTO FEImpuestos VALUES ('EMP1', 3, 'IEPS', 'IEPS', 8, 'T')");  // no line of the invoice has it
+         Assert.StartsWith("cfdipdfxmldescuento.aspx", host.NewBrowser().Open("generarxmldescuento.aspx?EMP1,1,01/12/2026,R,101,1,10.00,Descuento,0,N,N").Url);
+         Assert.Contains("Total=\"88.74\"", Sealed(1));
+      }
+
+      [Fact]
       public void ADiscountInvoiceTheProviderRefusesShowsItsAnswer( )
       {
          AddLine();
