@@ -582,8 +582,6 @@ public class cfdipdfxmldescuento : GXDataArea, System.Web.SessionState.IRequires
 	protected void OnStartEvent( )
 	{
 		/* Start Routine */
-		AV7Documento = A114SerieFolioFactura;
-		context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV7Documento", AV7Documento);
 		AV20Ejercicio = (short)(DateTimeUtil.Year( DateTimeUtil.ServerDate( context, "DEFAULT")));
 		GXt_char3 = "COATL";
 		GXt_char2 = "DIRMOCOATL";
@@ -593,11 +591,6 @@ public class cfdipdfxmldescuento : GXDataArea, System.Web.SessionState.IRequires
 		GXt_char4 = "DESCSEPAFA";
 		new localizapreferencia(context ).execute( ref  A1CveFteMT, ref  AV20Ejercicio, ref  GXt_char1, ref  GXt_char4, ref  AV38ValTextPref, ref  AV22ValNumPref, ref  AV39DESCSEPAFA, ref  AV24ExistePref) ;
 		context.httpAjaxContext.ajax_rsp_assign_attri("", false, "A1CveFteMT", A1CveFteMT);
-		AV8FechaHoraTimbrado = context.localUtil.Format(A168FacturasFechaTimbrado, "99/99/9999")+" "+StringUtil.Trim( A169FacturasHoraTimbrado);
-		context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV8FechaHoraTimbrado", AV8FechaHoraTimbrado);
-		AV9N_CertificadoSAT = (short)(StringUtil.StringSearch( A170FacturasXMLCadena, "noCertificadoSAT=\"", 1)+18);
-		AV5CertificadoSAT = StringUtil.Substring( A170FacturasXMLCadena, AV9N_CertificadoSAT, 20);
-		context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV5CertificadoSAT", AV5CertificadoSAT);
 		if ( StringUtil.StrCmp(A1CveFteMT, "GUERRERO") == 0 )
 		{
 			imgPdf_Link = formatLink("arformatocfdi33gro.aspx") + "?" + UrlEncode(StringUtil.RTrim(A1CveFteMT)) + "," + UrlEncode("" +A93FacturasId) + "," + UrlEncode(StringUtil.RTrim(A114SerieFolioFactura));
@@ -831,6 +824,13 @@ public class cfdipdfxmldescuento : GXDataArea, System.Web.SessionState.IRequires
 	protected void OnLoadEvent( )
 	{
 		/* Load Routine */
+		AV7Documento = A114SerieFolioFactura;
+		context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV7Documento", AV7Documento);
+		AV8FechaHoraTimbrado = context.localUtil.Format(A168FacturasFechaTimbrado, "99/99/9999")+" "+StringUtil.Trim( A169FacturasHoraTimbrado);
+		context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV8FechaHoraTimbrado", AV8FechaHoraTimbrado);
+		AV9N_CertificadoSAT = (short)(StringUtil.StringSearch( A170FacturasXMLCadena, "noCertificadoSAT=\"", 1)+18);
+		AV5CertificadoSAT = StringUtil.Substring( A170FacturasXMLCadena, AV9N_CertificadoSAT, 20);
+		context.httpAjaxContext.ajax_rsp_assign_attri("", false, "AV5CertificadoSAT", AV5CertificadoSAT);
 	}
 
 	protected void wb_table1_3_382( bool wbgen )
