@@ -39,6 +39,13 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void ThePageShowsTheInvoicesStamp( )
+      {
+         Browser page = host.NewBrowser().Open("cfdipdfxmldescuento.aspx?EMP1,1,A15,Facturas Generadas,3,N");
+         Assert.Equal(new[] { "A15", "20001000000300022323" }, new[] { page.Field("vDOCUMENTO"), page.Field("vCERTIFICADOSAT") });
+      }
+
+      [Fact]
       public void InvoiceWithoutAddressSendsNothing( )
       {
          host.NewBrowser(false).Open("cfdipdfxmldescuento.aspx?EMP1,2,A16,Facturas Generadas,3,N").Submit("E'ENVIAR CORREO'.");

@@ -50,6 +50,15 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void ThePageShowsTheInvoicesStamp( )
+      {
+         Browser page = host.NewBrowser().Open("cfdipdfxml.aspx?EMP1,1,A15,Factura,N");
+         Assert.Equal("A15", page.Field("vDOCUMENTO"));
+         Assert.EndsWith("2024 10:20:30", page.Field("vFECHAHORATIMBRADO"));
+         Assert.Equal("20001000000300022323", page.Field("vCERTIFICADOSAT"));
+      }
+
+      [Fact]
       public void ImprimirFacturaOfTheListAnswersThePrintedPdf( )
       {
          host.Sql("UPDATE FEFacturas SET FacturasEstado = 'F' WHERE FacturasId = 1");
