@@ -101,6 +101,17 @@ namespace Facturacion.Tests
          Assert.Empty(sink.Messages());
       }
 
+      [Fact]
+      public void EveryTransferredTaxCountsInTheTotals( )
+      {
+         AddLine();
+         host.Sql("INSERT INTO FEImpuestos (CveFteMT, ImpuestosId, ImpuestosDescripcion, ImpuestosPefijos, ImpuestosTasa, ImpuestosTipo) VALUES ('EMP1', 2, 'IEPS', 'IEPS', 8, 'T')");
+         host.NewBrowser().Open("genererxmljsonmultiple.aspx?EMP1," + WebUtility.UrlEncode("<SdtFacturas xmlns=\"Facturacion\"><SdtFacturasItem><FacturasId>1</FacturasId></SdtFacturasItem></SdtFacturas>") + ",N,N");
+         string xml = (string)Rows("SELECT FacturasXMLCadena FROM FEFacturas WHERE FacturasId = 1")[0][0];
+         Assert.Contains("Total=\"88.74\"", xml);
+         Assert.Contains("TotalImpuestosTrasladados=\"12.24\"", xml);
+      }
+
       /// The stamped XML of an invoice, which must hold its UUID and the emitter's seal over its
       /// original chain (the provider sealed it).
       string Sealed( int facturasId )

@@ -39,5 +39,15 @@ namespace Facturacion.Tests
          XElement traslado = comprobante.Element(Cfdi + "Impuestos").Element(Cfdi + "Traslados").Element(Cfdi + "Traslado");
          Assert.Equal(new[] { "IVA", "8.00", "16.00" }, new[] { "impuesto", "importe", "tasa" }.Select(a => (string)traslado.Attribute(a)));
       }
+
+      [Fact]
+      public void TheTotalsAddEveryTaxOfTheInvoice( )
+      {
+         host.Sql("INSERT INTO FEImpuestos VALUES ('EMP1', 2, 'IEPS', 'IEPS', 3, 'T')");
+         host.Sql("INSERT INTO FEFacturaDetalleImpuesto (CveFteMT, FacturasId, FacturaDetalleId, FacturaDetalleImpuestoId, ImpuestosId, FacturaDetalleImpuestoTasa, FacturaDetalleImpuestoTipo, FacturaDetalleImpuestoCantidad, FacturaDetalleImpuestoPrecioBien, FacturaDetalleImpuestoDescuento) VALUES ('EMP1', 1, 1, 1, 2, 3, 'T', 1, 100, 0)");
+         XElement comprobante = XDocument.Parse(host.NewBrowser().Open("agenerararchivoxmlfacturaversion3.aspx?EMP1,1,A15").Html).Root;
+         Assert.Equal("251.00", (string)comprobante.Attribute("total"));
+         Assert.Equal("11.00", (string)comprobante.Element(Cfdi + "Impuestos").Attribute("totalImpuestosTrasladados"));
+      }
    }
 }
