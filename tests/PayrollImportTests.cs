@@ -76,6 +76,13 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void AReceiptOfRegime02KeepsItsBaseSalary( )
+      {
+         Import("7", File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }));
+         Assert.Equal(new[] { "02|500|500" }, Rows("SELECT TimNominaTipoRegimen, TimNominaSalarioBaseCorApor, TimNominaSalarioDiarioIntegrado FROM FETimbradoNomina"));
+      }
+
+      [Fact]
       public void AFileWithErrorsIsNotImportedAndItsErrorsAreShown( )
       {
          Browser page = Import("8", File(new[] { "101", "31/02/2026", "01/02/2015", "", "10000", "1500" }, new[] { "102", "15/01/2026", "01/03/2027", "", "8000", "1000" }));
