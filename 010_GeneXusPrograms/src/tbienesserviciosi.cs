@@ -387,7 +387,7 @@ namespace GeneXus.Programs {
 				RenderHtmlCloseForm043( ) ;
 			}
 		}
-		// CloseOpenCursors and initialize stand fuller in tbienesserviciosi.6.cs and .7.cs; these
+		// CloseOpenCursors and initialize stand fuller in tbienesserviciosi.Validation.cs and .Initialize.cs; these
 		// copies stay out of the build.
 #if TBIENESSERVICIOSI_FIRST_COPIES
 		protected override void CloseOpenCursors()
