@@ -5,8 +5,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The methods of the period's form that no file of the part holds, in the shape of
-	/// tconftimcfdinomina: the request's main step and the table of the period's fields (the
+	/// The period's form: the request's main step and the table of the period's fields (the
 	/// fiscal year of the session goes in the hidden field vEJERCICIO).
 	/// </summary>
 	public partial class tconftimcfdinominaperiodo : GXWebComponent, System.Web.SessionState.IRequiresSessionState

@@ -19,7 +19,7 @@ using GeneXus.Data.NTier;
 namespace GeneXus.Programs {
    public partial class tconftimcfdinominaperiodo : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
-#if false // a second copy of members the part declares elsewhere: one copy is built
+#if false // a second copy of members the class declares elsewhere: one copy is built
       /// <summary>
       /// A-prefixed fields hold the values on screen, and Z-prefixed fields hold them as last
       /// loaded. The n-prefixed flags mark the matching key field as null.

@@ -7,14 +7,13 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The methods of the page of the system processes (FEProcesosSistema, the progress record of
-	/// a long run such as averificatimbrado's) that no file of the part holds, in the shape of
-	/// importadetalle (057): start-up, the form (the browse buttons, a label and a field per
+	/// The page of the system processes (FEProcesosSistema, the progress record of a long run
+	/// such as averificatimbrado's): start-up, the form (the browse buttons, a label and a field per
 	/// column, then the buttons) and its hidden state, a record by its key
 	/// (procesossistema.aspx?viewer,&lt;id&gt; shows one), the moves to the first, previous, next
 	/// and last record, and the insert, update and delete (cursor indexes as in
-	/// procesossistema__default). The part has no table method for its fields, so
-	/// wb_table3_27_0X31 writes them one per row with the names the posted form is read by.
+	/// procesossistema__default). wb_table3_27_0X31 writes the fields one per row with the names
+	/// the posted form is read by.
 	/// </summary>
 	public partial class procesossistema : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

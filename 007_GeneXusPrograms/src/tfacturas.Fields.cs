@@ -8,9 +8,8 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Web Transaction: Facturas (the invoice header), as the web component W0002 of
-   /// entitymanagerfacturas. The members below are the ones of its generated class that no file of
-   /// the part holds: constructors, the web cycle entry, the drawing of the form's frame and the
-   /// class fields.
+   /// entitymanagerfacturas. The members below: constructors, the web cycle entry, the drawing of
+   /// the form's frame and the class fields.
    /// </summary>
    public partial class tfacturas : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

@@ -5,10 +5,9 @@ using GeneXus.Http;
 using GeneXus.Utils;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The standard methods of tbienesserviciosi that no file of the part holds, in the shape of the
-   /// complete K2B transactions (tserie) and of tbienesservicios (part 016, the same table): the
-   /// start server that reads the posted form, the event dispatch, the key reads, the insert,
-   /// update and delete, and the drawing of the data area and its buttons.
+   /// The standard methods of tbienesserviciosi (the table of tbienesservicios): the start server
+   /// that reads the posted form, the event dispatch, the key reads, the insert, update and
+   /// delete, and the drawing of the data area and its buttons.
    /// </summary>
    public partial class tbienesserviciosi
    {

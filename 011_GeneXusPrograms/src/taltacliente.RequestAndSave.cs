@@ -7,8 +7,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The standard methods of taltacliente (a customer's registration form over FECliente) that no
-   /// file of the part holds, in the shape of the complete form tbienesservicios (part 016):
+   /// The standard methods of taltacliente (a customer's registration form over FECliente):
    /// constructors and entry, the start server that reads the posted form, the button events, the
    /// insert, update and delete with the rules around them, and the drawing of the form.
    /// </summary>

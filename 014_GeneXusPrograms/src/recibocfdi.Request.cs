@@ -6,7 +6,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The standard methods the receipt transaction lacked, in the shape of its siblings: the data
+   /// The standard methods of the receipt transaction: the data
    /// area members its master page calls, reading the posted receipt and its concept rows, the
    /// event dispatch, and the page (receipt fields, then the concepts grid: the stored rows and
    /// five blank ones for new concepts).

@@ -7,9 +7,8 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// Web Transaction: FacturaDetalle (an invoice line), as the web component W0002 of
-   /// entitymanagerfacturadetalle. The members below are the ones of its generated class that no
-   /// file of the part holds: constructors, the web cycle entry and the drawing of the form's
-   /// frame and of the invoice group.
+   /// entitymanagerfacturadetalle. The members below: constructors, the web cycle entry and the
+   /// drawing of the form's frame and of the invoice group.
    /// </summary>
    public partial class tfacturadetalle : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {

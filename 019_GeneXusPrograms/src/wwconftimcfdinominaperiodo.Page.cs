@@ -8,8 +8,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The methods of the stamping periods list that no file of the part holds, in the shape of the
-   /// customer list wwcliente: the page's run, its posted events, its form (filters, tasks, grid,
+   /// The stamping periods list: the page's run, its posted events, its form (filters, tasks, grid,
    /// paging) and its members.
    /// </summary>
    public partial class wwconftimcfdinominaperiodo : GXDataArea, System.Web.SessionState.IRequiresSessionState
