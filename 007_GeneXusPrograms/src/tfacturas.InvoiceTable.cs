@@ -80,10 +80,10 @@ namespace GeneXus.Programs
         GxWebStd.gx_single_line_edit(this.context, this.edtSerieFolioId_Internalname, StringUtil.LTrim(StringUtil.NToC((Decimal) this.A96SerieFolioId, 10, 0, ".", "")), StringUtil.LTrim(this.context.localUtil.Format((Decimal) this.A96SerieFolioId, "ZZZZZZZZZ9")), "", "", "", "", "", this.edtSerieFolioId_Jsonclick, 0, this.ClassString, this.StyleString, "", 1, this.edtSerieFolioId_Enabled, 1, 10, "chr", 1, "row", 10, 0, 0, 0, 1, -1, true, "right", "HLP_TFacturas.htm");
         // The hidden field carries the folio-change image value under the "GXimg" name, next to
         // the bitmap drawn below.
-        GxWebStd.gx_hidden_field(this.context, "GXimg" + this.imgavCambiarfolio_Internalname, (string) this.AV783CambiarFolio);
+        GxWebStd.gx_hidden_field(this.context, "GXimg" + this.imgavCambiarfolio_Internalname, this.AV783CambiarFolio);
         this.ClassString = "Attribute_Trn";
         this.StyleString = "";
-        GxWebStd.gx_bitmap(this.context, this.imgavCambiarfolio_Internalname, (string) this.AV783CambiarFolio, this.imgavCambiarfolio_Link, "", "", "K2B3", this.imgavCambiarfolio_Visible, this.imgavCambiarfolio_Enabled, "", "", 1, -1, 0, "", 0, "", 0, 0, 0, "", "", this.StyleString, this.ClassString, "", "", "''", "", "HLP_TFacturas.htm");
+        GxWebStd.gx_bitmap(this.context, this.imgavCambiarfolio_Internalname, this.AV783CambiarFolio, this.imgavCambiarfolio_Link, "", "", "K2B3", this.imgavCambiarfolio_Visible, this.imgavCambiarfolio_Enabled, "", "", 1, -1, 0, "", 0, "", 0, 0, 0, "", "", this.StyleString, this.ClassString, "", "", "''", "", "HLP_TFacturas.htm");
         this.context.WriteHtmlText("</td>");
         this.context.WriteHtmlText("</tr>");
         this.context.WriteHtmlText("<tr>");
@@ -115,9 +115,9 @@ namespace GeneXus.Programs
     {
       // Server-side startup runs only for a top-level page (empty prefix) or when nDraw is 1, and
       // nDoneStart keeps it from running twice.
-      if (StringUtil.Len(this.sPrefix) == 0 || (int) this.nDraw == 1)
+      if (StringUtil.Len(this.sPrefix) == 0 || this.nDraw == 1)
       {
-        if (this.nDoneStart == (short) 0)
+        if (this.nDoneStart == 0)
           this.standaloneStartupServer();
       }
       // Buttons and enabled states are set after startup and before Process, so Process sees the
