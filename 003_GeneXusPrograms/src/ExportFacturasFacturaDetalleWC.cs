@@ -27,28 +27,28 @@ namespace GeneXus.Programs {
 		private  void cursorDefinitions( ) {
 			if ( def == null )
 			{
-				Object[] cmdBufferP00192;
-				Object[] cmdBufferP00193;
-				Object[] cmdBufferP00194;
-				 cmdBufferP00192=new Object[] {
+				Object[] prmP00192;
+				Object[] prmP00193;
+				Object[] prmP00194;
+				 prmP00192=new Object[] {
 				new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
 				new Object[] {"@AV8BienesServiciosId",SqlDbType.Char,10,0}
 				};
-				 cmdBufferP00193=new Object[] {
+				 prmP00193=new Object[] {
 				new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
 				new Object[] {"@AV9FamiliasId",SqlDbType.Char,10,0} ,
 				new Object[] {"@AV10GruposId",SqlDbType.Char,10,0}
 				};
-				 cmdBufferP00194=new Object[] {
+				 prmP00194=new Object[] {
 				new Object[] {"@CveFteMT",SqlDbType.Char,10,0} ,
 				new Object[] {"@AV14ImpuestosId",SqlDbType.Int,6,0}
 				};
 				// The first and third queries read one row by full key. The second may buffer up
 				// to 100 rows.
 				def= new CursorDef[] {
-					new CursorDef("P00192", "SELECT [CveFteMT], [BienesServiciosId], [FamiliasId], [GruposId] FROM [FEBienesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [BienesServiciosId] = @AV8BienesServiciosId ORDER BY [CveFteMT], [BienesServiciosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,cmdBufferP00192,1,0,false,true )
-					,new CursorDef("P00193", "SELECT [CveFteMT], [GruposId], [FamiliasId], [ImpuestosId] FROM [FEAsignaImpuestoGrupo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [FamiliasId] = @AV9FamiliasId and [GruposId] = @AV10GruposId ORDER BY [CveFteMT], [FamiliasId], [GruposId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,cmdBufferP00193,100,0,true,false )
-					,new CursorDef("P00194", "SELECT [CveFteMT], [ImpuestosId], [ImpuestosTipo], [ImpuestosTasa] FROM [FEImpuestos] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [ImpuestosId] = @AV14ImpuestosId ORDER BY [CveFteMT], [ImpuestosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,cmdBufferP00194,1,0,false,true )
+					new CursorDef("P00192", "SELECT [CveFteMT], [BienesServiciosId], [FamiliasId], [GruposId] FROM [FEBienesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [BienesServiciosId] = @AV8BienesServiciosId ORDER BY [CveFteMT], [BienesServiciosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00192,1,0,false,true )
+					,new CursorDef("P00193", "SELECT [CveFteMT], [GruposId], [FamiliasId], [ImpuestosId] FROM [FEAsignaImpuestoGrupo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [FamiliasId] = @AV9FamiliasId and [GruposId] = @AV10GruposId ORDER BY [CveFteMT], [FamiliasId], [GruposId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00193,100,0,true,false )
+					,new CursorDef("P00194", "SELECT [CveFteMT], [ImpuestosId], [ImpuestosTipo], [ImpuestosTasa] FROM [FEImpuestos] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [ImpuestosId] = @AV14ImpuestosId ORDER BY [CveFteMT], [ImpuestosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00194,1,0,false,true )
 				};
 			}
 		}
