@@ -2,7 +2,6 @@ using GeneXus;
 using GeneXus.Application;
 using GeneXus.Utils;
 using GeneXus.Configuration;
-using Genexus.Application;
 using GeneXus.Encryption;
 using GeneXus.Http;
 using GeneXus.Http.Client;

@@ -11,7 +11,7 @@ using GeneXus.Services;
 using GeneXus.Utils;
 using GeneXus.Web;
 using GeneXus.WebControls;
-using GeneXus.Xml;
+using GeneXus.XML;
 namespace GeneXus.Programs{
    public partial class tfacturadetalle : GXWebComponent, System.Web.SessionState.IRequiresSessionState
    {
