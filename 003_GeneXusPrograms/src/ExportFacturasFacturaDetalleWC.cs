@@ -46,9 +46,9 @@ namespace GeneXus.Programs {
 				// The first and third queries read one row by full key. The second may buffer up
 				// to 100 rows.
 				def= new CursorDef[] {
-					new CursorDef("P00192", "SELECT [CveFteMT], [BienesServiciosId], [FamiliasId], [GruposId] FROM [FEBienesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [BienesServiciosId] = @AV8BienesServiciosId ORDER BY [CveFteMT], [BienesServiciosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00192,1,0,false,true )
-					,new CursorDef("P00193", "SELECT [CveFteMT], [GruposId], [FamiliasId], [ImpuestosId] FROM [FEAsignaImpuestoGrupo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [FamiliasId] = @AV9FamiliasId and [GruposId] = @AV10GruposId ORDER BY [CveFteMT], [FamiliasId], [GruposId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00193,100,0,true,false )
-					,new CursorDef("P00194", "SELECT [CveFteMT], [ImpuestosId], [ImpuestosTipo], [ImpuestosTasa] FROM [FEImpuestos] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [ImpuestosId] = @AV14ImpuestosId ORDER BY [CveFteMT], [ImpuestosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00194,1,0,false,true )
+					new CursorDef("P00192", "SELECT [CveFteMT], [BienesServiciosId], [FamiliasId], [GruposId] FROM [FEBienesServicios] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [BienesServiciosId] = @AV8BienesServiciosId ORDER BY [CveFteMT], [BienesServiciosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00192,1,GxCacheFrequency.OFF,false,true )
+					,new CursorDef("P00193", "SELECT [CveFteMT], [GruposId], [FamiliasId], [ImpuestosId] FROM [FEAsignaImpuestoGrupo] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [FamiliasId] = @AV9FamiliasId and [GruposId] = @AV10GruposId ORDER BY [CveFteMT], [FamiliasId], [GruposId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00193,100,GxCacheFrequency.OFF,true,false )
+					,new CursorDef("P00194", "SELECT [CveFteMT], [ImpuestosId], [ImpuestosTipo], [ImpuestosTasa] FROM [FEImpuestos] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [ImpuestosId] = @AV14ImpuestosId ORDER BY [CveFteMT], [ImpuestosId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00194,1,GxCacheFrequency.OFF,false,true )
 				};
 			}
 		}

@@ -76,8 +76,8 @@ namespace GeneXus.Programs {
             new Object[] {"@AV10FacturasId",SqlDbType.Int,6,0}
             };
             def= new CursorDef[] {
-                new CursorDef("P00222", "SELECT TOP 1 [FacturasId], [CveFteMT], [FacturasEstado] FROM [FEFACTURAS] WITH (NOLOCK) WHERE [CveFteMT] = @AV9CveFteMT and [FacturasId] = @AV10FacturasId ORDER BY [CveFteMT], [FacturasId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00222,1, 0, true,false )
-                ,new CursorDef("P00224", "scmdbuf",true, GxErrorMask.GX_NOMASK, false, this,prmP00224,1, 0, true,false )
+                new CursorDef("P00222", "SELECT TOP 1 [FacturasId], [CveFteMT], [FacturasEstado] FROM [FEFACTURAS] WITH (NOLOCK) WHERE [CveFteMT] = @AV9CveFteMT and [FacturasId] = @AV10FacturasId ORDER BY [CveFteMT], [FacturasId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP00222,1, GxCacheFrequency.OFF, true,false )
+                ,new CursorDef("P00224", "scmdbuf",true, GxErrorMask.GX_NOMASK, false, this,prmP00224,1, GxCacheFrequency.OFF, true,false )
             };
          }
       }

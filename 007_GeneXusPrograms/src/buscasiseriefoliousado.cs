@@ -124,7 +124,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV11FacturasId",SqlDbType.Int,6,0}
             };
             def= new CursorDef[] {
-                new CursorDef("P000D2", "SELECT TOP 1 [FacturasId] FROM [FEFACTURAS] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SerieId] = @AV9SerieId and [SerieFolioId] = @AV10SerieFolioId and [FacturasId] <> @AV11FacturasId ORDER BY [CveFteMT], [FacturasId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP000D2,1, 0, true,false )
+                new CursorDef("P000D2", "SELECT TOP 1 [FacturasId] FROM [FEFACTURAS] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SerieId] = @AV9SerieId and [SerieFolioId] = @AV10SerieFolioId and [FacturasId] <> @AV11FacturasId ORDER BY [CveFteMT], [FacturasId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP000D2,1, GxCacheFrequency.OFF, true,false )
             };
          }
       }

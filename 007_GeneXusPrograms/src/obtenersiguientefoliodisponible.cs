@@ -135,8 +135,8 @@ namespace GeneXus.Programs {
             new Object[] {"@AV9SerieId",SqlDbType.Char,15,0}
             };
             def= new CursorDef[] {
-                new CursorDef("P000C2", "SELECT TOP 1 [SerieId], [SerieFolioId] FROM [FEFolio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SerieFolioEstado] = 'N' ORDER BY [CveFteMT], [SerieId], [SerieFolioId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP000C2,1, 0, true,false )
-                ,new CursorDef("P000C3", "SELECT TOP 1 [SerieFolioId] FROM [FEFolio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SerieId] = @AV9SerieId and [SerieFolioEstado] = 'N' ORDER BY [CveFteMT], [SerieId], [SerieFolioId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP000C3,1, 0, true,false )
+                new CursorDef("P000C2", "SELECT TOP 1 [SerieId], [SerieFolioId] FROM [FEFolio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SerieFolioEstado] = 'N' ORDER BY [CveFteMT], [SerieId], [SerieFolioId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP000C2,1, GxCacheFrequency.OFF, true,false )
+                ,new CursorDef("P000C3", "SELECT TOP 1 [SerieFolioId] FROM [FEFolio] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [SerieId] = @AV9SerieId and [SerieFolioEstado] = 'N' ORDER BY [CveFteMT], [SerieId], [SerieFolioId] ",true, GxErrorMask.GX_NOMASK, false, this,prmP000C3,1, GxCacheFrequency.OFF, true,false )
             };
          }
       }

@@ -117,7 +117,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV8CveFteMT",SqlDbType.Char,10,0}
             };
             def= new CursorDef[] {
-                new CursorDef("P000B2", "SELECT TOP 1 [CveFteMT], [FacturasId] FROM [FEFACTURAS] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT ORDER BY [CveFteMT] DESC, [FacturasId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP000B2,1, 0, true,false )
+                new CursorDef("P000B2", "SELECT TOP 1 [CveFteMT], [FacturasId] FROM [FEFACTURAS] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT ORDER BY [CveFteMT] DESC, [FacturasId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP000B2,1, GxCacheFrequency.OFF, true,false )
             };
          }
       }

@@ -203,7 +203,7 @@ namespace GeneXus.Programs {
             new Object[] {"@FacturasId",SqlDbType.Int,6,0}
             };
             def= new CursorDef[] {
-                new CursorDef("P002U2", "SELECT [CveFteMT], [FacturasId], [FacturasXMLCadena] FROM [FEFACTURAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [FacturasId] = @FacturasId ORDER BY [CveFteMT], [FacturasId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP002U2,1,0,false,true )
+                new CursorDef("P002U2", "SELECT [CveFteMT], [FacturasId], [FacturasXMLCadena] FROM [FEFACTURAS] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT and [FacturasId] = @FacturasId ORDER BY [CveFteMT], [FacturasId] ",false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP002U2,1,GxCacheFrequency.OFF,false,true )
              };
          }
       }

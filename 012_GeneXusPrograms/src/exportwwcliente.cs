@@ -465,7 +465,7 @@ namespace GeneXus.Programs
 				new Object[] {"@lV9ClienteNombre",SqlDbType.Char,40,0}
 				};
 				def = new CursorDef[] {
-					new CursorDef("P000S2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP000S2, 100, 0, false, false )
+					new CursorDef("P000S2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this, prmP000S2, 100, GxCacheFrequency.OFF, false, false )
 				};
 			}
 		}

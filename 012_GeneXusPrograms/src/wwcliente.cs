@@ -488,8 +488,8 @@ namespace GeneXus.Programs
 				 new Object[] {"@lV7ClienteNombre",SqlDbType.Char,40,0}
 				 };
 				 def = new CursorDef[] {
-					 new CursorDef("H000R2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,false, this,prmH000R2, 11, 0, true, false)
-					,new CursorDef("H000R3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,false, this,prmH000R3, 1, 0, true, false)
+					 new CursorDef("H000R2", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,false, this,prmH000R2, 11, GxCacheFrequency.OFF, true, false)
+					,new CursorDef("H000R3", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK,false, this,prmH000R3, 1, GxCacheFrequency.OFF, true, false)
 				};
 			}
 		}

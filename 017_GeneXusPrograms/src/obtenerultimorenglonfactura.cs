@@ -108,7 +108,7 @@ namespace GeneXus.Programs {
             new Object[] {"@AV9FacturasId",SqlDbType.Int,6,0}
             };
             def= new CursorDef[] {
-                new CursorDef("P000F2", "SELECT TOP 1 [FacturaDetalleId] FROM [FEFACTURADETALLE] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [FacturasId] = @AV9FacturasId ORDER BY [CveFteMT] DESC, [FacturasId] DESC, [FacturaDetalleId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP000F2,1, 0, true,false )
+                new CursorDef("P000F2", "SELECT TOP 1 [FacturaDetalleId] FROM [FEFACTURADETALLE] WITH (NOLOCK) WHERE [CveFteMT] = @AV8CveFteMT and [FacturasId] = @AV9FacturasId ORDER BY [CveFteMT] DESC, [FacturasId] DESC, [FacturaDetalleId] DESC ",true, GxErrorMask.GX_NOMASK, false, this,prmP000F2,1, GxCacheFrequency.OFF, true,false )
             };
          }
       }

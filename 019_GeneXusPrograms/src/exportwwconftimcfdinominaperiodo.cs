@@ -398,7 +398,7 @@ namespace GeneXus.Programs {
 				new Object[] {"@lV25ConfTimCFDINominaPeriodoEstado",SqlDbType.Char,1,0}
 				} ;
 				def= new CursorDef[] {
-					new CursorDef("P00352", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00352, 100, 0, false, false )
+					new CursorDef("P00352", "scmdbuf", false, GxErrorMask.GX_NOMASK | GxErrorMask.GX_MASKLOOPLOCK, false, this,prmP00352, 100, GxCacheFrequency.OFF, false, false )
 				 };
 			}
 		}
