@@ -337,7 +337,7 @@ namespace GeneXus.Programs
       /// the screen. Z fields are kept alongside them with the same types, one for each A field.
       /// </summary>
       // tusuarioslimpia.cs declares these fields too (ClaveCrip there as long, as the code reads it);
-      // this copy stays out of the build, its own few fields are in tusuarioslimpia.7.cs.
+      // this copy stays out of the build, its own few fields are in tusuarioslimpia.PageAndSave.cs.
 #if TUSUARIOSLIMPIA_SECOND_DECLARATIONS
       private short nGotPars ;
       private short GxWebError ;
