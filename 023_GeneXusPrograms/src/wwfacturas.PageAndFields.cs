@@ -8,9 +8,9 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// Web panel WWFacturas, the K2B list of the invoices of the data source: the members of its
-   /// generated class that no file of the part holds (constructors, the web cycle, the drawing of
-   /// the page around the grid, the grid row, the control names and the class fields).
+   /// Web panel WWFacturas, the K2B list of the invoices of the data source: its constructors, the
+   /// web cycle, the drawing of the page around the grid, the grid row, the control names and the
+   /// class fields.
    /// </summary>
    public partial class wwfacturas : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -6,10 +6,9 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The standard methods of tdatosfuente (data sources: the emitters) that no file of the part
-   /// holds, in the shape of the complete K2B transactions (tserie, tcliente): constructors and
-   /// entry, the request dispatch, the drawing of the data area and its buttons, the insert, update
-   /// and delete with the rules around them, and the fields they use.
+   /// The standard methods of tdatosfuente (data sources: the emitters): constructors and entry,
+   /// the request dispatch, the drawing of the data area and its buttons, the insert, update and
+   /// delete with the rules around them, and the fields they use.
    /// </summary>
    public partial class tdatosfuente
    {

@@ -8,8 +8,8 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The methods of the page of an import's employee and its concepts (ImpNominaEmpleado) that
-	/// no file of the part holds, in the shape of recibocfdi (014): the request's parameters
+	/// The methods of the page of an import's employee and its concepts (ImpNominaEmpleado): the
+	/// request's parameters
 	/// (impnominaempleado.aspx?viewer,<import>,<employee>,<post>,<process> shows one), start-up, the
 	/// posted events, the employee's insert, update and delete (its concepts with it) and the form:
 	/// the toolbar, a label and a field per column, the concepts grid (the given part draws its

@@ -7,9 +7,8 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The members of the page that no file of the part declares (the part's files use them): the
-   /// receipt's attributes (A), their values as read (Z) and null flags (n), the cursors' buffers
-   /// (T000Q*), the controls' names and states, and the page's state.
+   /// The fields of the page: the receipt's attributes (A), their values as read (Z) and null flags
+   /// (n), the cursors' buffers (T000Q*), the controls' names and states, and the page's state.
    /// </summary>
    public partial class ttimbradonomina : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -7,8 +7,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The methods of the payroll receipt's page (FETimbradoNomina) that no file of the part holds,
-	/// in the shape of importadetalle (057): the request's parameters
+	/// The methods of the payroll receipt's page (FETimbradoNomina): the request's parameters
 	/// (ttimbradonomina.aspx?viewer,<CveFteMT>,<TimNominaId> shows a receipt; dyncall runs a field
 	/// check), start-up, the posted events and their buttons, the insert and the check that the row
 	/// was not changed meanwhile, the Z copies of a row as read, and the form (a label and a field

@@ -6,11 +6,10 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The standard methods of tusuarioslimpia (the system's users, XI000063) that no file of the
-   /// part holds, in the shape of the part's own btn_enter/Insert and of the complete forms: the
-   /// start, the mode rules, the load of a user, update and delete with the rules around them, and
-   /// the drawing of the form with its toolbar. The fields that only tusuarioslimpia.InitializeAndRepeatedFields.cs declared
-   /// (its declarations stay out of the build) are declared here.
+   /// The standard methods of tusuarioslimpia (the system's users, XI000063): the start, the mode
+   /// rules, the load of a user, update and delete with the rules around them, and the drawing of
+   /// the form with its toolbar. The fields that only tusuarioslimpia.InitializeAndRepeatedFields.cs
+   /// declared (its declarations stay out of the build) are declared here.
    /// </summary>
    public partial class tusuarioslimpia
    {

@@ -7,10 +7,9 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The reading and writing of a row of ImportaDetalle2 that no file of the part holds, in the
-	/// shape of importadetalle (057): a row by its key (the header's id and the concept's id), the
-	/// moves to the first, previous, next and last row, and the insert, update and delete with
-	/// the header checked (cursor indexes as in importadetalle2__default).
+	/// The reading and writing of a row of ImportaDetalle2: a row by its key (the header's id and
+	/// the concept's id), the moves to the first, previous, next and last row, and the insert,
+	/// update and delete with the header checked (cursor indexes as in importadetalle2__default).
 	/// </summary>
 	public partial class importadetalle2 : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

@@ -7,8 +7,8 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The methods of the page of an imported header's concepts, second form (ImportaDetalle2),
-	/// that no file of the part holds, in the shape of importadetalle (057): the page's run,
+	/// The methods of the page of an imported header's concepts, second form (ImportaDetalle2):
+	/// the page's run,
 	/// start-up, the posted events, the Z copies of a row as read, the form (a label and a field
 	/// per column, then the buttons) and its hidden state. The part has no table method for its
 	/// fields, so Draw writes them one per row with the names the posted form is read by.

@@ -5,8 +5,8 @@ using GeneXus.Data.NTier.ADO;
 namespace GeneXus.Programs {
 	/// <summary>
 	/// Cursor definitions of importadetalle2 over ImportaDetalle2 (an imported header's concepts,
-	/// second form), keyed by ImportaEncabezado1Id and ImportaDetalle2Id, in the shape of
-	/// importadetalle__default (057). The index of each cursor is the one of the
+	/// second form), keyed by ImportaEncabezado1Id and ImportaDetalle2Id. The index of each cursor
+	/// is the one of the
 	/// pr_default.execute calls and of the buffers given to the DataStoreProvider in
 	/// importadetalle2.initialize: 0, 1, 3 and 8 read a whole row (in the buffers' order, each
 	/// nullable column with its null flag after it), 2, 4 and 13 look for the header

@@ -7,7 +7,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The standard methods the transaction lacked, in the shape of its siblings: the entry points,
+   /// The standard methods of the transaction: the entry points,
    /// the request start, the event dispatch, the record navigation and the page itself (no master
    /// page: the transaction writes its whole HTML).
    /// </summary>

@@ -7,9 +7,8 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The standard methods of tfteingresosaltep (the revenue sources of a data source, COQFteIngresos)
-   /// that no file of the part holds, in the shape of the complete form tbienesservicios (part
-   /// 016): constructors and entry, the button events, the mode rules and the drawing of the form.
+   /// The standard methods of tfteingresosaltep (the revenue sources of a data source, COQFteIngresos):
+   /// constructors and entry, the button events, the mode rules and the drawing of the form.
    /// </summary>
    public partial class tfteingresosaltep
    {
