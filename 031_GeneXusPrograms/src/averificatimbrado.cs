@@ -104,10 +104,10 @@ namespace GeneXus.Programs {
       /// </summary>
       public void executeSubmit( )
       {
-         averificatimbrado objavificatimbrado;
-         objavificatimbrado = new averificatimbrado();
-         objavificatimbrado.initialize();
-         ThreadPool.QueueUserWorkItem( new WaitCallback(executePrivateCatch), objavificatimbrado);
+         averificatimbrado objaverificatimbrado;
+         objaverificatimbrado = new averificatimbrado();
+         objaverificatimbrado.initialize();
+         ThreadPool.QueueUserWorkItem( new WaitCallback(executePrivateCatch), objaverificatimbrado);
       }
 
       /// <summary>
