@@ -1,6 +1,6 @@
 using GeneXus.Procedure;
 using GeneXus.Utils;
-using GeneXus.Resorces;
+using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Metadata;
 using GeneXus.Cryptography;
