@@ -1,4 +1,4 @@
--- Database schema in T-SQL: the tables as 040_GeneXusPrograms/src/reorg.cs creates them, plus the
+-- Database schema in T-SQL: the tables as GeneXus/Programs/reorg.cs creates them, plus the
 -- tables that reorg.cs lacks, written from the columns of the cursors that use them.
 -- The data layer turns each statement into SQLite's SQL when it creates a new database file.
 -- One statement a line, ending with a semicolon.
