@@ -25,7 +25,7 @@ using GeneXus.Services;
 using GeneXus.Storage;
 using GeneXus.Utils;
 using GeneXus.Webservice;
-using GeneXus.Xml;
+using GeneXus.XML;
 using GeneXus.Programs;
 namespace GeneXus.Programs
 {

@@ -108,7 +108,6 @@ namespace GeneXus.Random { internal static class NamespaceMarker { } }
 namespace GeneXus.Razor { internal static class NamespaceMarker { } }
 namespace GeneXus.Reorg { internal static class NamespaceMarker { } }
 namespace GeneXus.Reports { internal static class NamespaceMarker { } }
-namespace GeneXus.Resorces { internal static class NamespaceMarker { } }
 namespace GeneXus.SD { internal static class NamespaceMarker { } }
 namespace GeneXus.SD.Logging { internal static class NamespaceMarker { } }
 namespace GeneXus.Save { internal static class NamespaceMarker { } }
@@ -156,9 +155,7 @@ namespace GeneXus.XMLRead { internal static class NamespaceMarker { } }
 namespace GeneXus.XMLSerialize { internal static class NamespaceMarker { } }
 namespace GeneXus.XMLSerializer { internal static class NamespaceMarker { } }
 namespace GeneXus.XMLWrite { internal static class NamespaceMarker { } }
-namespace GeneXus.Xml { internal static class NamespaceMarker { } }
 namespace GeneXus.XtendedIO { internal static class NamespaceMarker { } }
-namespace Genexus.Application { internal static class NamespaceMarker { } }
 namespace GxClasses.Helpers { internal static class NamespaceMarker { } }
 namespace GxClasses.Services { internal static class NamespaceMarker { } }
 namespace GxClasses.Web { internal static class NamespaceMarker { } }
