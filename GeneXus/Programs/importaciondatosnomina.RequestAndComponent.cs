@@ -5,8 +5,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The methods of the payroll import's form that no file of the part holds, in the shape of
-	/// tconftimcfdinomina: the request's steps (start, posted values, events, after the
+	/// The methods of the payroll import's form: the request's steps (start, posted values, events, after the
 	/// transaction), the form's fields (the file to import is an upload field) and hidden values,
 	/// and the web component's calls.
 	/// </summary>

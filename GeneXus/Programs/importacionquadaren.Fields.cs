@@ -7,7 +7,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The members of the page that no file of the part declares (the part's files use them).
+   /// The members of the page that the page's other files use.
    /// </summary>
    public partial class importacionquadaren : GXDataArea, System.Web.SessionState.IRequiresSessionState
    {

@@ -6,8 +6,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The methods of the imported receipt's page that no file of the part holds, in the shape of
-	/// tbienesservicios: the request's parameters (importacionquadaren.aspx?viewer,<id> shows a
+	/// The methods of the imported receipt's page: the request's parameters (importacionquadaren.aspx?viewer,<id> shows a
 	/// row), start-up, the posted events, the form (the fields' table, then the buttons) and the
 	/// Z copies of a row as read.
 	/// </summary>

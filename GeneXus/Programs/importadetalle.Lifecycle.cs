@@ -7,11 +7,11 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The methods of the page of the receipts' concepts the payroll import makes (ImportaDetalle)
-	/// that no file of the part holds, in the shape of importaencabezado1 (051): the request's
+	/// The methods of the page of the receipts' concepts the payroll import makes (ImportaDetalle):
+	/// the request's
 	/// parameters (importadetalle.aspx?viewer,<header id>,<concept id> shows a row), start-up, the
 	/// posted events, the form (a label and a field per column, then the buttons) and the Z copies
-	/// of a row as read. The part has no table method for its fields, so Draw writes them one per
+	/// of a row as read. The page has no table method for its fields, so Draw writes them one per
 	/// row with the names the posted form is read by.
 	/// </summary>
 	public partial class importadetalle : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -6,8 +6,7 @@ using GeneXus.Utils;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The page's run, which no file of the part holds, in the shape of tbienesservicios: the
-	/// request's parameters, then the master page runs the page.
+	/// The page's run: the request's parameters, then the master page runs the page.
 	/// </summary>
 	public partial class importadetalle : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{

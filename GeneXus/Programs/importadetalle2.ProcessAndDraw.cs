@@ -10,7 +10,7 @@ namespace GeneXus.Programs
 	/// The methods of the page of an imported header's concepts, second form (ImportaDetalle2):
 	/// the page's run,
 	/// start-up, the posted events, the Z copies of a row as read, the form (a label and a field
-	/// per column, then the buttons) and its hidden state. The part has no table method for its
+	/// per column, then the buttons) and its hidden state. The page has no table method for its
 	/// fields, so Draw writes them one per row with the names the posted form is read by.
 	/// </summary>
 	public partial class importadetalle2 : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -7,11 +7,11 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The methods of the page of the receipts' headers the payroll import makes (ImportaEncabezado)
-	/// that no file of the part holds, in the shape of importaencabezado1 (051): the request's
+	/// The methods of the page of the receipts' headers the payroll import makes (ImportaEncabezado):
+	/// the request's
 	/// parameters (importaencabezado.aspx?viewer,<id> shows a row), start-up, the posted events,
 	/// the form (a label and a field per column, then the buttons) and the end of the request. The
-	/// part has no table method for its fields, so Draw writes them one per row with the names the
+	/// page has no table method for its fields, so Draw writes them one per row with the names the
 	/// posted form is read by.
 	/// </summary>
 	public partial class importaencabezado : GXDataArea, System.Web.SessionState.IRequiresSessionState

@@ -7,10 +7,9 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs
 {
 	/// <summary>
-	/// The methods of the imported header's page that no file of the part holds, in the shape of
-	/// importacionquadaren (043): the request's parameters (importaencabezado1.aspx?viewer,<id>
+	/// The methods of the imported header's page: the request's parameters (importaencabezado1.aspx?viewer,<id>
 	/// shows a row), start-up, the posted events, the form (a label and a field per column, then
-	/// the buttons) and the Z copies of a row as read. The part has no table method for its
+	/// the buttons) and the Z copies of a row as read. The page has no table method for its
 	/// fields, so Draw writes them one per row with the names the posted form is read by.
 	/// </summary>
 	public partial class importaencabezado1 : GXDataArea, System.Web.SessionState.IRequiresSessionState

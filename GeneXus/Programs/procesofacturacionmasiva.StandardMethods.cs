@@ -7,7 +7,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The standard methods the mass invoicing process lacked, in the shape of its siblings: entry,
+   /// The standard methods of the mass invoicing process: entry,
    /// reading the posted process, the event dispatch and buttons, saving the process with its rows,
    /// and the page (the process's fields, then the grid of its rows: the stored ones and five blank
    /// ones for new rows).

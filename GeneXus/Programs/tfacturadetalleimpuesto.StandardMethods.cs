@@ -6,8 +6,7 @@ using GeneXus.Utils;
 using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
-   /// The standard methods the transaction of an invoice line's taxes lacked, in the shape of its
-   /// siblings: the entry points, the request start, the event dispatch, the record navigation,
+   /// The standard methods of the transaction of an invoice line's taxes: the entry points, the request start, the event dispatch, the record navigation,
    /// saving, and the page itself (no master page: the transaction writes its whole HTML).
    /// </summary>
    public partial class tfacturadetalleimpuesto : GXHttpHandler, System.Web.SessionState.IRequiresSessionState

@@ -8,8 +8,7 @@ using GeneXus.WebControls;
 namespace GeneXus.Programs {
    /// <summary>
    /// The standard methods of tfacturasfull (the full invoice over FEFACTURAS, with its customer,
-   /// issuer and series) that no file of the part holds, in the shape of the complete form
-   /// tbienesservicios (part 016): constructors and entry, the button events, the insert and the
+   /// issuer and series): constructors and entry, the button events, the insert and the
    /// mode rules around it, the drawing of the form and the page's fields.
    /// </summary>
    public partial class tfacturasfull

@@ -11,7 +11,7 @@ namespace GeneXus.Programs
 	/// (ttimbradonomina.aspx?viewer,<CveFteMT>,<TimNominaId> shows a receipt; dyncall runs a field
 	/// check), start-up, the posted events and their buttons, the insert and the check that the row
 	/// was not changed meanwhile, the Z copies of a row as read, and the form (a label and a field
-	/// per attribute, then the buttons). The part has no table method for its fields, so Draw writes
+	/// per attribute, then the buttons). The page has no table method for its fields, so Draw writes
 	/// them one per row with the names the posted form is read by.
 	/// </summary>
 	public partial class ttimbradonomina : GXDataArea, System.Web.SessionState.IRequiresSessionState
