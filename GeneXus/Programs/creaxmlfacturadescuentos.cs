@@ -301,7 +301,7 @@ namespace GeneXus.Programs {
          // The hour is moved back by the RESTAHORAF numeric preference. Server hour 14 with
          // preference 1 gives 13, and the lines below form "13:05:09". That string is stored as
          // the impression time and reused for the XML Fecha.
-         AV62FechaHoraAjustada = DateTimeUtil.TAdd( DateTimeUtil.ServerNow( context, "DEFAULT"), (int)(-3600*AV17ValNumPref));
+         AV62FechaHoraAjustada = DateTimeUtil.ServerNow( context, "DEFAULT").AddHours( -(double)(AV17ValNumPref));
          AV15Hora = (short)(DateTimeUtil.Hour( AV62FechaHoraAjustada));
          AV16Minuto = (short)(DateTimeUtil.Minute( DateTimeUtil.ServerNow( context, "DEFAULT")));
          AV23Second = (short)(DateTimeUtil.Second( DateTimeUtil.ServerNow( context, "DEFAULT")));

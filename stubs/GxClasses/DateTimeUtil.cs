@@ -39,12 +39,6 @@ namespace GeneXus.Utils
          return d == DateTime.MinValue ? d : d.AddDays(days);
       }
 
-      /// `seconds` seconds after `d`; the empty date stays empty.
-      public static DateTime TAdd( DateTime d, int seconds )
-      {
-         return d == DateTime.MinValue ? d : d.AddSeconds(seconds);
-      }
-
       /// The date with its time of day set to 00:00:00.
       public static DateTime ResetTime( DateTime d )
       {
