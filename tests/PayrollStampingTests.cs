@@ -115,6 +115,18 @@ namespace Facturacion.Tests
          }
       }
 
+      /// A federal entity's receipt of mixed resources (IM) carries its own amount in the chain.
+      [Fact]
+      public void AMixedResourceReceiptIsStampedWithItsOwnAmount( )
+      {
+         Receipt(1, "LOPA800101AB1", "ANA");
+         host.Sql("UPDATE FETimbradoNomina SET TimbradoNominaEntidadSNCF = 'S', TimbradoNominaOrigenRecurso = 'IM', TimbradoNominaMontoImporte = 2500 WHERE TimNominaId = 1");
+         Assert.StartsWith("msjaviso.aspx", host.NewBrowser().Open(page).Submit("E'GENERA CFDI'.").Url);
+         object[] invoice = Rows("SELECT F.FacturasEstado, F.FacturasCadenaOriginal FROM FETimbradoNomina R JOIN FEFacturas F ON F.CveFteMT = R.CveFteMT AND F.FacturasId = R.FacturasId")[0];
+         Assert.Equal("F", invoice[0]);
+         Assert.Contains("|IM|2500.00|", (string)invoice[1]);
+      }
+
       [Fact]
       public void ReceiptsWithoutPaymentMethodStopTheRun( )
       {

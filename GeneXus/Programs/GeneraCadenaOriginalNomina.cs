@@ -190,6 +190,10 @@ namespace GeneXus.Programs
             AV74TimbradoNominaEntidadSNCF = A312TimbradoNominaEntidadSNCF ;
             AV77TimbradoNominaEntidadFederativa = A315TimbradoNominaEntidadFederativa ;
             AV75TimbradoNominaOrigenRecurso = A313TimbradoNominaOrigenRecurso ;
+            /* Using cursor P003F11 */
+            pr_default.execute(9, new Object[] {A1CveFteMT, AV40TimNominaId});
+            AV76TimbradoNominaMontoImporte = (pr_default.getStatus(9) != 101) ? P003F11_A314TimbradoNominaMontoImporte[0] : 0 ;
+            pr_default.close(9);
             // A subperiod of 1 or less (including 0 and negatives) marks the payroll as "O". Any
             // value of 2 or more marks it "E".
             if ( A319TimbradoNominaSubPeriodo <= 1 )
@@ -839,6 +843,7 @@ namespace GeneXus.Programs
          P003F10_A230TimNominaHoraExtraHorasExtras = new int[1] ;
          P003F10_A231TimNominaHoraExtraImportePagado = new decimal[1] ;
          P003F10_A227TimNominaHoraExtraId = new long[1] ;
+         P003F11_A314TimbradoNominaMontoImporte = new decimal[1] ;
          A229TimNominaHoraExtraTipoHoras = "";
          AV29Preferen = "";
          AV30ValTexto = "";
@@ -848,7 +853,7 @@ namespace GeneXus.Programs
          AV35FACTURALUG = "";
          GXt_char1 = "";
          AV36FACTURAEFE = "";
-         // Each inner array is bound to the cursor at the same position in def, index 0 through 8.
+         // Each inner array is bound to the cursor at the same position in def, index 0 through 9.
          // That index is the number passed to pr_default.execute, so inserting or reordering a
          // group shifts every cursor.
          pr_default = new DataStoreProvider(context, new generacadenaoriginalnomina__default(),
@@ -882,6 +887,9 @@ namespace GeneXus.Programs
                }
                , new Object[] {
                P003F10_A1CveFteMT, P003F10_A191TimNominaId, P003F10_A228TimNominaHoraExtraDias, P003F10_A229TimNominaHoraExtraTipoHoras, P003F10_A230TimNominaHoraExtraHorasExtras, P003F10_A231TimNominaHoraExtraImportePagado, P003F10_A227TimNominaHoraExtraId
+               }
+               , new Object[] {
+               P003F11_A314TimbradoNominaMontoImporte
                }
             }
          );
@@ -1081,12 +1089,13 @@ namespace GeneXus.Programs
       private int[] P003F10_A230TimNominaHoraExtraHorasExtras ;
       private decimal[] P003F10_A231TimNominaHoraExtraImportePagado ;
       private long[] P003F10_A227TimNominaHoraExtraId ;
+      private decimal[] P003F11_A314TimbradoNominaMontoImporte ;
       private string aP2_CadenaOriginal ;
       private SdtK2BContext AV28Context ;
    }
 
    /// <summary>
-   /// Cursor helper for the procedure. It defines nine cursors and copies each fetched row into the
+   /// Cursor helper for the procedure. It defines ten cursors and copies each fetched row into the
    /// buffers registered in initialize.
    /// </summary>
    public class generacadenaoriginalnomina__default : DataStoreHelperBase, IDataStoreHelper
@@ -1108,6 +1117,7 @@ namespace GeneXus.Programs
          ,new ForEachCursor(def[6])
          ,new ForEachCursor(def[7])
          ,new ForEachCursor(def[8])
+         ,new ForEachCursor(def[9])
        };
     }
 
@@ -1166,6 +1176,11 @@ namespace GeneXus.Programs
           new ParDef("@CveFteMT",GXType.Char,15,0) ,
           new ParDef("@AV40TimNominaId",GXType.Int64,10,0)
           };
+          Object[] prmP003F11;
+          prmP003F11 = new Object[] {
+          new ParDef("@CveFteMT",GXType.Char,15,0) ,
+          new ParDef("@AV40TimNominaId",GXType.Int64,10,0)
+          };
           // Every cursor filters on CveFteMT and TimNominaId. The two aggregate cursors use
           // parameter names with an "a" suffix, and their SUMs are wrapped in COALESCE so that an
           // empty set reads as 0.
@@ -1179,6 +1194,7 @@ namespace GeneXus.Programs
              ,new CursorDef("P003F8", "SELECT T1.[CveFteMT], T1.[TimNominaConceptoTipoConcepto], T1.[TimNominaId], T1.[TimNominaConceptoTipoSAT], T1.[TimNominaConceptoClave], T1.[TimNominaConceptoConcepto], T1.[TimNominaConceptoImporteExento], T1.[TimNominaConceptoImporteGravado], T1.[TimNominaConceptoId] FROM dbo.[TimbradoNominaConcepto] T1 WITH (NOLOCK) WHERE (T1.[CveFteMT] = @CveFteMT) AND (T1.[TimNominaId] = @AV40TimNominaId) AND (T1.[TimNominaConceptoTipoConcepto] = 'I') ORDER BY T1.[CveFteMT], T1.[TimNominaId], T1.[TimNominaConceptoTipoConcepto], T1.[TimNominaConceptoId]  OPTION (FAST 999)",false, GxErrorMask.GX_NOMASK, false, this,prmP003F8,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P003F9", "SELECT T1.[CveFteMT], T1.[TimNominaId], T1.[TimNominaIncapacidadDiasIncapacidad], T1.[TimNominaIncapacidadTipoIncapacidad], T1.[TimNominaIncapacidadDescuento], T1.[TimNominaIncapacidadId] FROM dbo.[TimbradoNominaIncapacidad] T1 WITH (NOLOCK) WHERE (T1.[CveFteMT] = @CveFteMT) AND (T1.[TimNominaId] = @AV40TimNominaId) ORDER BY T1.[CveFteMT], T1.[TimNominaId], T1.[TimNominaIncapacidadId]  OPTION (FAST 999)",false, GxErrorMask.GX_NOMASK, false, this,prmP003F9,100, GxCacheFrequency.OFF ,true,false )
              ,new CursorDef("P003F10", "SELECT T1.[CveFteMT], T1.[TimNominaId], T1.[TimNominaHoraExtraDias], T1.[TimNominaHoraExtraTipoHoras], T1.[TimNominaHoraExtraHorasExtras], T1.[TimNominaHoraExtraImportePagado], T1.[TimNominaHoraExtraId] FROM dbo.[TimbradoNominaHoraExtra] T1 WITH (NOLOCK) WHERE (T1.[CveFteMT] = @CveFteMT) AND (T1.[TimNominaId] = @AV40TimNominaId) ORDER BY T1.[CveFteMT], T1.[TimNominaId], T1.[TimNominaHoraExtraId]  OPTION (FAST 999)",false, GxErrorMask.GX_NOMASK, false, this,prmP003F10,100, GxCacheFrequency.OFF ,true,false )
+             ,new CursorDef("P003F11", "SELECT [TimbradoNominaMontoImporte] FROM dbo.[TimbradoNomina] WITH (NOLOCK) WHERE [CveFteMT] = @CveFteMT AND [TimNominaId] = @AV40TimNominaId",false, GxErrorMask.GX_NOMASK, false, this,prmP003F11,1, GxCacheFrequency.OFF ,true,false )
           };
        }
     }
@@ -1295,6 +1311,9 @@ namespace GeneXus.Programs
                 ((int[]) buf[4])[0] = rslt.getInt(5);
                 ((decimal[]) buf[5])[0] = rslt.getDecimal(6);
                 ((long[]) buf[6])[0] = rslt.getLong(7);
+                return;
+             case 9 :
+                ((decimal[]) buf[0])[0] = rslt.getDecimal(1);
                 return;
        }
     }
