@@ -66,6 +66,18 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void SessionKeyStaysOffThePageAndIsKeptWhenOtherDataChanges( )
+      {
+         AddCompany(1);
+         host.Sql("UPDATE FEDatosFuente SET DatosFuenteClaveSesion33 = 'sesion-4711'");
+         Browser page = Page("UPD", 1);
+         Assert.DoesNotContain("sesion-4711", page.Html);
+         page.Submit("W0002EENTER.", "W0002DATOSFUENTECOLONIA", "Centro");
+         Assert.Equal("sesion-4711|Centro", SerieEntityManagerTests.Scalar(host,
+            "SELECT RTRIM(DatosFuenteClaveSesion33) || '|' || DatosFuenteColonia FROM FEDatosFuente"));
+      }
+
+      [Fact]
       public void EmitterIsDeletedUnlessItsCertificatesUseIt( )
       {
          AddCompany(1);

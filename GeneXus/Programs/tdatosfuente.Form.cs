@@ -145,9 +145,13 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field(context, sPrefix + "Z78DatosFuentePais", StringUtil.RTrim(Z78DatosFuentePais));
 			GxWebStd.gx_hidden_field(context, sPrefix + "Z79DatosFuenteTipoPersona", StringUtil.RTrim(Z79DatosFuenteTipoPersona));
 			GxWebStd.gx_hidden_field(context, sPrefix + "Z306DatosFuenteRegimenFiscal", StringUtil.RTrim(Z306DatosFuenteRegimenFiscal));
-			GxWebStd.gx_hidden_field(context, sPrefix + "Z307DatosFuenteClaveCertificado", StringUtil.RTrim(Z307DatosFuenteClaveCertificado));
+			// The key's password and the session key are kept in the web session, by record, not in
+			// the page: the client never gets them.
+			GxWebSession secrets = new GxWebSession( context);
+			string secretsKey = "," + StringUtil.RTrim(Z1CveFteMT) + "," + Z63DatosFuenteId;
+			secrets.Set(sPrefix + "Z307DatosFuenteClaveCertificado" + secretsKey, StringUtil.RTrim(Z307DatosFuenteClaveCertificado));
 			GxWebStd.gx_hidden_field(context, sPrefix + "Z86DatosFuenteIndicacionFactura", StringUtil.RTrim(Z86DatosFuenteIndicacionFactura));
-			GxWebStd.gx_hidden_field(context, sPrefix + "Z470DatosFuenteClaveSesion33", StringUtil.RTrim(Z470DatosFuenteClaveSesion33));
+			secrets.Set(sPrefix + "Z470DatosFuenteClaveSesion33" + secretsKey, StringUtil.RTrim(Z470DatosFuenteClaveSesion33));
 			GxWebStd.gx_hidden_field(context, sPrefix + "wcpOGx_mode", StringUtil.RTrim(wcpOGx_mode));
 			GxWebStd.gx_hidden_field(context, sPrefix + "wcpOAV8CveFteMT", StringUtil.RTrim(wcpOAV8CveFteMT));
 			GxWebStd.gx_hidden_field(context, sPrefix + "wcpOAV9DatosFuenteId", StringUtil.LTrim(StringUtil.NToC((decimal)(wcpOAV9DatosFuenteId), 6, 0, ".", "")));
@@ -156,7 +160,7 @@ namespace GeneXus.Programs
 			GxWebStd.gx_hidden_field(context, sPrefix + "Mode", StringUtil.RTrim(Gx_mode));
 			GxWebStd.gx_hidden_field(context, sPrefix + "vCVEFTEMT", StringUtil.RTrim(AV8CveFteMT));
 			GxWebStd.gx_hidden_field(context, sPrefix + "vDATOSFUENTEID", StringUtil.LTrim(StringUtil.NToC((decimal)(AV9DatosFuenteId), 6, 0, ".", "")));
-			GxWebStd.gx_hidden_field(context, sPrefix + "DATOSFUENTECLAVESESION33", StringUtil.RTrim(A470DatosFuenteClaveSesion33));
+			secrets.Set(sPrefix + "DATOSFUENTECLAVESESION33" + secretsKey, StringUtil.RTrim(A470DatosFuenteClaveSesion33));
 			GxWebStd.gx_hidden_field(context, sPrefix + "DATOSFUENTELOGOTIPOARCHIVO", StringUtil.RTrim(A82DatosFuenteLogoTipoArchivo));
 			GxWebStd.gx_hidden_field(context, sPrefix + "DATOSFUENTEIMAGENCEDULAFISCALTIPOARCHIVO", StringUtil.RTrim(A85DatosFuenteImagenCedulaFiscalTipoArchivo));
 			GxWebStd.gx_hidden_field(context, sPrefix + "DATOSFUENTETIPOARCHIVOCER", StringUtil.RTrim(A372DatosFuenteTipoArchivoCer));

@@ -169,15 +169,19 @@ namespace GeneXus.Programs {
                Z79DatosFuenteTipoPersona = cgiGet( sPrefix+"Z79DatosFuenteTipoPersona");
                Z306DatosFuenteRegimenFiscal = cgiGet( sPrefix+"Z306DatosFuenteRegimenFiscal");
                n306DatosFuenteRegimenFiscal = (String.IsNullOrEmpty(StringUtil.RTrim( A306DatosFuenteRegimenFiscal)) ? true : false);
-               Z307DatosFuenteClaveCertificado = cgiGet( sPrefix+"Z307DatosFuenteClaveCertificado");
+               // The key's password and the session key come back from the web session, where the
+               // page left them by record; the page does not carry them.
+               GxWebSession secrets = new GxWebSession( context);
+               string secretsKey = "," + StringUtil.RTrim( Z1CveFteMT) + "," + Z63DatosFuenteId;
+               Z307DatosFuenteClaveCertificado = secrets.Get( sPrefix+"Z307DatosFuenteClaveCertificado"+secretsKey);
                n307DatosFuenteClaveCertificado = (String.IsNullOrEmpty(StringUtil.RTrim( A307DatosFuenteClaveCertificado)) ? true : false);
                Z86DatosFuenteIndicacionFactura = cgiGet( sPrefix+"Z86DatosFuenteIndicacionFactura");
-               Z470DatosFuenteClaveSesion33 = cgiGet( sPrefix+"Z470DatosFuenteClaveSesion33");
+               Z470DatosFuenteClaveSesion33 = secrets.Get( sPrefix+"Z470DatosFuenteClaveSesion33"+secretsKey);
                n470DatosFuenteClaveSesion33 = (String.IsNullOrEmpty(StringUtil.RTrim( A470DatosFuenteClaveSesion33)) ? true : false);
                wcpOGx_mode = cgiGet( sPrefix+"wcpOGx_mode");
                wcpOAV8CveFteMT = cgiGet( sPrefix+"wcpOAV8CveFteMT");
                wcpOAV9DatosFuenteId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"wcpOAV9DatosFuenteId"), ".", ","));
-               A470DatosFuenteClaveSesion33 = cgiGet( sPrefix+"Z470DatosFuenteClaveSesion33");
+               A470DatosFuenteClaveSesion33 = secrets.Get( sPrefix+"Z470DatosFuenteClaveSesion33"+secretsKey);
                n470DatosFuenteClaveSesion33 = false;
                n470DatosFuenteClaveSesion33 = (String.IsNullOrEmpty(StringUtil.RTrim( A470DatosFuenteClaveSesion33)) ? true : false);
                IsConfirmed = (short)(context.localUtil.CToN( cgiGet( sPrefix+"IsConfirmed"), ".", ","));
@@ -185,9 +189,9 @@ namespace GeneXus.Programs {
                Gx_mode = cgiGet( sPrefix+"Mode");
                AV8CveFteMT = cgiGet( sPrefix+"vCVEFTEMT");
                AV9DatosFuenteId = (int)(context.localUtil.CToN( cgiGet( sPrefix+"vDATOSFUENTEID"), ".", ","));
-               // The final value comes from the DATOSFUENTECLAVESESION33 hidden field and replaces
-               // the Z copy assigned a few lines up.
-               A470DatosFuenteClaveSesion33 = cgiGet( sPrefix+"DATOSFUENTECLAVESESION33");
+               // The final value comes from the DATOSFUENTECLAVESESION33 entry of the web session and
+               // replaces the Z copy assigned a few lines up.
+               A470DatosFuenteClaveSesion33 = secrets.Get( sPrefix+"DATOSFUENTECLAVESESION33"+secretsKey);
                n470DatosFuenteClaveSesion33 = (String.IsNullOrEmpty(StringUtil.RTrim( A470DatosFuenteClaveSesion33)) ? true : false);
                A82DatosFuenteLogoTipoArchivo = cgiGet( sPrefix+"DATOSFUENTELOGOTIPOARCHIVO");
                A85DatosFuenteImagenCedulaFiscalTipoArchivo = cgiGet( sPrefix+"DATOSFUENTEIMAGENCEDULAFISCALTIPOARCHIVO");
