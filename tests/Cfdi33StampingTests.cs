@@ -93,18 +93,38 @@ namespace Facturacion.Tests
          Assert.Equal(1L, Rows("SELECT COUNT(*) FROM FEFacturas WHERE ClienteId = 1")[0][0]);
       }
 
-      [Fact]
-      public void PayrollStampsCfdi33WithTheTokenSealedByTheProvider( )
+      /// Stamps through the token (creacfdinomina33smarter), the provider sealing with the issuer's key.
+      void UseTheToken( )
       {
          pac.AddCsd("EUN010101AAA", Path.Combine(host.Root, "certificados_llaves", "EMP1.key"), Stamping.Password, certificate);
          string url = "http://127.0.0.1:" + pac.Port;
          host.Sql(Stamping.Preferences + Stamping.Preference("EVMEVAN", "CONSMARFAC", url, 0, "", "TOKEN-INFINITO") + ", " + Stamping.Preference("COATL", "CONSMARFAC", url, 0, "", "TOKEN-INFINITO"));
+      }
+
+      [Fact]
+      public void PayrollStampsCfdi33WithTheTokenSealedByTheProvider( )
+      {
+         UseTheToken();
          XElement cfdi = XElement.Parse(StampPayroll());
          RSA issuer = new X509Certificate2(Convert.FromBase64String(certificate)).GetRSAPublicKey();
          Assert.True(issuer.VerifyData(Encoding.UTF8.GetBytes(PacServer.CadenaOriginal(cfdi)), Convert.FromBase64String((string)cfdi.Attribute("Sello")), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1));
          XNamespace nomina = "http://www.sat.gob.mx/nomina12";  // each concept under its own type only
          Assert.Equal(new[] {"Sueldo"}, cfdi.Descendants(nomina + "Percepcion").Select(c => (string)c.Attribute("Concepto")));
          Assert.Equal(new[] {"ISR", "IMSS"}, cfdi.Descendants(nomina + "Deduccion").Select(c => (string)c.Attribute("Concepto")));
+      }
+
+      [Fact]
+      public void OtherPaymentsOfTheTokenPayrollHoldNoDeduction( )
+      {
+         UseTheToken();
+         foreach ( string sql in Stamping.Receipt(1, "LOPA800101AB1", "ANA") )
+            host.Sql(sql);
+         host.Sql("INSERT INTO FETimbradoNominaConceptos VALUES ('EMP1', 1, 4, 'O', '002', 'O002', 'Subsidio', 0, 50)");
+         host.NewBrowser().Open(page).Submit("E'GENERA CFDI'.");
+         XElement cfdi = XElement.Parse((string)Rows("SELECT FacturasXMLCadena FROM FEFacturas")[0][0]);
+         XNamespace nomina = "http://www.sat.gob.mx/nomina12";
+         Assert.Equal("50.00", (string)cfdi.Descendants(nomina + "Nomina").Single().Attribute("TotalOtrosPagos"));
+         Assert.Equal(new[] {"Subsidio"}, cfdi.Descendants(nomina + "OtroPago").Select(c => (string)c.Attribute("Concepto")));
       }
    }
 }

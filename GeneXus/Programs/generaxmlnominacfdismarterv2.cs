@@ -1184,16 +1184,21 @@ namespace GeneXus.Programs
 								AV11ClaveConcepto = "0" + AV11ClaveConcepto;
 							}
 						}
-						AV78Xml.WriteNSStartElement("OtroPago", "nomina12", "http://www.sat.gob.mx/nomina12");
-						AV78Xml.WriteAttribute("TipoOtroPago", StringUtil.Trim( A224TimNominaConceptoTipoSAT));
-						AV78Xml.WriteAttribute("Clave", StringUtil.Trim( AV11ClaveConcepto));
-						GXt_char1 = AV74UTF8;
-						new ppasautf8(context ).execute(  A226TimNominaConceptoConcepto, out  GXt_char1) ;
-						AV74UTF8 = GXt_char1;
-						AV78Xml.WriteAttribute("Concepto", StringUtil.Trim( AV74UTF8));
-						AV92Importe = (decimal)(A214TimNominaConceptoImporteGravado+A216TimNominaConceptoImporteExento);
-						AV78Xml.WriteAttribute("Importe", StringUtil.Trim( StringUtil.Str( AV92Importe, 14, 2)));
-						AV78Xml.WriteEndElement();
+						// Only other-payment rows ("O") are written here, as TotalOtrosPagos takes
+						// them; cursor P007113 reads the deduction rows, which Deducciones holds.
+						if ( StringUtil.StrCmp(A223TimNominaConceptoTipoConcepto, "O") == 0 )
+						{
+							AV78Xml.WriteNSStartElement("OtroPago", "nomina12", "http://www.sat.gob.mx/nomina12");
+							AV78Xml.WriteAttribute("TipoOtroPago", StringUtil.Trim( A224TimNominaConceptoTipoSAT));
+							AV78Xml.WriteAttribute("Clave", StringUtil.Trim( AV11ClaveConcepto));
+							GXt_char1 = AV74UTF8;
+							new ppasautf8(context ).execute(  A226TimNominaConceptoConcepto, out  GXt_char1) ;
+							AV74UTF8 = GXt_char1;
+							AV78Xml.WriteAttribute("Concepto", StringUtil.Trim( AV74UTF8));
+							AV92Importe = (decimal)(A214TimNominaConceptoImporteGravado+A216TimNominaConceptoImporteExento);
+							AV78Xml.WriteAttribute("Importe", StringUtil.Trim( StringUtil.Str( AV92Importe, 14, 2)));
+							AV78Xml.WriteEndElement();
+						}
 						pr_default.readNext(11);
 					}
 					pr_default.close(11);
