@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs and rethrows so a failure on the worker thread is recorded before it propagates.
+		/// Logs a failure on the worker thread and does not rethrow it, which would end the process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -207,7 +207,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

@@ -110,7 +110,8 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs the exception before rethrowing it on the pool thread.
+		/// Logs the exception and does not rethrow it on the pool thread, where that would end the
+		/// process.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -121,7 +122,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

@@ -100,7 +100,7 @@ namespace GeneXus.Programs
 
       /// <summary>
       /// Runs on the thread-pool thread. Any exception is written to the event log under "Design"
-      /// and then rethrown.
+      /// and not rethrown, which would end the process.
       /// </summary>
       private void executePrivateCatch( Object stateInfo )
       {
@@ -111,7 +111,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

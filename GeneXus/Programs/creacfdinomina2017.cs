@@ -95,7 +95,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// The exception is logged and then rethrown. A rethrow from a thread-pool callback is
+      /// The exception is logged and not rethrown: a rethrow from a thread-pool callback is
       /// unhandled and ends the process under the .NET Framework default policy.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
@@ -107,7 +107,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

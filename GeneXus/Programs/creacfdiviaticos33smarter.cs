@@ -106,10 +106,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is logged before the rethrow because nothing on the pool thread
+            // The exception is logged and not rethrown because nothing on the pool thread
             // catches it.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -152,7 +152,7 @@ namespace GeneXus.Programs
 			objcreafacturaopt.AV17Ultimo = 0 ;
 			objcreafacturaopt.initialize();
 			// The copy runs on a pool thread with its own new context, so it opens and closes its
-			// own connections. Its exceptions are logged and rethrown there, not returned to this
+			// own connections. Its exceptions are logged there and not rethrown, nor returned to this
 			// caller.
 			System.Threading.ThreadPool.QueueUserWorkItem( new System.Threading.WaitCallback( executePrivateCatch ),objcreafacturaopt);
 			aP12_Ultimo=this.AV17Ultimo;
@@ -166,10 +166,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Logged before rethrowing, because on a pool thread no caller is waiting to catch
+				// Logged and not rethrown, because on a pool thread no caller is waiting to catch
 				// it.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

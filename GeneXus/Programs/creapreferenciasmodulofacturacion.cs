@@ -111,10 +111,9 @@ namespace GeneXus.Programs {
 			}
 			catch (Exception e)
 			{
-				// The exception is logged before it is rethrown, because nothing above a
+				// The exception is logged and not rethrown, because nothing above a
 				// pool-thread callback catches it.
 				GXUtil.SaveToEventLog("Design", e);
-				throw ;
 			}
 		}
 

@@ -91,7 +91,7 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Logs any failure of the queued build to the event log and then rethrows it.
+		/// Logs any failure of the queued build to the event log; it is not rethrown.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -102,7 +102,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

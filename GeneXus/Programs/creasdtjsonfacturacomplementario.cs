@@ -139,7 +139,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Any exception is logged to the event log and then rethrown. On a pool thread, a rethrown
+      /// Any exception is logged to the event log and not rethrown. On a pool thread, a rethrown
       /// exception is unhandled.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
@@ -151,7 +151,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

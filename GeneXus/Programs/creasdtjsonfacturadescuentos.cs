@@ -115,10 +115,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is logged and rethrown. On a thread-pool thread an unhandled exception
-            // ends the process under the default .NET policy.
+            // The exception is logged and not rethrown. On a thread-pool thread an unhandled
+            // exception ends the process under the default .NET policy.
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

@@ -101,10 +101,9 @@ namespace GeneXus.Programs {
 			}
 			catch ( Exception e )
 			{
-				// The exception is logged before it is rethrown because, on a pool thread, no
+				// The exception is logged and not rethrown because, on a pool thread, no
 				// caller receives it.
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

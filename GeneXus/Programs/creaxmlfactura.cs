@@ -101,7 +101,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Errors from the background run are written to the event log and then rethrown.
+		/// Errors from the background run are written to the event log and not rethrown.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -112,7 +112,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw ;
 			}
 		}
 

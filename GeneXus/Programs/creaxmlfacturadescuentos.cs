@@ -125,8 +125,8 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Any exception from the queued run is logged to the event log under "Design" and rethrown
-      /// on the worker thread.
+      /// Any exception from the queued run is logged to the event log under "Design" and not
+      /// rethrown on the worker thread.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -137,7 +137,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

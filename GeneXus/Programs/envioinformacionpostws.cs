@@ -47,7 +47,6 @@ namespace GeneXus.Programs {
 				((envioinformacionpostws)stateInfo).executePrivate();
 			} catch ( System.Exception e ) {
 				GeneXus.Utils.GXUtil.SaveToEventLog("Design", e);
-				throw e ;
 			}
 		}
 

@@ -111,10 +111,9 @@ namespace GeneXus.Programs
 			}
 			catch ( Exception e )
 			{
-				// Logs the exception and rethrows it, so the failure is still raised on the pool
-				// thread.
+				// Logs the exception and does not rethrow it, which on the pool thread would end
+				// the process.
 				GXUtil.SaveToEventLog( "Design", e);
-				throw;
 			}
 		}
 

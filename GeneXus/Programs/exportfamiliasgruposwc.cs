@@ -118,8 +118,7 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				// The exception is logged before being rethrown on the pool thread.
-				throw e;
+				// The exception is logged and not rethrown on the pool thread.
 			}
 		}
 

@@ -97,7 +97,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Entry point on the pool thread. An exception is written to the event log under "Design"
-		/// and then rethrown.
+		/// and not rethrown.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -108,7 +108,6 @@ namespace GeneXus.Programs
 			catch(Exception e)
 			{
 				GXUtil.SaveToEventLog("Design",e);
-				throw e;
 			}
 		}
 

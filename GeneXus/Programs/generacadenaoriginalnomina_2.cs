@@ -103,7 +103,7 @@ namespace GeneXus.Programs {
       }
 
       /// <summary>
-      /// Any exception is written to the event log and then rethrown on the pool thread.
+      /// Any exception is written to the event log and not rethrown on the pool thread.
       /// </summary>
       void executePrivateCatch( object stateInfo )
       {
@@ -114,7 +114,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

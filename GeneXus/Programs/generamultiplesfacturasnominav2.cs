@@ -105,10 +105,9 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // The error is logged and then rethrown on the pool thread, where no caller is waiting
+            // The error is logged and not rethrown on the pool thread, where no caller is waiting
             // to catch it.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

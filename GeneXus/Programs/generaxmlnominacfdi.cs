@@ -100,7 +100,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// This runs on a thread-pool thread. The exception is logged to the event log under
-		/// "Design" and then thrown again.
+		/// "Design" and not thrown again.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -111,7 +111,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				throw e;
 			}
 		}
 

@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
 
       /// <summary>
       /// Runs the queued instance's work. Any exception is saved to the event log under "Design"
-      /// and then thrown again on the pool thread.
+      /// and not thrown again on the pool thread.
       /// </summary>
       private void executePrivateCatch( object stateInfo )
       {
@@ -125,7 +125,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

@@ -442,7 +442,7 @@ namespace GeneXus.Programs
     }
 
     /// <summary>
-    /// Exceptions are logged to the event log under "Design" and then rethrown on the pool thread.
+    /// Exceptions are logged to the event log under "Design" and not rethrown on the pool thread.
     /// </summary>
     private void executePrivateCatch( object stateInfo )
     {
@@ -453,7 +453,6 @@ namespace GeneXus.Programs
       catch ( Exception e )
       {
         GXUtil.SaveToEventLog("Design", e);
-        throw e ;
       }
     }
 

@@ -127,7 +127,7 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Runs on the worker thread. Any exception is written to the event log under "Design" and
-		/// then rethrown.
+		/// not rethrown.
 		/// </summary>
 		void executePrivateCatch( object stateInfo )
 		{
@@ -138,7 +138,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

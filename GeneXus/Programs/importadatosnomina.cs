@@ -131,9 +131,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             // An exception on a pool thread has no caller to receive it, so it is written to the
-            // event log under the "Design" source before it leaves this method.
+            // event log under the "Design" source and not rethrown.
             GXUtil.SaveToEventLog( "Design", e);
-            throw e;
          }
       }
 

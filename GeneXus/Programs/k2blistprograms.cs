@@ -75,9 +75,8 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog( "Design", e);
-				// The error is written to the event log under "Design" before it is rethrown on
+				// The error is written to the event log under "Design" and not rethrown on
 				// the pool thread.
-				throw e ;
 			}
 		}
 

@@ -59,7 +59,6 @@ namespace GeneXus.Programs{
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

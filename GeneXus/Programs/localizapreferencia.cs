@@ -144,7 +144,7 @@ public class localizapreferencia : GXProcedure
 	}
 
 	/// <summary>
-	/// An exception from the background run is written to the event log under "Design" and then
+	/// An exception from the background run is written to the event log under "Design" and not
 	/// rethrown.
 	/// </summary>
 	void executePrivateCatch( Object stateInfo )
@@ -156,7 +156,6 @@ public class localizapreferencia : GXProcedure
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog("Design", e);
-			throw e;
 		}
 	}
 

@@ -142,7 +142,7 @@ public class locpreferencia : GXProcedure
 	}
 
 	/// <summary>
-	/// An exception from the background run is logged to the event log under "Design" and then
+	/// An exception from the background run is logged to the event log under "Design" and not
 	/// rethrown.
 	/// </summary>
 	void executePrivateCatch( Object stateInfo )
@@ -154,7 +154,6 @@ public class locpreferencia : GXProcedure
 		catch ( Exception e )
 		{
 			GXUtil.SaveToEventLog("Design", e);
-			throw e;
 		}
 	}
 

@@ -199,10 +199,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Failures are logged and rethrown on the worker thread, after the caller has already
-            // returned.
+            // Failures are logged and not rethrown on the worker thread, after the caller has
+            // already returned.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

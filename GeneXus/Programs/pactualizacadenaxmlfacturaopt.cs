@@ -105,9 +105,8 @@ namespace GeneXus.Programs{
 			}
 			catch ( Exception e )
 			{
-				// The exception is logged under "Design" before being rethrown on the pool thread.
+				// The exception is logged under "Design" and not rethrown on the pool thread.
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -76,9 +76,8 @@ namespace GeneXus.Programs {
          catch (Exception e)
          {
             GXUtil.SaveToEventLog("Design", e);
-            // The exception is logged before rethrowing, because on a thread-pool thread it stays
-            // unhandled and ends the process.
-            throw ;
+            // The exception is logged and not rethrown, because on a thread-pool thread it would
+            // stay unhandled and end the process.
          }
       }
 

@@ -111,10 +111,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Failures are logged and then rethrown on the worker thread. The caller has already
+            // Failures are logged and not rethrown on the worker thread. The caller has already
             // returned and never sees them.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -74,7 +74,7 @@ namespace GeneXus.Programs {
 			objpenviarfacturaviamail.A93FacturasId = aP1_FacturasId;
 			objpenviarfacturaviamail.initialize();
 			// Any exception from the queued run is written to the event log under "Design" and
-			// then rethrown on the pool thread.
+			// not rethrown on the pool thread.
 			System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(executePrivateCatch),objpenviarfacturaviamail);
 			aP1_FacturasId=this.A93FacturasId;
 		}
@@ -88,7 +88,6 @@ namespace GeneXus.Programs {
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -93,7 +93,6 @@ namespace GeneXus.Programs {
          catch (Exception e)
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw ;
          }
       }
 

@@ -91,9 +91,8 @@ namespace GeneXus.Programs
          }
          catch ( Exception e )
          {
-            // The exception is logged under "Design" and rethrown on the pool thread.
+            // The exception is logged under "Design" and not rethrown on the pool thread.
             GXUtil.SaveToEventLog("Design", e);
-            throw e;
          }
       }
 

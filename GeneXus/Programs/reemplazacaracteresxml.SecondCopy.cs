@@ -93,7 +93,6 @@ namespace GeneXus.Programs {
             // Failures on the queued thread are written to the event log. The caller has already
             // returned and does not receive them.
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

@@ -81,9 +81,8 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // Failures are written to the event log before being rethrown.
+            // Failures are written to the event log and not rethrown.
             GXUtil.SaveToEventLog("Design", e);
-            throw e ;
          }
       }
 

@@ -84,7 +84,6 @@ namespace GeneXus.Programs
             // The work runs on a pool thread after the submitter has returned, so the event log is
             // the only record of the failure.
             GXUtil.SaveToEventLog( "Design", e);
-            throw e;
          }
       }
 
@@ -227,7 +226,6 @@ namespace GeneXus.Programs
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog( "Design", e);
-            throw e;
          }
       }
 

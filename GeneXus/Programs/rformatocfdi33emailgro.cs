@@ -103,7 +103,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs under "Design" to the event log, then rethrows.
+		/// Logs under "Design" to the event log and does not rethrow.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -114,7 +114,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -103,7 +103,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Writes the exception to the event log under "Design", then rethrows it.
+		/// Writes the exception to the event log under "Design" and does not rethrow it.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -114,7 +114,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

@@ -104,7 +104,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs the error to the event log under "Design" before rethrowing it.
+		/// Logs the error to the event log under "Design" and does not rethrow it.
 		/// </summary>
 		private void executePrivateCatch( object stateInfo )
 		{
@@ -115,7 +115,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw e;
 			}
 		}
 

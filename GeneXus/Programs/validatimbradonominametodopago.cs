@@ -106,8 +106,7 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Logs the exception to the event log, then rethrows it. The bare throw keeps the original
-		/// stack trace.
+		/// Logs the exception to the event log and does not rethrow it.
 		/// </summary>
 		private void executePrivateCatch( Object stateInfo )
 		{
@@ -118,7 +117,6 @@ namespace GeneXus.Programs
 			catch ( Exception e )
 			{
 				GXUtil.SaveToEventLog("Design", e);
-				throw;
 			}
 		}
 

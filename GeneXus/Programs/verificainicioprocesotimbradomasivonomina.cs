@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
 
       private void executePrivateCatch( Object stateInfo )
       {
-         // Any exception is logged under "Design" and then rethrown on the pool thread.
+         // Any exception is logged under "Design" and not rethrown on the pool thread.
          try
          {
             ((verificainicioprocesotimbradomasivonomina)stateInfo).executePrivate();
@@ -92,7 +92,6 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            throw;
          }
       }
 

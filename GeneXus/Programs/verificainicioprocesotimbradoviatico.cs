@@ -104,10 +104,8 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
-            // The exception is written to the event log under "Design" and then rethrown
-            // unchanged.
+            // The exception is written to the event log under "Design" and not rethrown.
             GXUtil.SaveToEventLog( "Design", e);
-            throw;
          }
       }
 

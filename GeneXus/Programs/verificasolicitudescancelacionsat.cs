@@ -76,9 +76,8 @@ namespace GeneXus.Programs {
          catch ( Exception e )
          {
             GXUtil.SaveToEventLog("Design", e);
-            // The rethrow escapes on a thread-pool thread, where an unhandled exception ends the
+            // Not rethrown: on a thread-pool thread an unhandled exception would end the
             // process after the event-log entry is saved.
-            throw;
          }
       }
 
