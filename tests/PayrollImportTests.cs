@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
+using GeneXus.Programs;
 using GeneXus.Utils;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -90,6 +92,33 @@ namespace Facturacion.Tests
          Assert.Contains("Renglón 4, columna 25: Fecha de Ingreso - La fecha de ingreso es mayor a la fecha final, favor de verificar", page.Messages());
          Assert.Empty(Rows("SELECT * FROM FETimbradoNomina"));
          Assert.Equal(new[] { "N" }, Rows("SELECT ImportacionDatosNominaStatus FROM FEImportacionDatosNomina"));
+      }
+
+      [Fact]
+      public void AFileCheckedInTheBackgroundThatFailsIsLoggedAndTheProgramGoesOn( )
+      {
+         // In-process; 40000 years of service do not fit the check's short.
+         Encoding latin1 = Encoding.GetEncoding("iso-8859-1");
+         string text = latin1.GetString(File(new[] { "101", "15/01/2026", "01/02/2015", "", "10000", "1500" }));
+         string path = Path.Combine(host.Root, "nomina-fondo.csv");
+         System.IO.File.WriteAllText(path, text.Replace(",Analista,01,01,04,500,1,0,5,", ",Analista,01,01,04,500,1,0,40000,"), latin1);
+         TextWriter stderr = Console.Error;
+         StringWriter log = new StringWriter();
+         Console.SetError(TextWriter.Synchronized(log));
+         try
+         {
+            IGxCollection errors;
+            new verificaimportaciondatosnomina().executeSubmit("EMP1", 1, path, out errors);
+            for ( int i = 0; i < 100 && !log.ToString().Contains("OverflowException"); i++ )
+               Thread.Sleep(100);
+            // A rethrow on the pool thread would have ended this process by now.
+            Thread.Sleep(1000);
+         }
+         finally
+         {
+            Console.SetError(stderr);
+         }
+         Assert.Contains("Design: System.OverflowException", log.ToString());
       }
 
       [Fact]

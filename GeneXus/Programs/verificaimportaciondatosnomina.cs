@@ -80,9 +80,9 @@ namespace GeneXus.Programs {
          }
          catch ( Exception e )
          {
+            // Logged and not rethrown: no caller waits on the pool thread, where a rethrow would
+            // end the whole process.
             GXUtil.SaveToEventLog("Design", e);
-            // Rethrown after logging so the failure is not swallowed on the pool thread.
-            throw;
          }
       }
 
