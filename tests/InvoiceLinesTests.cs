@@ -78,6 +78,16 @@ host.Sql("INSERT INTO FEUnidadMedida (CveFteMT, UnidadMedidaId, UnidadMedidaDesc
       }
 
       [Fact]
+      public void PriceIsLockedOnlyForAFixedPriceGood( )
+      {
+         AddLine(host, "CUA001", "1", "25.50", "0");
+         const string lockedPrice = "name=\"W0002FACTURADETALLEBIENSERVICIOPRECIO\"[^>]*readonly";
+         Assert.DoesNotMatch(lockedPrice, host.NewBrowser().Open("entitymanagerfacturadetalle.aspx?UPD,EMP1,1,1,").Html);
+         host.Sql("UPDATE FEBienesServicios SET BienesServiciosPrecioFijo = 'S'");
+         Assert.Matches(lockedPrice, host.NewBrowser().Open("entitymanagerfacturadetalle.aspx?UPD,EMP1,1,1,").Html);
+      }
+
+      [Fact]
       public void DisplayedLineStaysReadOnlyAfterAPostBack( )
       {
          AddLine(host, "CUA001", "1", "25.50", "0");

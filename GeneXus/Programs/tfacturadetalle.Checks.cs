@@ -35,7 +35,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtFacturaDetalleDescuentoBienServicio_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtFacturaDetalleDescuentoBienServicio_Enabled), 5, 0)));
 			}
 			/* Object Property */
-			if ( StringUtil.StrCmp(A49BienesServiciosPrecioFijo, "N") == 0 )
+			if ( StringUtil.StrCmp(A49BienesServiciosPrecioFijo, "S") == 0 )
 			{
 				edtFacturaDetalleBienServicioPrecio_Enabled = 0;
 				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtFacturaDetalleBienServicioPrecio_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtFacturaDetalleBienServicioPrecio_Enabled), 5, 0)));
@@ -171,7 +171,7 @@ namespace GeneXus.Programs
 				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtFacturaDetalleDescuentoBienServicio_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtFacturaDetalleDescuentoBienServicio_Enabled), 5, 0)));
 			}
 			/* Object Property */
-			if ( StringUtil.StrCmp(A49BienesServiciosPrecioFijo, "N") == 0 )
+			if ( StringUtil.StrCmp(A49BienesServiciosPrecioFijo, "S") == 0 )
 			{
 				edtFacturaDetalleBienServicioPrecio_Enabled = 0;
 				context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtFacturaDetalleBienServicioPrecio_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtFacturaDetalleBienServicioPrecio_Enabled), 5, 0)));

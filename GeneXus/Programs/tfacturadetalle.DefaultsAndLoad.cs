@@ -245,9 +245,9 @@ namespace GeneXus.Programs
 						edtFacturaDetalleDescuentoBienServicio_Enabled = 1;
 						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtFacturaDetalleDescuentoBienServicio_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtFacturaDetalleDescuentoBienServicio_Enabled), 5, 0)));
 					}
-					// The price field is locked when the fixed-price flag is exactly "N" and is
+					// The price field is locked when the fixed-price flag is exactly "S" and is
 					// editable for any other value.
-					if ( StringUtil.StrCmp(A49BienesServiciosPrecioFijo, "N") == 0 )
+					if ( StringUtil.StrCmp(A49BienesServiciosPrecioFijo, "S") == 0 )
 					{
 						edtFacturaDetalleBienServicioPrecio_Enabled = 0;
 						context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtFacturaDetalleBienServicioPrecio_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtFacturaDetalleBienServicioPrecio_Enabled), 5, 0)));

@@ -227,8 +227,8 @@ namespace GeneXus.Programs
 					edtFacturaDetalleDescuentoBienServicio_Enabled = 1;
 					context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtFacturaDetalleDescuentoBienServicio_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtFacturaDetalleDescuentoBienServicio_Enabled), 5, 0)));
 				}
-				// The price field is editable unless the product's flag is exactly "N".
-				if ( StringUtil.StrCmp(A49BienesServiciosPrecioFijo, "N") == 0 )
+				// The price field is editable unless the product's fixed-price flag is exactly "S".
+				if ( StringUtil.StrCmp(A49BienesServiciosPrecioFijo, "S") == 0 )
 				{
 					edtFacturaDetalleBienServicioPrecio_Enabled = 0;
 					context.httpAjaxContext.ajax_rsp_assign_prop(sPrefix, false, edtFacturaDetalleBienServicioPrecio_Internalname, "Enabled", StringUtil.LTrim( StringUtil.Str( (decimal)(edtFacturaDetalleBienServicioPrecio_Enabled), 5, 0)));

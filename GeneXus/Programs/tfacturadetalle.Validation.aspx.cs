@@ -447,9 +447,9 @@ namespace GeneXus.Programs
          {
             edtFacturaDetalleDescuentoBienServicio_Enabled = 1;
          }
-         // Same rule for price: "N" makes the price read-only, so a line for such a product always
-         // carries the catalog price set above or the value sent in.
-         if ( StringUtil.StrCmp(A49BienesServiciosPrecioFijo, "N") == 0 )
+         // For the price it is the fixed-price flag: "S" makes the price read-only, so a line for
+         // such a product always carries the catalog price set above or the value sent in.
+         if ( StringUtil.StrCmp(A49BienesServiciosPrecioFijo, "S") == 0 )
          {
             edtFacturaDetalleBienServicioPrecio_Enabled = 0;
          }
