@@ -1547,14 +1547,17 @@ namespace GeneXus.Programs
 
 		/// <summary>
 		/// Computes the transferred and withheld tax totals used in Total. For each tax row from
-		/// P007117, S1217 sums the amounts of invoice AV33pFactura for that tax id. Type "R" sets
-		/// the withheld total and any other type sets the transferred total. Both start at zero, so
+		/// P007117, S1217 sums the amounts of invoice AV33pFactura for that tax id. Type "R" adds
+		/// to the withheld total and any other type to the transferred total. Both start at zero, so
 		/// an invoice with no tax rows adds nothing to Total.
 		/// </summary>
 		protected void S111007( )
 		{
 			AV72TotalImpuestoRetenido = 0;
 			AV73TotalImpuestoTrasladado = 0;
+			// P007117 gives a row for each invoice of the tenant and tax id, so each tax id's sum
+			// is added once.
+			AV124ImpuestosSumados = "";
 			/* Using cursor P007117 */
 			pr_default.execute(15, new Object[] {A1CveFteMT});
 			while ( (pr_default.getStatus(15) != 101) )
@@ -1572,13 +1575,17 @@ namespace GeneXus.Programs
 					returnInSub = true;
 					if (true) return;
 				}
-				if ( StringUtil.StrCmp(A112ImpuestosTipo, "R") == 0 )
+				if ( StringUtil.StringSearch( AV124ImpuestosSumados, "|"+StringUtil.Trim( StringUtil.Str( (decimal)(AV29ImpuestosId), 10, 0))+"|", 1) == 0 )
 				{
-					AV72TotalImpuestoRetenido = AV71TotalImpuesto;
-				}
-				else
-				{
-					AV73TotalImpuestoTrasladado = AV71TotalImpuesto;
+					AV124ImpuestosSumados = AV124ImpuestosSumados+"|"+StringUtil.Trim( StringUtil.Str( (decimal)(AV29ImpuestosId), 10, 0))+"|";
+					if ( StringUtil.StrCmp(A112ImpuestosTipo, "R") == 0 )
+					{
+						AV72TotalImpuestoRetenido = (decimal)(AV72TotalImpuestoRetenido+AV71TotalImpuesto);
+					}
+					else
+					{
+						AV73TotalImpuestoTrasladado = (decimal)(AV73TotalImpuestoTrasladado+AV71TotalImpuesto);
+					}
 				}
 				pr_default.readNext(15);
 			}
@@ -1805,6 +1812,7 @@ namespace GeneXus.Programs
 			P00714_A99FacturaDetalleDescuentoBienServicio = new decimal[1] ;
 			P00714_A94FacturaDetalleId = new int[1] ;
 			AV74UTF8 = "";
+			AV124ImpuestosSumados = "";
 			AV22FACTURALUG = "";
 			P00715_A1CveFteMT = new String[] {""} ;
 			P00715_A63DatosFuenteId = new int[1] ;
@@ -2226,6 +2234,7 @@ namespace GeneXus.Programs
 		private bool n558TimbradoNominaHorasExt12HorasExt ;
 		private bool n559TimbradoNominaHorasExt12ImpPagado ;
 		private String AV74UTF8 ;
+		private String AV124ImpuestosSumados ;
 		private String A369TimbradoNominaFolioRecibo ;
 		private String AV94TimbradoNominaFolioRecibo ;
 		private String A308FacturasFormaDePago ;
