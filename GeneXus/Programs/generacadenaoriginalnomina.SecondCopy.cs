@@ -187,6 +187,10 @@ namespace GeneXus.Programs
 				AV74TimbradoNominaEntidadSNCF = A312TimbradoNominaEntidadSNCF;
 				AV77TimbradoNominaEntidadFederativa = A315TimbradoNominaEntidadFederativa;
 				AV75TimbradoNominaOrigenRecurso = A313TimbradoNominaOrigenRecurso;
+				/* Using cursor P003F11 */
+				pr_default.execute(9, new Object[] {A1CveFteMT, AV40TimNominaId});
+				AV76TimbradoNominaMontoImporte = (pr_default.getStatus(9) != 101) ? P003F11_A314TimbradoNominaMontoImporte[0] : 0;
+				pr_default.close(9);
 				// A SubPeriodo above 1 marks the receipt "E"; anything else marks it "O". The
 				// query turns a missing value into 0, so a null subperiod gives "O".
 				if ( A319TimbradoNominaSubPeriodo > 1 )
@@ -829,6 +833,7 @@ namespace GeneXus.Programs
 			P003F10_A230TimNominaHoraExtraHorasExtras = new int[1] ;
 			P003F10_A231TimNominaHoraExtraImportePagado = new decimal[1] ;
 			P003F10_A227TimNominaHoraExtraId = new long[1] ;
+			P003F11_A314TimbradoNominaMontoImporte = new decimal[1] ;
 			A229TimNominaHoraExtraTipoHoras = "";
 			AV29Preferen = "";
 			AV30ValTexto = "";
@@ -877,6 +882,10 @@ namespace GeneXus.Programs
 					,
 					new Object[] {
 					P003F10_A1CveFteMT, P003F10_A191TimNominaId, P003F10_A228TimNominaHoraExtraDias, P003F10_A229TimNominaHoraExtraTipoHoras, P003F10_A230TimNominaHoraExtraHorasExtras, P003F10_A231TimNominaHoraExtraImportePagado, P003F10_A227TimNominaHoraExtraId
+					}
+					,
+					new Object[] {
+					P003F11_A314TimbradoNominaMontoImporte
 					}
 				}
 			);
@@ -1075,12 +1084,13 @@ namespace GeneXus.Programs
 		private int[] P003F10_A230TimNominaHoraExtraHorasExtras ;
 		private decimal[] P003F10_A231TimNominaHoraExtraImportePagado ;
 		private long[] P003F10_A227TimNominaHoraExtraId ;
+		private decimal[] P003F11_A314TimbradoNominaMontoImporte ;
 		private string aP2_CadenaOriginal ;
 		private SdtK2BContext AV28Context ;
 	}
 
 	/// <summary>
-	/// Defines the nine queries and how their columns and parameters map onto the buffers.
+	/// Defines the ten queries and how their columns and parameters map onto the buffers.
 	/// </summary>
 	public class generacadenaoriginalnomina__default : DataStoreHelperBase, IDataStoreHelper
 	{
@@ -1097,6 +1107,7 @@ namespace GeneXus.Programs
 			,new ForEachCursor(def[6])
 			,new ForEachCursor(def[7])
 			,new ForEachCursor(def[8])
+			,new ForEachCursor(def[9])
 			};
 		}
 
@@ -1151,6 +1162,11 @@ namespace GeneXus.Programs
 				new Object[] {"@CveFteMT",SqlDbType.NChar,5,0} ,
 				new Object[] {"@AV40TimNominaId",SqlDbType.Decimal,10,0}
 				} ;
+				Object[] prmP003F11 ;
+				prmP003F11 = new Object[] {
+				new Object[] {"@CveFteMT",SqlDbType.NChar,5,0} ,
+				new Object[] {"@AV40TimNominaId",SqlDbType.Decimal,10,0}
+				} ;
 				 def = new CursorDef[] {
 					 new CursorDef("P003F2", "SELECT CveFteMT, TimNominaId, TimNominaRegistroPatronal, TimNominaNumEmpleado, TimNominaCURP, TimNominaTipoRegimen, TimNominaNumSeguridadSocial, TimNominaFechaPago, TimNominaFechaInicialPago, TimNominaFechaFinalPago, TimNominaNumDiasPagados, TimNominaDepartamento, TimNominaCLABE, TimNominaBanco, TimNominaFechaInicioRealLaboral, TimNominaAntiguedad, TimNominaPuesto, TimNominaTipoContrato, TimNominaTipoJornada, TimNominaPeriodicidadPago, TimNominaSalarioBaseCorApor, TimNominaRiesgoPuesto, TimNominaSalarioDiarioIntegrado, TimNominaFInicialCalculo, TimNominaFFinalCalculo, coalesce( T1.TimbradoNominaEntidadSNCF, '') AS TimbradoNominaEntidadSNCF, coalesce( T1.TimbradoNominaEntidadFederativa, '') AS TimbradoNominaEntidadFederativa, coalesce( T1.TimbradoNominaOrigenRecurso, '') AS TimbradoNominaOrigenRecurso, coalesce( T1.TimbradoNominaSubPeriodo, 0) AS TimbradoNominaSubPeriodo FROM (TimbradoNomina T1 INNER JOIN FteTimNom T2 ON T2.CveFteMT = T1.CveFteMT AND T2.TimNominaId = T1.TimNominaId) WHERE T1.CveFteMT = ( ...) and T1.TimNominaId = ( :AV40TimNominaId) ORDER BY T1.CveFteMT, T1.TimNominaId  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F2,1,GxCacheFrequency.OFF,true,false )
 					,new CursorDef("P003F3", "SELECT CveFteMT, TimNominaId, TimNominaConceptoTipoConcepto, TimNominaConceptoImporteGravado, TimNominaConceptoImporteExento, TimNominaConceptoTipoSAT, TimNominaConceptoId FROM FteTimNomConceptos WHERE CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId) ORDER BY CveFteMT, TimNominaId  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F3,100,GxCacheFrequency.OFF,false,false )
@@ -1161,6 +1177,7 @@ namespace GeneXus.Programs
 					,new CursorDef("P003F8", "SELECT CveFteMT, TimNominaConceptoTipoConcepto, TimNominaId, TimNominaConceptoTipoSAT, TimNominaConceptoClave, TimNominaConceptoConcepto, TimNominaConceptoImporteExento, TimNominaConceptoImporteGravado, TimNominaConceptoId FROM FteTimNomConceptos WHERE TimNominaConceptoTipoConcepto = 'D' and (CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId)) AND (COALESCE( TimNominaConceptoTipoConcepto, '') = 'D') ORDER BY CveFteMT, TimNominaId  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F8,100,GxCacheFrequency.OFF,false,false )
 					,new CursorDef("P003F9", "SELECT CveFteMT, TimNominaId, TimNominaIncapacidadDiasIncapacidad, TimNominaIncapacidadTipoIncapacidad, TimNominaIncapacidadDescuento, TimNominaIncapacidadId FROM FteTimNomIncapacidad WHERE CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId) ORDER BY CveFteMT, TimNominaId  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F9,100,GxCacheFrequency.OFF,false,false )
 					,new CursorDef("P003F10", "SELECT CveFteMT, TimNominaId, TimNominaHoraExtraDias, TimNominaHoraExtraTipoHoras, TimNominaHoraExtraHorasExtras, TimNominaHoraExtraImportePagado, TimNominaHoraExtraId FROM FteTimNomHoraExtra WHERE CveFteMT = ( ...) and TimNominaId = ( :AV40TimNominaId) ORDER BY CveFteMT, TimNominaId  OPTION(FAST 1)",false, GxErrorMask.GX_NOMASK,false,this,prmP003F10,100,GxCacheFrequency.OFF,false,false )
+					,new CursorDef("P003F11", "SELECT coalesce( TimbradoNominaMontoImporte, 0) AS TimbradoNominaMontoImporte FROM TimbradoNomina WHERE CveFteMT = @CveFteMT and TimNominaId = @AV40TimNominaId",false, GxErrorMask.GX_NOMASK,false,this,prmP003F11,1,GxCacheFrequency.OFF,false,false )
 				 };
 			}
 		}
@@ -1277,6 +1294,9 @@ namespace GeneXus.Programs
 					((decimal[]) buf[5])[0] = rslt.getDecimal(6);
 					((long[]) buf[6])[0] = rslt.getLong(7);
 					break;
+					case 9 :
+					((decimal[]) buf[0])[0] = rslt.getDecimal(1);
+					break;
 			}
 		}
 
@@ -1299,6 +1319,7 @@ namespace GeneXus.Programs
 					case 6 :
 					case 7 :
 					case 8 :
+					case 9 :
 					stmt.SetParameter(1, (string)parms[0]);
 					stmt.SetParameter(2, (long)parms[1]);
 					return;
