@@ -140,6 +140,19 @@ namespace Facturacion.Tests
       }
 
       [Fact]
+      public void AMassInvoicedInvoiceWritesEachTaxOnce( )
+      {
+         AddLine();
+         AddLine();
+         host.Sql("INSERT INTO ProcesoFacturacionMasiva (CveFteMT, ProcesoFacturacionMasivaId, ProcesoFacturacionMasivaCaja, ProcesoFacturacionMasivaCajaFec, ProcesoFacturacionMasivaSerie, ProcesoFacturacionMasivaFolio, ProcesoFacturacionMasivaEstatus, ProcesoFacturacionMasivaImpDesc, ProcesoFacturacionMasivaFact) VALUES ('EMP1', 7, 1, '2026-12-01', 'R', 101, 'I', 0, 1)");
+         host.NewBrowser().Open("generarxmlmultiple.aspx?EMP1,7,N,N");
+         XNamespace cfdi = "http://www.sat.gob.mx/cfd/3";
+         XElement taxes = XElement.Parse(Sealed(1)).Element(cfdi + "Impuestos");
+         Assert.Equal("24.48", (string)taxes.Attribute("TotalImpuestosTrasladados"));
+         Assert.Equal(new[] { "24.48" }, taxes.Descendants(cfdi + "Traslado").Select(t => (string)t.Attribute("Importe")).ToArray());
+      }
+
+      [Fact]
       public void ADiscountInvoiceIsStampedWithItsInvoice( )
       {
          AddLine();

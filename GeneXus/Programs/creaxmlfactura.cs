@@ -506,6 +506,7 @@ namespace GeneXus.Programs
 				if ( AV23TotalImpuestoRetenido > Convert.ToDecimal( 0 ) )
 				{
 					AV40Xml.WriteNSStartElement("Retenciones", "cfdi", "http://www.sat.gob.mx/cfd/3");
+					AV60ImpuestosEscritos = "";
 					/* Using cursor P005P5 */
 					pr_default.execute(3, new Object[] {A93FacturasId, AV8CveFteMT});
 					while ( (pr_default.getStatus(3) != 101) )
@@ -539,9 +540,11 @@ namespace GeneXus.Programs
 							AV31Impuestos = "001";
 						}
 						// A Retencion element is written only when the amount recomputed for this
-						// row's tax id is positive.
-						if ( AV28TotalImpuesto > Convert.ToDecimal( 0 ) )
+						// row's tax id is positive, and once per tax id: the cursor gives a row per
+						// detail line, and the amount is already the whole invoice's.
+						if ( ( AV28TotalImpuesto > Convert.ToDecimal( 0 ) ) && ( StringUtil.StringSearch( AV60ImpuestosEscritos, "|"+StringUtil.Trim( StringUtil.Str( (decimal)(AV26ImpuestosId), 10, 0))+"|", 1) == 0 ) )
 						{
+							AV60ImpuestosEscritos = AV60ImpuestosEscritos+"|"+StringUtil.Trim( StringUtil.Str( (decimal)(AV26ImpuestosId), 10, 0))+"|";
 							AV40Xml.WriteNSElement("Retencion", "http://www.sat.gob.mx/cfd/3", "");
 							AV40Xml.WriteAttribute("Impuesto", StringUtil.Trim( AV31Impuestos));
 							AV40Xml.WriteAttribute("TipoFactor", "Tasa");
@@ -556,6 +559,7 @@ namespace GeneXus.Programs
 				if ( AV24TotalImpuestoTrasladado > Convert.ToDecimal( 0 ) )
 				{
 					AV40Xml.WriteNSStartElement("Traslados", "cfdi", "http://www.sat.gob.mx/cfd/3");
+					AV60ImpuestosEscritos = "";
 					/* Using cursor P005P6 */
 					pr_default.execute(4, new Object[] {A93FacturasId, AV8CveFteMT});
 					while ( (pr_default.getStatus(4) != 101) )
@@ -587,8 +591,10 @@ namespace GeneXus.Programs
 						{
 							AV31Impuestos = "003";
 						}
-						if ( AV28TotalImpuesto > Convert.ToDecimal( 0 ) )
+						// Once per tax id, as Retencion above.
+						if ( ( AV28TotalImpuesto > Convert.ToDecimal( 0 ) ) && ( StringUtil.StringSearch( AV60ImpuestosEscritos, "|"+StringUtil.Trim( StringUtil.Str( (decimal)(AV26ImpuestosId), 10, 0))+"|", 1) == 0 ) )
 						{
+							AV60ImpuestosEscritos = AV60ImpuestosEscritos+"|"+StringUtil.Trim( StringUtil.Str( (decimal)(AV26ImpuestosId), 10, 0))+"|";
 							AV40Xml.WriteNSElement("Traslado", "http://www.sat.gob.mx/cfd/3", "");
 							AV40Xml.WriteAttribute("Impuesto", StringUtil.Trim( AV31Impuestos));
 							AV40Xml.WriteAttribute("TipoFactor", "Tasa");
@@ -871,6 +877,7 @@ namespace GeneXus.Programs
 			GXt_char1 = "";
 			AV59FteIngresosObjetoIVA = "";
 			AV54ImpuestoImpreso = "";
+			AV60ImpuestosEscritos = "";
 			P005P5_A93FacturasId = new int[1] ;
 			P005P5_A1CveFteMT = new string[] {""} ;
 			P005P5_A112ImpuestosTipo = new string[] {""} ;
@@ -1026,6 +1033,7 @@ namespace GeneXus.Programs
 		private string GXt_char1 ;
 		private string AV59FteIngresosObjetoIVA ;
 		private string AV54ImpuestoImpreso ;
+		private string AV60ImpuestosEscritos ;
 		private string A112ImpuestosTipo ;
 		private string A28ImpuestosPefijos ;
 		private string AV31Impuestos ;
